@@ -1,0 +1,13 @@
+using Windows.UI;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Uno.UI.HotDesign.EditorProvider;
+using Uno.UI.HotDesign.PropertyGrid.Controls;
+using Uno.UI.HotDesign.PropertyGrid.Controls.HotDesign;
+
+namespace Uno.UI.HotDesign.PropertyGrid.Editors
+{
+	public sealed partial class ThicknessEditor : UserControl
+	{
+	}
+}
