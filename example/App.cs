@@ -1,0 +1,74 @@
+using System.Xml;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Markup;
+using Uno.Toolkit.UI;
+
+namespace Uno.UI.HotDesign.PropertyGrid.Example;
+
+public class App : Application
+{
+	private readonly string _path;
+	private readonly string _xaml;
+	private Window? _window;
+
+	public App(string path, string xaml)
+	{
+		_path = path;
+		_xaml = xaml;
+
+		GlobalStaticResources.Initialize();
+		GlobalStaticResources.RegisterDefaultStyles();
+		GlobalStaticResources.RegisterResourceDictionariesBySource();
+		Resources.MergedDictionaries.Add(new XamlControlsResources());
+		Resources.MergedDictionaries.Add(new ToolkitResources());
+	}
+
+	// Returns why the text is not well-formed XML, or null when it is; the XAML reader checks the rest on the UI thread.
+	public static string? CheckXml(string xaml)
+	{
+		try
+		{
+			new XmlDocument().LoadXml(xaml);
+			return null;
+		}
+		catch (XmlException e)
+		{
+			return e.Message;
+		}
+	}
+
+	protected override void OnLaunched(LaunchActivatedEventArgs args)
+	{
+		object surface;
+		try
+		{
+			surface = XamlReader.Load(_xaml);
+		}
+		catch (Exception e)
+		{
+			Program.Fail($"not valid XAML: {e.Message.ReplaceLineEndings(" ")}");
+			Environment.Exit(1);
+			return;
+		}
+
+		if (surface is not FrameworkElement element)
+		{
+			Program.Fail($"not valid XAML: the root {surface?.GetType().Name ?? "null"} is not a FrameworkElement");
+			Environment.Exit(1);
+			return;
+		}
+
+		var root = new Grid();
+		root.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+		Grid.SetColumn(element, 0);
+		root.Children.Add(element);
+
+		_window = new Window
+		{
+			Title = Path.GetFileName(_path),
+			Content = root,
+		};
+		_window.Activate();
+	}
+}
