@@ -63,7 +63,7 @@ internal static class PropertyDetailsExtensions
 	/// </summary>
 	private static readonly Dictionary<Type, CreatePropertyCellViewModelFunc> _viewModelFactories = new()
 	{
-		{ typeof(Type), c => new PropertyGridCellViewModel(c, isUnset: true) },
+		{ typeof(Type), c => new PropertyGridCellViewModel(c, updateProperty: true) },
 		{ typeof(string), c => new TextEditorViewModel(c, true) },
 		{ typeof(bool), c => new BoolEditorViewModel(c) },
 		{ typeof(long), c => new NumberEditorViewModel<long>(c) },
@@ -78,13 +78,13 @@ internal static class PropertyDetailsExtensions
 		{ typeof(Microsoft.UI.Xaml.Controls.Orientation), c => new EnumOrientationEditorViewModel(c) },
 		{ typeof(Microsoft.UI.Xaml.Thickness), c => new ThicknessEditorViewModel(c) },
 		{ typeof(Microsoft.UI.Xaml.CornerRadius), c => new CornerRadiusEditorViewModel(c) },
-		{ typeof(Microsoft.UI.Xaml.Media.Brush), c => new BrushEditorViewModel(c, isNonNullable: true) },
-		{ typeof(Microsoft.UI.Xaml.Media.SolidColorBrush), c => new BrushEditorViewModel(c, isNonNullable: true) },
-		{ typeof(Windows.UI.Color), c => new BrushEditorViewModel(c, isNonNullable: false) },
-		{ typeof(Windows.UI.Color?), c =>new BrushEditorViewModel(c, isNonNullable: false) },
+		{ typeof(Microsoft.UI.Xaml.Media.Brush), c => new BrushEditorViewModel(c, allowBrushResource: true) },
+		{ typeof(Microsoft.UI.Xaml.Media.SolidColorBrush), c => new BrushEditorViewModel(c, allowBrushResource: true) },
+		{ typeof(Windows.UI.Color), c => new BrushEditorViewModel(c, allowBrushResource: false) },
+		{ typeof(Windows.UI.Color?), c =>new BrushEditorViewModel(c, allowBrushResource: false) },
 		{ typeof(Microsoft.UI.Xaml.Media.ImageSource), c => new FileEditorViewModel(c, false) },
 		{ typeof(System.Uri), c => new FileEditorViewModel(c, true) },
-		{ typeof(WebUri), c => new FileEditorViewModel(c, true, isWebUri: true) },
+		{ typeof(WebUri), c => new FileEditorViewModel(c, true, isWebResource: true) },
 		{ typeof(Windows.Media.Playback.IMediaPlaybackSource), c => new FileEditorViewModel(c, true) },
 		{ typeof(FontWeight), c => new FontWeightEditorViewModel(c) },
 		{ typeof(Microsoft.UI.Xaml.Media.FontFamily), c => new FontFamilyEditorViewModel(c)},
@@ -155,7 +155,7 @@ internal static class PropertyDetailsExtensions
 		// skips this branch and ends at the Type fallback.
 		if (itemViewModelFactory == null && property.Type.IsEnum)
 		{
-			return new EnumEditorViewModel(context, isUnoTypeOnly: true);
+			return new EnumEditorViewModel(context, updateProperty: true);
 		}
 
 		if (itemViewModelFactory == default)
@@ -172,7 +172,7 @@ internal static class PropertyDetailsExtensions
 
 		if (itemViewModelFactory == default)
 		{
-			return new PropertyGridCellViewModel(context, isUnset: true);
+			return new PropertyGridCellViewModel(context, updateProperty: true);
 		}
 
 		return itemViewModelFactory(context);

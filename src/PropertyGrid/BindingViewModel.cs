@@ -19,7 +19,7 @@ using Uno.UI.HotDesign.PropertyGrid.Model;
 
 namespace Uno.UI.HotDesign.PropertyGrid;
 
-[Bindable]
+[Microsoft.UI.Xaml.Data.Bindable]
 [SuppressMessage("Performance", "MVVMTK0034")]
 internal sealed partial class BindingViewModel : ObservableObject
 {
@@ -305,8 +305,8 @@ internal sealed partial class BindingViewModel : ObservableObject
         PropertyUpdater = updater;
         ResourceProvider = provider;
 
-        SelectionElementNames = ElementNames = Array.Empty<string>();
-        SelectionElementTypes = ElementTypes = Array.Empty<TypeOnlyPropertyValue>();
+        _selectionElementNames = _elementNames = Array.Empty<string>();
+        _selectionElementTypes = _elementTypes = Array.Empty<TypeOnlyPropertyValue>();
 
         // Fields are set directly here and below. Their setters would run change handlers that
         // save before SelectedBindingType and Property are set.

@@ -18,7 +18,7 @@ using Uno.UI.HotDesign.Extensions;
 
 namespace Uno.UI.HotDesign.PropertyGrid;
 
-[Bindable]
+[Microsoft.UI.Xaml.Data.Bindable]
 internal sealed partial class BrushEditorViewModel : ResourceSelectionEditorViewModel
 {
 	private readonly bool _allowBrushResources;
@@ -30,7 +30,7 @@ internal sealed partial class BrushEditorViewModel : ResourceSelectionEditorView
 	private HashSet<ResourceDetails> AllSources { get; } = new HashSet<ResourceDetails>();
 
 	public BrushEditorViewModel(PropertyEditionContext context, bool allowBrushResource)
-		: base(context, isHexMode: false, isBrushTextBox: true)
+		: base(context, updateProperty: false, supportTextValue: true)
 	{
 		_allowBrushResources = allowBrushResource;
 		UpdateProperty(context.Property);

@@ -51,7 +51,7 @@ internal sealed partial class CornerRadiusEditorViewModel : PropertyGridCellView
 
 	private const string Zero = "0";
 
-	public CornerRadiusEditorViewModel(PropertyEditionContext context) : base(context, showDefaultPropertyCombo: true)
+	public CornerRadiusEditorViewModel(PropertyEditionContext context) : base(context, updateProperty: true)
 	{
 	}
 

@@ -52,7 +52,7 @@ internal partial class EnumEditorViewModel : PropertyGridCellViewModel
 	protected override string ControlPrefix => "ComboBox";
 
 	public EnumEditorViewModel(PropertyEditionContext context, bool updateProperty)
-		: base(context, showDefaultPropertyCombo: false)
+		: base(context, updateProperty: false)
 	{
 		SelectedItems.CollectionChanged += OnSelectedItemsChanged;
 

@@ -13,7 +13,15 @@ internal sealed partial class NumberEditorViewModel<T> : PropertyGridCellViewMod
 	private readonly double? _minValue;
 	private readonly double? _maxValue;
 
-	[ObservableProperty] private string _textValue;
+	[ObservableProperty] private string _textValue = string.Empty;
+
+	public NumberEditorViewModel(PropertyEditionContext context) : base(context, false)
+	{
+		_isIntValue = T.MinValue is long or int or short or byte;
+		_minValue = context.GetMinValue(Convert.ToDouble(T.MinValue, CultureInfo.InvariantCulture));
+		_maxValue = context.GetMaxValue(Convert.ToDouble(T.MaxValue, CultureInfo.InvariantCulture));
+		UpdateProperty(context.Property);
+	}
 
 	protected override string ControlPrefix => "TextBox";
 

@@ -10,7 +10,6 @@ using Uno.Extensions;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
-using Uno.UI.HotDesign.PropertyGrid.Messages;
 using Uno.UI.HotDesign.PropertyGrid.Model;
 using Uno.UI.HotDesign.Services;
 

@@ -21,7 +21,7 @@ using R = Uno.UI.HotDesign.PropertyGrid.Resources;
 
 namespace Uno.UI.HotDesign.PropertyGrid;
 
-[Bindable]
+[Microsoft.UI.Xaml.Data.Bindable]
 internal sealed partial class SelectionPropertiesViewModel : ObservableObject
 {
 	[ObservableProperty]

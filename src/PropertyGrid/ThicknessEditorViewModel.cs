@@ -21,7 +21,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		#region Constructors and Initialization
 
-		public ThicknessEditorViewModel(PropertyEditionContext context): base(context, enableAsDefault: false)
+		public ThicknessEditorViewModel(PropertyEditionContext context): base(context, updateProperty: false)
 		{
 			// Each side resets to "0" when its text doesn't parse and IsAdvancedEditor is true.
 			_updateLeftValueToDefault = () => LeftValue = Zero;

@@ -1,0 +1,169 @@
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Data;
+using Uno.UI.HotDesign.Messages;
+using Uno.UI.HotDesign.Models;
+using Windows.UI.Text;
+using static Uno.UI.HotDesign.PropertyGrid.Tests.GridHarness;
+
+namespace Uno.UI.HotDesign.PropertyGrid.Tests;
+
+/// <summary>
+/// The grid's jobs, driven through PropertyGridViewModel.ProcessMessage with what reaches the host
+/// read from the broker.
+/// </summary>
+[Collection("Grid")]
+public class PropertyGridJobTests
+{
+	[Fact]
+	public async Task Selecting_an_element_shows_its_properties_by_category()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1, "ok"));
+
+		Assert.True(h.Grid.IsEditingElement);
+		Assert.Contains(h.Sent, m => m is AppDataRequestMessage);
+
+		await h.ShowProperties(
+			Group("Layout", [Property<double>("Width", runtime: 100), Property<double>("Height", runtime: 30)]),
+			Group("Common", [Property<string>("Tag")]));
+
+		// A category lists its properties last to first (SelectionPropertiesViewModel builds them walking backwards).
+		Assert.Equal(["Layout", "Height", "Width", "Common", "Tag"], h.Rows.Select(Name));
+		Assert.IsType<NumberEditorViewModel<double>>(h.Cell<PropertyGridCellViewModel>("Width"));
+	}
+
+	[Fact]
+	public async Task Search_narrows_the_rows_and_highlights_the_match()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1));
+		await h.ShowProperties(Group("Layout", [Property<double>("Width"), Property<double>("MinWidth"), Property<double>("Height")]));
+
+		h.Grid.SelectionPropertiesViewModel.PropertySearchViewModel.Query = "wid";
+		await Eventually(() => h.Rows.Count == 3);
+
+		Assert.Equal(["Layout", "MinWidth", "Width"], h.Rows.Select(Name));
+		var minWidth = h.Cell<PropertyGridCellViewModel>("MinWidth");
+		Assert.Equal(("Min ", "Wid", "th"), (minWidth.PropertyDisplayNamePrefix, minWidth.PropertyDisplayNameMatch, minWidth.PropertyDisplayNameSuffix));
+
+		h.Grid.SelectionPropertiesViewModel.PropertySearchViewModel.Query = "zzz";
+		await Eventually(() => h.Grid.SelectionPropertiesViewModel.NoResultFound);
+	}
+
+	[Fact]
+	public async Task Set_filter_tab_shows_only_properties_set_in_the_file()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1));
+		await h.ShowProperties(Group("Layout", [Property<double>("Width", new SinglePropertyValue<double>(5)), Property<double>("Height")]));
+
+		h.Grid.SelectionPropertiesViewModel.PropertySearchViewModel.SelectedFilterIndex = 1;
+		await Eventually(() => h.Rows.Count == 2);
+
+		Assert.Equal(["Layout", "Width"], h.Rows.Select(Name));
+	}
+
+	[Fact]
+	public async Task Multiple_selection_with_different_values_shows_the_placeholder()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1), Element(2));
+		await h.ShowProperties(Group("Layout", [Property<double>("Width", multiple: true)]));
+
+		var width = h.Cell<NumberEditorViewModel<double>>("Width");
+		Assert.Equal("Multiple Different Values", width.PlaceholderValue);
+		Assert.Equal(string.Empty, width.TextValue);
+	}
+
+	[Fact]
+	public async Task Clearing_a_value_sends_a_clear_for_the_selection()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1));
+		await h.ShowProperties(Group("Layout", [Property<double>("Width", new SinglePropertyValue<double>(5))]));
+
+		await h.Cell<PropertyGridCellViewModel>("Width").ClearXamlValueCommand.ExecuteAsync(null);
+
+		var clear = await h.Next<ClearPropertyRequestMessage>();
+		Assert.Equal(new PropertyName("Width"), clear.Property);
+		Assert.Equal([Element(1).Id], clear.Elements);
+	}
+
+	[Fact]
+	public async Task Invalid_input_sends_nothing()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1));
+		await h.ShowProperties(Group("Layout", [Property<double>("Width"), Property<Thickness>("Margin")]));
+
+		h.Cell<NumberEditorViewModel<double>>("Width").TextValue = "wide";
+		h.Cell<ThicknessEditorViewModel>("Margin").TextValue = "1,2,3";
+
+		Assert.False(await h.Sends<ChangePropertyValueRequestMessage>());
+		Assert.True(h.Cell<NumberEditorViewModel<double>>("Width").IsNotValid);
+	}
+
+	[Fact]
+	public async Task Breadcrumb_navigates_up_to_the_element()
+	{
+		using var h = new GridHarness();
+		var content = new ElementSelectionPath(alias: new PropertyName("Content"));
+		await h.Select(Element(1, null, content));
+
+		Assert.True(h.Grid.IsEditingSingleProperty);
+		h.Grid.SelectionBreadcrumbViewModel.NavigateTo(0);
+
+		var select = await h.Next<SelectElementsMessage>();
+		Assert.Equal([Element(1).Id], select.Elements);
+	}
+
+	[Fact]
+	public async Task Collection_editor_removes_and_moves_items()
+	{
+		using var h = new GridHarness();
+		var children = new ElementSelectionPath(alias: new PropertyName("Children"));
+		await h.Select(Element(1, null, children));
+		await h.Grid.ProcessMessage(new SelectedElementPropertyItemsResponseMessage
+		{
+			Property = new ExtendedPropertyDetails { Name = new("Children"), Type = typeof(Microsoft.UI.Xaml.Controls.UIElementCollection), AcceptableTypes = [TypeOnlyPropertyValue.Create<Microsoft.UI.Xaml.Controls.Button>()] },
+			SelectedItems = ["Button", "TextBlock"],
+		});
+		var editor = h.Grid.CollectionEditorViewModel;
+		Assert.True(h.Grid.IsEditingCollection);
+
+		editor.RemoveCollectionCommand.Execute(editor.Instances[1]);
+		var moved = editor.Instances[0];
+		editor.Instances.RemoveAt(0);
+		editor.Instances.Add(moved);
+
+		Assert.Equal([Element(1, null, children, new ElementSelectionPath(index: 1)).Id], (await h.Next<DeleteElementsRequestMessage>()).Elements);
+		var move = await h.Next<MoveElementsRequestMessage>();
+		Assert.Equal((0, 1), (move.OldIndex, move.NewIndex));
+	}
+
+	[Fact]
+	public async Task Binding_with_a_path_and_mode_is_sent_as_a_binding_expression()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1));
+		var text = Property<string>("Text");
+		var flyout = new PropertyFlyoutViewModel(h.Grid.Analytics, h.Grid.SelectedElements, new PropertyEditionContext(text, h.Grid.Updater, h.Grid.AppResourceProvider, false));
+
+		flyout.AdvancedPropertyEditorViewModel.SelectedValueSourceIndex = 3;
+		var binding = flyout.AdvancedPropertyEditorViewModel.BindingViewModel;
+		binding.SelectedBindingType = BindingTypeItem.Binding;
+		binding.SelectedPath = "Title";
+		binding.SelectedBindingMode = BindingMode.TwoWay;
+
+		var change = await h.Next<ChangePropertyValueRequestMessage>();
+		var value = Assert.IsType<BindingExpressionValue>(change.Value);
+		Assert.Equal(("Binding", "Title", "TwoWay"), (value.BindingType, value.Path, value.Mode));
+	}
+
+	private static string Name(BaseNode node) => node switch
+	{
+		PropertyGridNodeCategory category => category.DisplayCategory,
+		PropertyGridNodeProperty property => property.PropertyViewModel.RawPropertyName,
+		_ => "?",
+	};
+}
