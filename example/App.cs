@@ -2,7 +2,12 @@ using System.Xml;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Input;
 using Uno.Toolkit.UI;
+using Uno.UI.HotDesign.Host;
+using Uno.UI.HotDesign.Logic;
+using Uno.UI.HotDesign.Messaging;
+using Windows.System;
 
 namespace Uno.UI.HotDesign.PropertyGrid.Example;
 
@@ -61,8 +66,23 @@ public class App : Application
 
 		var root = new Grid();
 		root.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+		root.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(420) });
 		Grid.SetColumn(element, 0);
 		root.Children.Add(element);
+
+		// The tool window beside the surface, and the designer's part done by the host stand-in.
+		var grid = new PropertyGridView { DataContext = new PropertyGridViewModel(new AnalyticsService(Console.Out)) };
+		Grid.SetColumn(grid, 1);
+		root.Children.Add(grid);
+
+		var host = new DesignerHost(element, Broker.Default, Path.GetDirectoryName(_path)!, Console.Out);
+		element.AddHandler(UIElement.PointerPressedEvent, new PointerEventHandler(async (_, e) =>
+		{
+			if (host.DocumentElementAt(e.OriginalSource as DependencyObject) is { } selected)
+			{
+				await host.Select(selected, e.KeyModifiers.HasFlag(VirtualKeyModifiers.Control));
+			}
+		}), handledEventsToo: true);
 
 		_window = new Window
 		{

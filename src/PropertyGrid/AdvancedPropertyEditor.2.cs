@@ -28,12 +28,12 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				{
 					MergedDictionaries =
 					{
-						new global::Microsoft.UI.Xaml.Controls.XamlControlsResourcesV2() ,
+						new global::Microsoft.UI.Xaml.Controls.XamlControlsResources() ,
 						Uno.UI.ResourceResolver.RetrieveDictionaryForSource(@"ms-appx:///Uno.UI.HotDesign.Client.Core/Themes/Generic.xaml", @"AdvancedPropertyEditor.xaml")
 					},
 					["InputMargin"] = new global::Microsoft.UI.Xaml.Thickness(0, 6, 0, 6),
 					["InputHeight"] = 32d,
-					["TreeViewItemDataTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 => new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_UseConΞ0_Gri_ResΞ0_ResDicΞ2_DatTem)) ,
+					["TreeViewItemDataTemplate"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 => global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_UseConΞ0_Gri_ResΞ0_ResDicΞ2_DatTem)) ,
 					["HD_FlyoutLabelTextBlockStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, __ResourceOwner_1 => __that.BuildFlyoutLabelTextBlockStyle(__ResourceOwner_1))
 				},
 				RowDefinitions =
@@ -100,8 +100,8 @@ namespace Uno.UI.HotDesign.PropertyGrid
 								HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 								VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 								Margin = new global::Microsoft.UI.Xaml.Thickness(16, 12),
-								ItemsPanel = new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(this, Build_UseConΞ0_GriΞ2_GriΞ0_TabBar_ItePanΞ0_ItePanTem),
-								ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(this, Build_UseConΞ0_GriΞ2_GriΞ0_TabBar_IteTemΞ0_DatTem),
+								ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(this, Build_UseConΞ0_GriΞ2_GriΞ0_TabBar_ItePanΞ0_ItePanTem),
+								ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, Build_UseConΞ0_GriΞ2_GriΞ0_TabBar_IteTemΞ0_DatTem),
 							},
 							new global::Microsoft.UI.Xaml.Controls.Button()
 							{
@@ -294,7 +294,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 																Name = "ItemsControlBindingAutoSuggestBox",
 																PlaceholderText = "Binding",
 																HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
-																ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(this, Build_UseConΞ0_GriΞ3_GriΞ1_ConConΞ0_GriΞ0_ScrVieΞ0_GriΞ0_GriΞ1_ComBox_IteTemΞ0_DatTem)
+																ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, Build_UseConΞ0_GriΞ3_GriΞ1_ConConΞ0_GriΞ0_ScrVieΞ0_GriΞ0_GriΞ1_ComBox_IteTemΞ0_DatTem)
 															}.AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73_XamlApply((global::Microsoft.UI.Xaml.Controls.ComboBox __p1) =>
 															{
 																__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ComboBox.ItemsSourceProperty, new global::Microsoft.UI.Xaml.Data.Binding()

@@ -481,9 +481,6 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 			get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_9_Holder.Instance;
 			set => _component_9_Holder.Instance = value;
 		}
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	private static global::Uno.UI.Xaml.RoutedEventFlag __uno_ImplementedRoutedEvents =
-		Uno.UI.Xaml.UIElementGeneratedProxy.RegisterImplementedRoutedEvents(typeof(global::Uno.UI.HotDesign.PropertyGrid.AdvancedPropertyEditor), (global::Uno.UI.Xaml.RoutedEventFlag)0);
 
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -521,7 +518,7 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 			/// those two TextBlocks, so it shows whatever DataContext the hosting items control
 			/// assigns to the materialized root.
 			/// </summary>
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __owner = this;
 				// Stores the resource owner passed by the template so that it outlives this call;

@@ -33,11 +33,11 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     __p1.SetBinding(Microsoft.UI.Xaml.Controls.AutoSuggestBox.TextProperty, new Microsoft.UI.Xaml.Data.Binding { Path="SelectedElementName", Mode=Microsoft.UI.Xaml.Data.BindingMode.TwoWay}); 
                     // Inputs use column 1 and their labels column 0 of the same row: row 3 for the
                     // element name, 4 for fallback, 5 for target null, and 6 for source trigger.
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "InputMargin", isThemeResourceExtension: false, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "InputMargin", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     // Font size and weight are theme resources, so they follow theme changes. The
                     // margin is a static resource resolved once.
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection s8 = Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(__p1); 
                     // When the box gets focus, it runs ForceSuggestionOpenCommand with the box
                     // itself as the parameter, so the suggestion list can open before the user
@@ -81,7 +81,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     // This label shares row 4 with FallbackValueTextBox. Its column is left at the
                     // default 0.
                     Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 4); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_FlyoutLabelTextBlockStyle", isThemeResourceExtension: false, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_FlyoutLabelTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -99,9 +99,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     __p1.SetBinding(Microsoft.UI.Xaml.Controls.TextBox.TextProperty, new Microsoft.UI.Xaml.Data.Binding { Path="FallbackValue", Mode=Microsoft.UI.Xaml.Data.BindingMode.TwoWay}); 
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1); 
                     Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 4); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "InputMargin", isThemeResourceExtension: false, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "InputMargin", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -115,7 +115,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     __that._component_48 = __p1;
                     zo.__nameScope.RegisterName("TargetNullValueTextBlock", (object)(__p1)); __that.TargetNullValueTextBlock = __p1; 
                     Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 5); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_FlyoutLabelTextBlockStyle", isThemeResourceExtension: false, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_FlyoutLabelTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -133,9 +133,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     __p1.SetBinding(Microsoft.UI.Xaml.Controls.TextBox.TextProperty, new Microsoft.UI.Xaml.Data.Binding { Path="TargetNullValue", Mode=Microsoft.UI.Xaml.Data.BindingMode.TwoWay}); 
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1); 
                     Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 5); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "InputMargin", isThemeResourceExtension: false, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "InputMargin", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -149,7 +149,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     __that._component_50 = __p1;
                     zo.__nameScope.RegisterName("SourceTriggersTextBlock", (object)(__p1)); __that.SourceTriggersTextBlock = __p1; 
                     Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 6); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_FlyoutLabelTextBlockStyle", isThemeResourceExtension: false, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_FlyoutLabelTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -168,9 +168,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     // SelectedSourceTrigger is TwoWay. A value that is not one of the items in
                     // SourceTriggers shows no selection.
                     __p1.SetBinding(Microsoft.UI.Xaml.Controls.Primitives.Selector.SelectedItemProperty, new Microsoft.UI.Xaml.Data.Binding { Path="SelectedSourceTrigger", Mode=Microsoft.UI.Xaml.Data.BindingMode.TwoWay}); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "InputMargin", isThemeResourceExtension: false, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "InputMargin", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -256,7 +256,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                 #region <TextBlock> 
                 { 
                     __that._component_52 = __p1;
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -274,8 +274,8 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     zo.__nameScope.RegisterName("ResourceAutoSuggestBox", (object)(__p1)); __that.ResourceAutoSuggestBox = __p1; 
                     Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1); 
                     __p1.SetBinding(Microsoft.UI.Xaml.Controls.AutoSuggestBox.TextProperty, new Microsoft.UI.Xaml.Data.Binding { Path="ResourceValue", Mode=Microsoft.UI.Xaml.Data.BindingMode.TwoWay}); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, "HD_BodyFontSize", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Control.FontWeightProperty, "HD_BodyFontWeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     // No Mode is given, so the automation id follows
                     // ResourceEditorAutoSuggestBoxAutomationId with the default one-way direction.
                     __p1.SetBinding(Microsoft.UI.Xaml.Automation.AutomationProperties.AutomationIdProperty, new Microsoft.UI.Xaml.Data.Binding { Path="ResourceEditorAutoSuggestBoxAutomationId"}); 
@@ -357,7 +357,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     zo.__nameScope.RegisterName("GridMainArea", (object)(__p1)); __that.GridMainArea = __p1; 
                     Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1); 
                     // The background is a theme brush, so it changes with the active theme.
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorSecondaryBrush", isThemeResourceExtension: true, isDictionaryOverrideExtension: false, parseContext: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorSecondaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }

@@ -15,17 +15,6 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
 {
 
     #region Layout
-    /// <summary>
-    /// Looks the key up only in the application-level dictionary, so a missing key or a null
-    /// Application.Current leaves the property at its default and nothing is thrown.
-    /// </summary>
-    private static void ApplyResource(DependencyObject target, DependencyProperty property, string key)
-    {
-        if (Application.Current?.Resources is { } resources && resources.TryGetValue(key, out var value))
-        {
-            target.SetValue(property, value);
-        }
-    }
 
     private void ConfigureMissingAncestorTypeMessageTextBlock(TextBlock textBlock)
     {
@@ -110,7 +99,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
         // Both commands run on one LostFocus event, in the order added.
         var lostFocusTrigger = new EventTriggerBehavior { EventName = "LostFocus" };
         var firstLostFocusAction = new InvokeCommandAction();
-        ConfigureSelectedItemLostFocusAction(firstLostFocusAction);
+        BindPathValueChangedCommand(firstLostFocusAction);
         lostFocusTrigger.Actions.Add(firstLostFocusAction);
         var lostFocusBindPathAction = new InvokeCommandAction();
         ConfigureLostFocusBindPathAction(lostFocusBindPathAction);
@@ -147,7 +136,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
         chevron.SetBinding(UIElement.IsTapEnabledProperty, new Binding { Path = new PropertyPath("IsPathButtonIsEnabled") });
         // The handler is attached in code, so it runs even though the flyout is only attached
         // below and not opened by the chevron itself.
-        chevron.Tapped += OnPathChevronTapped;
+        chevron.Tapped += Icon_Tapped;
         ApplyResource(chevron, FrameworkElement.HeightProperty, "InputHeight");
         ApplyResource(chevron, FrameworkElement.MarginProperty, "InputMargin");
 
@@ -176,7 +165,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
         {
             MaxHeight = 300,
             CanDragItems = false,
-            ItemTemplate = new DataTemplate(() => BuildPathTreeViewItem())
+            ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, Build_UseConΞ0_GriΞ3_GriΞ1_ConConΞ0_GriΞ0_ScrVieΞ0_GriΞ1_ConConΞ0_GriΞ5_GriΞ0_GriΞ1_FonIco_AttFlyΞ0_FlyΞ0_GriΞ0_GriΞ1_TreVie_IteTemΞ0_DatTem)
         };
         ConfigurePathTreeView(treeView);
         treeGrid.Children.Add(treeView);
@@ -187,7 +176,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
         ConfigurePathFlyoutGrid(flyoutGrid);
         flyout.Content = flyoutGrid;
 
-        ConfigurePathFlyout(flyout);
+        SetupContentFlyout(flyout);
         // Attached rather than set as a button flyout, so it opens only when code calls
         // FlyoutBase.ShowAttachedFlyout on the chevron.
         FlyoutBase.SetAttachedFlyout(chevron, flyout);
@@ -210,14 +199,14 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
         treeView.SetBinding(TreeView.SelectedItemProperty, new Binding { Path = new PropertyPath("SelectedBindingPath"), Mode = BindingMode.TwoWay });
         treeView.SetBinding(TreeView.ItemsSourceProperty, new Binding { Path = new PropertyPath("BindingPathItems"), Mode = BindingMode.OneWay });
         // Children can be loaded when a node is expanded instead of all at once.
-        treeView.Expanding += OnPathTreeViewExpanding;
+        treeView.Expanding += TreeViewItem_Expanding;
     }
 
     private void ConfigurePathFlyoutGrid(Grid grid)
     {
         // Attached before the Width binding, so the size change caused by the first width value is
         // already observed.
-        grid.SizeChanged += OnPathFlyoutSizeChanged;
+        grid.SizeChanged += FlyoutGridSizeChanged;
         // Sets row 1 on the flyout grid, which only has an effect if it sits inside a grid that
         // has row definitions.
         Grid.SetRow(grid, 1);

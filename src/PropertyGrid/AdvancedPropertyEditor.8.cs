@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Uno.UI.HotDesign.PropertyGrid.Helpers;
-using Uno.UI.HotDesign.PropertyGrid.Models;
 using Uno.UI.Xaml;
 using Windows.UI.Core;
 using Button = Microsoft.UI.Xaml.Controls.Button;
@@ -24,73 +23,6 @@ namespace Uno.UI.HotDesign.PropertyGrid
 	{
 		private const string CautionBrushKey = "SystemFillColorCautionBrush";
 
-		/// <summary>
-		/// Chooses one of three size states from the new height: above 420 is large, above
-		/// minEditorHeight is normal, anything else is small. The no-expression button position
-		/// follows the chosen state.
-		/// </summary>
-		private void OnSizeChanged(object sender, SizeChangedEventArgs e)
-		{
-			// Skips the pass before the control has been measured, so a zero height never forces
-			// the small state.
-			if (this.ActualHeight == 0) return;
-
-			var height = e.NewSize.Height;
-
-			if (height > 420)
-			{
-				// The other two states are sent first without transitions, so only the final call
-				// animates into the chosen state.
-				VisualStateManager.GoToState(this, SmallSizeState.Name, false);
-				VisualStateManager.GoToState(this, NormalSizeState.Name, false);
-				VisualStateManager.GoToState(this, LargeSizeState.Name, true);
-				_ = SetNoExpressionButtonAtBottom();
-			}
-			else if (height > minEditorHeight)
-			{
-				VisualStateManager.GoToState(this, SmallSizeState.Name, false);
-				VisualStateManager.GoToState(this, LargeSizeState.Name, false);
-				VisualStateManager.GoToState(this, NormalSizeState.Name, true);
-				_ = SetNoExpressionButtonInline();
-			}
-			else
-			{
-				VisualStateManager.GoToState(this, NormalSizeState.Name, false);
-				VisualStateManager.GoToState(this, LargeSizeState.Name, false);
-				VisualStateManager.GoToState(this, SmallSizeState.Name, true);
-				_ = SetNoExpressionButtonInline();
-			}
-
-			async Task SetNoExpressionButtonAtBottom()
-			{
-				// Yielding defers the child reorder until after the current size-changed pass;
-				// reordering children synchronously inside the handler would invalidate layout
-				// again and can loop.
-				await Task.Yield(); //needed to avoid layout cycle
-
-				// Moves the button to the end of the grid's children only when it is not already
-				// last, which avoids a needless remove and add on every resize.
-				var index = this._ValueGrid.Children.IndexOf(this._NoExpressionButton);
-				if (index != this._ValueGrid.Children.Count - 1)
-				{
-					this._ValueGrid.Children.Remove(this._NoExpressionButton);
-					this._ValueGrid.Children.Add(this._NoExpressionButton);
-				}
-			}
-
-			async Task SetNoExpressionButtonInline()
-			{
-				await Task.Yield(); //needed to avoid layout cycle
-
-				// Only acts when the last child is a NoExpressionButton. The reorder still re-adds
-				// the button at the end, so the button stays last.
-				if (this._ValueGrid.Children.Last() is NoExpressionButton)
-				{
-					this._ValueGrid.Children.Remove(this._NoExpressionButton);
-					this._ValueGrid.Children.Add(this._NoExpressionButton);
-				}
-			}
-		}
 
 		/// <summary>
 		/// Builds every visual state group in code and attaches it to the root, so states can be

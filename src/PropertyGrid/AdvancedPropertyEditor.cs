@@ -6,11 +6,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		/// <summary>
 		/// Backing field for a lazily created command; null until first requested.
 		/// </summary>
-		[global::System.CodeDom.Compiler.GeneratedCode("CommunityToolkit.Mvvm.SourceGenerators.RelayCommandGenerator", "8.4.0.0")]
-		private global::CommunityToolkit.Mvvm.Input.RelayCommand<global::Microsoft.UI.Xaml.FrameworkElement>? openXBindPathTreeCommand;
 
-		[global::System.CodeDom.Compiler.GeneratedCode("CommunityToolkit.Mvvm.SourceGenerators.RelayCommandGenerator", "8.4.0.0")]
-		private global::CommunityToolkit.Mvvm.Input.RelayCommand<global::Microsoft.UI.Xaml.Controls.AutoSuggestBox>? forceSuggestionOpenCommand;
 
 		/// <summary>
 		/// Hidden from IntelliSense; the hash suffix keeps the constant name unique to this XAML

@@ -31,7 +31,7 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 			/// Builds the panel that hosts the tab items; it has no bindings or named parts, so
 			/// there is no load-time refresh to wire up.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -137,7 +137,7 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 			/// the pointer-enter command on the inner grid and IsEnabled bound to the item's
 			/// Enabled value.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -328,7 +328,7 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 			/// Builds one dropdown row: the item's name fills the star column and the hint text
 			/// sits right-aligned.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 

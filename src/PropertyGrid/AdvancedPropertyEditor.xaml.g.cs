@@ -122,8 +122,6 @@ namespace Uno.UI.HotDesign.PropertyGrid
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
         private partial class __AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73
         {
             [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -141,7 +139,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                 private global::Microsoft.UI.Xaml.Controls.TreeViewItem _component_0 { get => (global::Microsoft.UI.Xaml.Controls.TreeViewItem)_component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
                 private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
                 private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrict: true);
-                public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+                public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
                 {
                     var __that = this;
                     this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -333,7 +331,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
             public static global::Uno.UI.HotDesign.PropertyGrid.AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73XamlApplyExtensions.XamlApplyHandler27 ApplyHandler41;
             internal object CreateDataTemplate(object __ResourceOwner_1)
             {
-                return new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(global::Uno.UI.HotDesign.PropertyGrid.AdvancedPropertyEditor.Build_UseConΞ0_Gri_ResΞ0_ResDicΞ2_DatTem));
+                return global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, global::Uno.UI.HotDesign.PropertyGrid.AdvancedPropertyEditor.Build_UseConΞ0_Gri_ResΞ0_ResDicΞ2_DatTem);
             }
             internal object CreateOverlayBrushDictionary(object __ResourceOwner_1)
             {

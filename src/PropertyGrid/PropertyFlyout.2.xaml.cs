@@ -46,7 +46,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 							__that.Title = __p1;
 							// A theme resource, not a fixed value, so the margin is looked up
 							// again when the theme changes.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "ContentDialogTitleMargin", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "ContentDialogTitleMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 							// TemplatedParent bindings make the dialog's own Title, TitleTemplate
 							// and Foreground the single source of truth; this presenter holds no
 							// values of its own.
@@ -118,9 +118,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
 							// Font size, family and margin come from theme resources rather than
 							// from the dialog, so a theme switch restyles the body without
 							// touching the dialog's properties.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, "ControlContentThemeFontSize", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontFamilyProperty, "ContentControlThemeFontFamily", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "ContentDialogContentMargin", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontSizeProperty, "ControlContentThemeFontSize", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontFamilyProperty, "ContentControlThemeFontFamily", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "ContentDialogContentMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 							__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{
 								Path = "Foreground",
@@ -150,7 +150,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 							global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(__p1, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled);
 							global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(__p1, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled);
 							global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetZoomMode(__p1, global::Microsoft.UI.Xaml.Controls.ZoomMode.Disabled);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "ContentDialogContentScrollViewerMargin", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "ContentDialogContentScrollViewerMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 							Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/PropertyFlyout.xaml");
 							((Microsoft.UI.Xaml.FrameworkElement)__p1).CreationComplete();
 						}
@@ -292,7 +292,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 							dew.__nameScope.RegisterName(@"CommandSpace", __p5);
 							__that.CommandSpace = __p5;
 							global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p5, 1);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p5, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "ContentDialogCommandSpaceMargin", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p5, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "ContentDialogCommandSpaceMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 							Uno.UI.FrameworkElementHelper.SetBaseUri(__p5, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/PropertyFlyout.xaml");
 							((Microsoft.UI.Xaml.FrameworkElement)__p5).CreationComplete();
 						}
@@ -323,7 +323,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 						{
 							dew.__nameScope.RegisterName(@"BackgroundElement", __p8);
 							__that.BackgroundElement = __p8;
-							__p8.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+							__p8.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{
 								Path = "Background",
 								RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() 
@@ -344,10 +344,10 @@ namespace Uno.UI.HotDesign.PropertyGrid
 							// The min and max width and height clamp the surface; if a theme gives
 							// a minimum larger than the maximum, the layout system's own rule for
 							// conflicting limits applies.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p8, global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, "ContentDialogMinWidth", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p8, global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, "ContentDialogMaxWidth", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p8, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "ContentDialogMinHeight", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p8, global::Microsoft.UI.Xaml.FrameworkElement.MaxHeightProperty, "ContentDialogMaxHeight", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p8, global::Microsoft.UI.Xaml.FrameworkElement.MinWidthProperty, "ContentDialogMinWidth", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p8, global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, "ContentDialogMaxWidth", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p8, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "ContentDialogMinHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p8, global::Microsoft.UI.Xaml.FrameworkElement.MaxHeightProperty, "ContentDialogMaxHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 							__p8.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{
 								Path = "BorderBrush",
@@ -391,7 +391,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 							// This uses the toolbar flyout margin and tertiary fill brush, not the
 							// ContentDialog resources, so the shadow follows the designer's flyout
 							// look.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p13, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "FlyoutToolBarMargin", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p13, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "FlyoutToolBarMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 							__p13.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{
 								Path = "CornerRadius",
@@ -401,7 +401,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 									Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent 
 								}
 							});
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p13, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p13, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 							Uno.UI.FrameworkElementHelper.SetBaseUri(__p13, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/PropertyFlyout.xaml");
 							((Microsoft.UI.Xaml.FrameworkElement)__p13).CreationComplete();
 						}
@@ -437,7 +437,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 						{
 							dew.__nameScope.RegisterName(@"LayoutRoot", __p19);
 							__that.LayoutRoot = __p19;
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p19, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SystemControlPageBackgroundMediumAltMediumBrush", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p19, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SystemControlPageBackgroundMediumAltMediumBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 							Uno.UI.FrameworkElementHelper.SetBaseUri(__p19, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/PropertyFlyout.xaml");
 							((Microsoft.UI.Xaml.FrameworkElement)__p19).CreationComplete();
 						}

@@ -6,7 +6,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.Helpers;
 using Uno.UI.HotDesign.PropertyGrid;
-using Uno.UI.RemoteControl.Messaging.IdeChannel;
 using Windows.Foundation;
 
 namespace Uno.UI.HotDesign.PropertyGrid;
@@ -138,7 +137,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 				// set again in the callback to match the name it was registered under.
 				MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "DialogShowing";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DialogShowing");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
@@ -176,7 +175,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 
 				MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "DialogShowingWithoutSmokeLayer";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DialogShowingWithoutSmokeLayer");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
@@ -222,7 +221,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 
 				MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "FullDialogSizing";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "FullDialogSizing");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
@@ -257,7 +256,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 
 				MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "NoneVisible";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "NoneVisible");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
@@ -279,7 +278,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 
 				MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "PrimaryVisible";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PrimaryVisible");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
@@ -329,7 +328,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 
 				MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "SecondaryVisible";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SecondaryVisible");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{
@@ -375,7 +374,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 
 				MarkupHelper.SetVisualStateLazy(__p1, () =>
 				{
-					__p1.Name = "CloseVisible";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CloseVisible");
 
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 					{

@@ -136,7 +136,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		/// </summary>
 		private static void ApplyPropertyDisplayNameRun(global::Microsoft.UI.Xaml.Documents.Run __p1)
 		{
-			__p1.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("PropertyDisplayName") });
+			global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("PropertyDisplayName") });
 		}
 
 		/// <summary>
@@ -144,7 +144,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		/// </summary>
 		private static void ApplyElementSummaryRun(global::Microsoft.UI.Xaml.Documents.Run __p1)
 		{
-			__p1.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("ElementSummary") });
+			global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("ElementSummary") });
 		}
 
 		/// <summary>
@@ -152,7 +152,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		/// </summary>
 		private static void ApplyRawPropertyNameRun(global::Microsoft.UI.Xaml.Documents.Run __p1)
 		{
-			__p1.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("RawPropertyName") });
+			global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath("RawPropertyName") });
 		}
 
 		/// <summary>
@@ -209,8 +209,6 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			__p1.CreationComplete();
 		}
 
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		private partial class __PropertyFlyout_0da823c1277a58ed10c9428dc03944ec
 		{
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -269,17 +267,15 @@ namespace Uno.UI.HotDesign.PropertyGrid
 					{
 						new global::Microsoft.UI.Xaml.VisualStateGroup
 						{
-							Name = "HasValueStates",
 							States =
 							{
 								new global::Microsoft.UI.Xaml.VisualState
 								{
-									Name = "HasValueState",
 									StateTriggers =
 									{
 										new global::Microsoft.UI.Xaml.StateTrigger().PropertyFlyout_0da823c1277a58ed10c9428dc03944ec_XamlApply(new PropertyFlyout_0da823c1277a58ed10c9428dc03944ecXamlApplyExtensions.XamlApplyHandler17(ApplyHasValueStateTrigger)),
 									},
-								}.PropertyFlyout_0da823c1277a58ed10c9428dc03944ec_XamlApply(new PropertyFlyout_0da823c1277a58ed10c9428dc03944ecXamlApplyExtensions.XamlApplyHandler18(state =>
+								}.WithXName("HasValueState").PropertyFlyout_0da823c1277a58ed10c9428dc03944ec_XamlApply(new PropertyFlyout_0da823c1277a58ed10c9428dc03944ecXamlApplyExtensions.XamlApplyHandler18(state =>
 								{
 									__nameScope.RegisterName("HasValueState", state);
 									HasValueState = state;
@@ -288,7 +284,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 									// the state stays named after the deferred build.
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 									{
-										state.Name = "HasValueState";
+										global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "HasValueState");
 										state.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 										{
 											Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_PillSubject, new global::Microsoft.UI.Xaml.PropertyPath("Visibility")),
@@ -319,7 +315,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 									});
 								})),
 							},
-						}.PropertyFlyout_0da823c1277a58ed10c9428dc03944ec_XamlApply(new PropertyFlyout_0da823c1277a58ed10c9428dc03944ecXamlApplyExtensions.XamlApplyHandler19(group =>
+						}.WithXName("HasValueStates").PropertyFlyout_0da823c1277a58ed10c9428dc03944ec_XamlApply(new PropertyFlyout_0da823c1277a58ed10c9428dc03944ecXamlApplyExtensions.XamlApplyHandler19(group =>
 						{
 							__nameScope.RegisterName("HasValueStates", group);
 							HasValueStates = group;
@@ -345,7 +341,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				/// Builds the expander header root: a Grid 48 units high, stretched horizontally
 				/// and pinned to the top. The resource owner is kept for later resource lookups.
 				/// </summary>
-				public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+				public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					this.__ResourceOwner_1 = __ResourceOwner_1;
 					__rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid()

@@ -25,7 +25,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     PrimaryAndSecondaryVisible = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Name = "PrimaryAndSecondaryVisible";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PrimaryAndSecondaryVisible");
                         __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_PrimaryButtonSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
@@ -60,7 +60,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     PrimaryAndCloseVisible = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Name = "PrimaryAndCloseVisible";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PrimaryAndCloseVisible");
                         __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_PrimaryButtonSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
@@ -95,7 +95,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     SecondaryAndCloseVisible = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Name = "SecondaryAndCloseVisible";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SecondaryAndCloseVisible");
                         __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SecondaryButtonSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
@@ -152,7 +152,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     PrimaryAsDefaultButton = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Name = "PrimaryAsDefaultButton";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PrimaryAsDefaultButton");
                         var styleSetter = new global::Microsoft.UI.Xaml.Setter
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_PrimaryButtonSubject, "Style"),
@@ -172,7 +172,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     SecondaryAsDefaultButton = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Name = "SecondaryAsDefaultButton";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SecondaryAsDefaultButton");
                         var styleSetter = new global::Microsoft.UI.Xaml.Setter
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_SecondaryButtonSubject, "Style"),
@@ -192,7 +192,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     CloseAsDefaultButton = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Name = "CloseAsDefaultButton";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CloseAsDefaultButton");
                         var styleSetter = new global::Microsoft.UI.Xaml.Setter
                         {
                             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_CloseButtonSubject, "Style"),
@@ -224,7 +224,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     AccentColorBorder = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
-                        __p1.Name = "AccentColorBorder";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AccentColorBorder");
                         var brushSetter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
                             new global::Microsoft.UI.Xaml.Setter
                             {
@@ -263,7 +263,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                 private object __ResourceOwner_1;
                 private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
-                public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+                public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
                 {
                     var that = this;
                     this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -341,8 +341,6 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
             [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
             [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            [CreateNewOnMetadataUpdate]
             public partial class __ConDiaΞ0_GriΞ1_GriΞ2_GriΞ0_IteRep_IteTemΞ0_DatTem
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]

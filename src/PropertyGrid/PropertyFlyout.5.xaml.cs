@@ -40,7 +40,7 @@ namespace Uno.UI.HotDesign.PropertyGrid {
                 /// CreationComplete. Properties are therefore set before the element finishes
                 /// initializing.
                 /// </summary>
-                public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings) {
+                public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings) {
                     // The context carries this template instance, so the Apply callbacks can store
                     // created elements in this instance's component fields instead of a shared
                     // one.
@@ -69,7 +69,7 @@ namespace Uno.UI.HotDesign.PropertyGrid {
                     // The header template gets its own builder. Each time the header is
                     // materialized it gets a fresh header template object, with no shared state
                     // between expanders.
-                    instance_3.HeaderTemplate = new global::Microsoft.UI.Xaml.DataTemplate(__ctx.__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ConDiaΞ0_GriΞ1_GriΞ2_GriΞ0_IteRep_IteTemΞ0_DatTemΞ0_GriΞ0_Exp_HeaTemΞ0_DatTem));
+                    instance_3.HeaderTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ctx.__ResourceOwner_1, Build_ConDiaΞ0_GriΞ1_GriΞ2_GriΞ0_IteRep_IteTemΞ0_DatTemΞ0_GriΞ0_Exp_HeaTemΞ0_DatTem);
                     global::Microsoft.UI.Xaml.Controls.Expander instance_4 = instance_3;
                     global::Microsoft.UI.Xaml.Controls.Grid instance_5 = new global::Microsoft.UI.Xaml.Controls.Grid();
                     instance_5.IsParsing = true;
@@ -79,7 +79,7 @@ namespace Uno.UI.HotDesign.PropertyGrid {
                     instance_5.Children.Add(PropertyFlyout_0da823c1277a58ed10c9428dc03944ecXamlApplyExtensions.PropertyFlyout_0da823c1277a58ed10c9428dc03944ec_XamlApply(new global::System.Func<global::Uno.UI.HotDesign.PropertyGrid.AdvancedPropertyEditor>(() => { var instance_6 = new global::Uno.UI.HotDesign.PropertyGrid.AdvancedPropertyEditor(); instance_6.IsParsing = true; return instance_6; }).Invoke(), _ => {
                         // Begin XamlApply
                         {
-                            _.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding {
+                            _.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding {
                                 Path = "AdvancedPropertyViewModel"});
                         }
                         // End XamlApply
@@ -306,7 +306,7 @@ namespace Uno.UI.HotDesign.PropertyGrid {
                     }
                 }
                 
-                private static global::Microsoft.UI.Xaml.UIElement Build_ConDiaΞ0_GriΞ1_GriΞ2_GriΞ0_IteRep_IteTemΞ0_DatTemΞ0_GriΞ0_Exp_HeaTemΞ0_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings) {
+                private static global::Microsoft.UI.Xaml.UIElement Build_ConDiaΞ0_GriΞ1_GriΞ2_GriΞ0_IteRep_IteTemΞ0_DatTemΞ0_GriΞ0_Exp_HeaTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings) {
                     return new @__ConDiaΞ0_GriΞ1_GriΞ2_GriΞ0_IteRep_IteTemΞ0_DatTemΞ0_GriΞ0_Exp_HeaTemΞ0_DatTem().Build(__owner, __settings);
                 }
                 
@@ -355,7 +355,7 @@ namespace Uno.UI.HotDesign.PropertyGrid {
                         // The background and style come from resources. The style is applied after
                         // the background in code, but a value set locally still takes precedence
                         // over a style setter for the same property.
-                        ResourceResolverSingleton.Instance.ApplyResource(expander, FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorQuarternaryBrush", true, false, GlobalStaticResources.__ParseContext_);
+                        ResourceResolverSingleton.Instance.ApplyResource(expander, Control.BackgroundProperty, "SolidBackgroundFillColorQuarternaryBrush", true, false, GlobalStaticResources.__ParseContext_);
                         ResourceResolverSingleton.Instance.ApplyResource(expander, FrameworkElement.StyleProperty, "ResponsiveExtensionExpanderStyle", false, false, GlobalStaticResources.__ParseContext_);
                         // TwoWay lets a user's click on the expander write IsExpanded back to the
                         // item. It also lets the item open or close the section from code.

@@ -39,7 +39,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		/// changes.
 		/// </summary>
 		private static void BindStateTrigger(StateTrigger trigger, string path)
-			=> trigger.SetBinding(StateTrigger.IsActiveProperty, CreateBinding(path));
+			=> BindingOperations.SetBinding(trigger, StateTrigger.IsActiveProperty, CreateBinding(path));
 
 		private static void ConfigureResponsiveDesignRepeater(ItemsRepeater repeater)
 			=> repeater.SetBinding(ItemsRepeater.ItemsSourceProperty, CreateBinding("ResponsiveDesignDataCollection"));
@@ -86,7 +86,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			style.Setters.Add(new Setter(Control.CornerRadiusProperty, new CornerRadius(7d)));
 			// The template is built lazily by BuildContentDialogTemplate, with resourceOwner
 			// passed through so the template can resolve resources against it.
-			style.Setters.Add(new Setter(Control.TemplateProperty, new ControlTemplate(resourceOwner, BuildContentDialogTemplate)));
+			style.Setters.Add(new Setter(Control.TemplateProperty, global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(resourceOwner, BuildContentDialogTemplate)));
 			return style;
 		}
 
@@ -118,7 +118,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		private static void ConfigureSummaryRun(Run run)
 		{
-			run.SetBinding(Run.TextProperty, CreateBinding("ElementSummary"));
+			BindingOperations.SetBinding(run, Run.TextProperty, CreateBinding("ElementSummary"));
 			ApplyLabelFontWeight(run);
 		}
 

@@ -189,7 +189,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			ItemsRepeater repeater = new ItemsRepeater
 			{
 				Margin = new Thickness(0.0, 0.0, 0.0, 15.0),
-				ItemTemplate = new DataTemplate(this, Build_ConDiaΞ0_GriΞ1_GriΞ2_GriΞ0_IteRep_IteTemΞ0_DatTem)
+				ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, Build_ConDiaΞ0_GriΞ1_GriΞ2_GriΞ0_IteRep_IteTemΞ0_DatTem)
 			};
 			ConfigureResponsiveExtensionRepeater(repeater);
 			grid.Children.Add(repeater);

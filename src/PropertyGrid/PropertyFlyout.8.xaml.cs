@@ -53,9 +53,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		private global::Microsoft.UI.Xaml.VisualStateGroup CreateIsResponsiveExtensionsAvailableStates()
 		{
-			var group = new global::Microsoft.UI.Xaml.VisualStateGroup { Name = "IsResponsiveExtensionsAvailableStates" };
+			var group = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsResponsiveExtensionsAvailableStates");
 
-			var availableState = new global::Microsoft.UI.Xaml.VisualState { Name = "IsResponsiveExtensionsAvailableState" };
+			var availableState = new global::Microsoft.UI.Xaml.VisualState().WithXName("IsResponsiveExtensionsAvailableState");
 			// A StateTrigger's IsActive defaults to false, so this trigger never activates the
 			// state by itself; the state has to be entered some other way.
 			availableState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger());
@@ -69,14 +69,14 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		private global::Microsoft.UI.Xaml.VisualStateGroup CreateIsResponsiveExtensionsActiveStates()
 		{
-			var group = new global::Microsoft.UI.Xaml.VisualStateGroup { Name = "IsResponsiveExtensionsActiveStates" };
+			var group = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsResponsiveExtensionsActiveStates");
 
-			var activeState = new global::Microsoft.UI.Xaml.VisualState { Name = "IsResponsiveExtensionsAtiveState" };
+			var activeState = new global::Microsoft.UI.Xaml.VisualState().WithXName("IsResponsiveExtensionsAtiveState");
 			activeState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger());
 			IsResponsiveExtensionsAtiveState = activeState;
 			group.States.Add(activeState);
 
-			var inactiveState = new global::Microsoft.UI.Xaml.VisualState { Name = "IsResponsiveExtensionsInactiveState" };
+			var inactiveState = new global::Microsoft.UI.Xaml.VisualState().WithXName("IsResponsiveExtensionsInactiveState");
 			inactiveState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger());
 			// Theme brushes are looked up once, when the state is built, so the setter keeps that
 			// brush instance even if the theme changes later.
@@ -96,9 +96,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		private global::Microsoft.UI.Xaml.VisualStateGroup CreateIsResponsiveDisabledStates()
 		{
-			var group = new global::Microsoft.UI.Xaml.VisualStateGroup { Name = "IsResponsiveDisabledStates" };
+			var group = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsResponsiveDisabledStates");
 
-			var disabledState = new global::Microsoft.UI.Xaml.VisualState { Name = "IsResponsiveDisabledState" };
+			var disabledState = new global::Microsoft.UI.Xaml.VisualState().WithXName("IsResponsiveDisabledState");
 			disabledState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger());
 			disabledState.Setters.Add(CreateSetter("TextBlockResponsiveExtensionAdjustProperty", "Foreground", GetThemeResource(DisabledTextBrushKey)));
 			disabledState.Setters.Add(CreateSetter("TextBlockResponsiveExtensionValues", "Foreground", GetThemeResource(DisabledTextBrushKey)));
@@ -115,15 +115,15 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		private global::Microsoft.UI.Xaml.VisualStateGroup CreateResponsiveExtensionVisibilityStates()
 		{
-			var group = new global::Microsoft.UI.Xaml.VisualStateGroup { Name = "ResponsiveExtensionVisibilityStates" };
+			var group = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("ResponsiveExtensionVisibilityStates");
 
 			// These two states and the header state have no setters, so entering them changes
 			// nothing on screen by itself.
-			var visibilityState = new global::Microsoft.UI.Xaml.VisualState { Name = "ResponsiveExtensionVisibilityState" };
+			var visibilityState = new global::Microsoft.UI.Xaml.VisualState().WithXName("ResponsiveExtensionVisibilityState");
 			visibilityState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger());
 			group.States.Add(visibilityState);
 
-			var individualVisibilityState = new global::Microsoft.UI.Xaml.VisualState { Name = "IndividualResponsiveExtensionVisibilityState" };
+			var individualVisibilityState = new global::Microsoft.UI.Xaml.VisualState().WithXName("IndividualResponsiveExtensionVisibilityState");
 			individualVisibilityState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger());
 			group.States.Add(individualVisibilityState);
 
@@ -132,9 +132,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		private global::Microsoft.UI.Xaml.VisualStateGroup CreateHeaderStates()
 		{
-			var group = new global::Microsoft.UI.Xaml.VisualStateGroup { Name = "HeaderStates" };
+			var group = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("HeaderStates");
 
-			var headerTextState = new global::Microsoft.UI.Xaml.VisualState { Name = "HeaderTextState" };
+			var headerTextState = new global::Microsoft.UI.Xaml.VisualState().WithXName("HeaderTextState");
 			headerTextState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger());
 			group.States.Add(headerTextState);
 

@@ -36,8 +36,8 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 
 	private static class fj // Holds pre-built templates
 	{
-		public static Microsoft.UI.Xaml.NewFrameworkTemplateBuilder axb;
-		public static Microsoft.UI.Xaml.NewFrameworkTemplateBuilder axc;
+		public static Uno.UI.FrameworkTemplateBuilder axb;
+		public static Uno.UI.FrameworkTemplateBuilder axc;
 	}
 
 	private sealed partial class fl
@@ -51,7 +51,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 							  __p1,
 							  () =>
 							  {
-								  __p1.Name = "ResponsiveExtensionVisibilityState";
+								  global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ResponsiveExtensionVisibilityState");
 								  __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() {
 									  // Showing the responsive extension grid also gives it a top
 									  // border and shows the reset button.
@@ -77,7 +77,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 							  __p1,
 							  () =>
 							  {
-								  __p1.Name = "IndividualResponsiveExtensionVisibilityState";
+								  global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IndividualResponsiveExtensionVisibilityState");
 								  __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() {
 									  Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(azk._GridIndividualResponsiveExtensionSubject, "Visibility"), Value = "Visible"
 								  });
@@ -104,7 +104,7 @@ internal sealed partial class PropertyFlyout : global::Microsoft.UI.Xaml.Control
 							  __p1,
 							  () =>
 							  {
-								  __p1.Name = "HeaderTextState";
+								  global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "HeaderTextState");
 								  __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() {
 									  // Header states swap the multiple-value header in for the
 									  // single-value header.

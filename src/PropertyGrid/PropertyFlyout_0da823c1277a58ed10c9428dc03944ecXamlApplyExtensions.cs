@@ -15,7 +15,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 	/// lets configuration code be chained inside an expression or object initializer without a
 	/// temporary variable.
 	/// </summary>
-	public static class PropertyFlyout_0da823c1277a58ed10c9428dc03944ecXamlApplyExtensions
+	public static partial class PropertyFlyout_0da823c1277a58ed10c9428dc03944ecXamlApplyExtensions
 	{
 		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Setter instance);
 		public static global::Microsoft.UI.Xaml.Setter PropertyFlyout_0da823c1277a58ed10c9428dc03944ec_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler0 handler)

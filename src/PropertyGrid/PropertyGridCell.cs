@@ -17,7 +17,6 @@ using Microsoft.UI.Xaml.Shapes;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Uno.UI.HotDesign.CommunityToolkit;
-using Uno.UI.HotDesign.PropertyGrid.GridCellEditors;
 
 namespace Uno.UI.HotDesign.PropertyGrid;
 
@@ -63,7 +62,7 @@ internal sealed partial class PropertyGridCell : UserControl
 	/// This walks up the visual tree on each access. It is null outside a PropertyGridView, and
 	/// then the advanced editor button does nothing.
 	/// </summary>
-	internal PropertyGridViewModel? GridViewModel => this.FindParent<PropertyGridView>()?.DataContext as PropertyGridViewModel;
+	internal PropertyGridViewModel? GridViewModel => this.FindFirstParent<PropertyGridView>()?.DataContext as PropertyGridViewModel;
 
 	public PropertyGridCell()
 	{
@@ -165,7 +164,7 @@ internal sealed partial class PropertyGridCell : UserControl
 		    && PropertyDetails is { } propertyViewModel
 		    && GridViewModel is { } gridViewModel)
 		{
-			_ = button.FindParentOrSelf(typeof(PropertyGridCell));
+			_ = button.FindFirstParent<PropertyGridCell>(includeCurrent: true);
 
 			var flyout = new PropertyFlyout();
 
@@ -219,7 +218,7 @@ internal sealed partial class PropertyGridCell : UserControl
 	private async void Flyout_Opened(ContentDialog sender, ContentDialogOpenedEventArgs args)
 	{
 		// The bounds of the button, taken relative to the dialog.
-		var pt = AdvancedFlyoutButton.GetTransformedBounds(sender);
+		var pt = AdvancedFlyoutButton.TransformToVisual(sender).TransformBounds(new Rect(0, 0, AdvancedFlyoutButton.ActualWidth, AdvancedFlyoutButton.ActualHeight));
 
 		if (sender is PropertyFlyout flyout)
 		{

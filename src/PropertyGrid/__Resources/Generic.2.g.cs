@@ -6,7 +6,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
     {
         public partial class __ResDicΞ30_DatTem
         {
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -26,7 +26,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                         __rootInstance.Children.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.Toolkit.UI.TabBar()
                         {
                             IsParsing = true,
-                            ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, (global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder)Build_ResDicΞ30_DatTemΞ0_GriΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem)
+                            ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, (global::Uno.UI.FrameworkTemplateBuilder)Build_ResDicΞ30_DatTemΞ0_GriΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem)
                         }, __rootInstance =>
                         {
                             __that._component_0 = __rootInstance;
@@ -98,7 +98,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                         __rootInstance.CreationComplete();
                         return;
                     }));
-                    __rootInstance.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+                    __rootInstance.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()),
                         ConverterParameter = "EnumImagesEditorBaseViewModel"
@@ -163,7 +163,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 }
             }
 
-            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ30_DatTemΞ0_GriΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ30_DatTemΞ0_GriΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var __that = new __Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ30_DatTemΞ0_GriΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem();
                 return __that.Build(__owner, __settings);
@@ -182,9 +182,9 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 
 
             private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-            private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(standAlone: true);
-            private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(standAlone: true);
-            private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(standAlone: true);
+            private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+            private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+            private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
         }
 
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
@@ -203,7 +203,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
             private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
 
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -277,7 +277,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 
 
             private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-            private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(standAlone: true);
+            private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
         }
 
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]

@@ -63,7 +63,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					{
 						// The name is set again inside the lazy body because state lookups by name
 						// must still match once the setters are built.
-						state.Name = "TemplatesEnabledState";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "TemplatesEnabledState");
 						state.Setters.Add(new Microsoft.UI.Xaml.Setter
 						{
 							Target = new Microsoft.UI.Xaml.TargetPropertyPath(cjb._TemplatesButtonSubject, "Visibility"),
@@ -95,7 +95,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			private object __ResourceOwner_1;
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = ((object)(__ResourceOwner_1));
 
@@ -125,8 +125,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				__element_f.Width = 120.0;
 				// Items are laid out by a one-row horizontal uniform grid, so every filter segment
 				// gets the same width.
-				__element_f.ItemsPanel = new Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_ItePanΞ0_ItePanTem);
-				__element_f.ItemTemplate = new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem);
+				__element_f.ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_ItePanΞ0_ItePanTem);
+				__element_f.ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem);
 				__collection_v.Add((Microsoft.UI.Xaml.UIElement)Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(__element_f, (Uno.Toolkit.UI.TabBar __c) => {
 					// The tab bar is also kept in a component holder so its resource bindings can
 					// be refreshed on Loading.
@@ -166,7 +166,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__element_p1.Actions.Add((Microsoft.UI.Xaml.DependencyObject)Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), (Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction __element_b) => {
 						// No CommandParameter is bound, so the command receives no parameter from
 						// this action.
-						__element_b.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "LostFocusCommand" });
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__element_b, Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "LostFocusCommand" });
 					})
 					);
 					__collection_o1.Add((Microsoft.UI.Xaml.DependencyObject)__element_p1);
@@ -187,7 +187,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					RootGrid = __c;
 					// The background and border brushes are theme resources, so they follow theme
 					// switches through the refresh done on Loading.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(RootGrid, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(RootGrid, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(RootGrid, Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "HD_BorderStrokeSolidBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					Uno.UI.FrameworkElementHelper.SetBaseUri(RootGrid, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					RootGrid.CreationComplete();
@@ -269,13 +269,13 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			}
 
 			private readonly Microsoft.UI.Xaml.Data.ElementNameSubject _SearchContainerSubject = new Microsoft.UI.Xaml.Data.ElementNameSubject();
-			private static Microsoft.UI.Xaml.UIElement Build_ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_ItePanΞ0_ItePanTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static Microsoft.UI.Xaml.UIElement Build_ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_ItePanΞ0_ItePanTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new __Generic_369d5e4c5bcef47f567302f4e58d4013
 					.__ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_ItePanΞ0_ItePanTem()
 					.Build(__owner, __settings);
 			}
-			private static Microsoft.UI.Xaml.UIElement Build_ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem(object __owner, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static Microsoft.UI.Xaml.UIElement Build_ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem(object __owner, Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return new __Generic_369d5e4c5bcef47f567302f4e58d4013
 					.__ResDicΞ7_StyΞ0_Set_ValΞ0_ConTemΞ0_StaPanΞ0_GriΞ0_TabBar_IteTemΞ0_DatTem()
@@ -312,7 +312,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = ((object)(__ResourceOwner_1));
 
@@ -355,7 +355,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			private object __ResourceOwner_1;
 			private Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = ((object)(__ResourceOwner_1));
 

@@ -60,7 +60,7 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 		/// that shows the property name. The owner is kept for resource lookups. The settings
 		/// argument is not read here.
 		/// </summary>
-		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings? __settings)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings? __settings)
 		{
 			__ResDicΞ12_DatTem __that = this;
 			this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -79,7 +79,7 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 			// a search of "Mar" on "Margin", the runs are expected to hold "", "Mar" and "gin".
 			__rootInstance_3.Inlines.Add(new global::Microsoft.UI.Xaml.Documents.Run().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler13)(__p1 =>
 			{
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DisplayNamePrefix" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DisplayNamePrefix" });
 			})));
 			__rootInstance_3.Inlines.Add(new global::Microsoft.UI.Xaml.Documents.Run().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler13)(__p1 =>
 			{
@@ -87,7 +87,7 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 				// whose foreground and weight come from resources that must be refreshed on load.
 				__that._component_0 = __p1;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __that.__nameScope);
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DisplayNameMatch" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DisplayNameMatch" });
 				// The foreground is a theme resource, so the highlight colour follows light and
 				// dark theme changes. The font weight is a plain resource and is looked up only
 				// once.
@@ -96,7 +96,7 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 			})));
 			__rootInstance_3.Inlines.Add(new global::Microsoft.UI.Xaml.Documents.Run().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler13)(__p1 =>
 			{
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DisplayNameSuffix" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DisplayNameSuffix" });
 			})));
 			__rootInstance_2.Child = __rootInstance_3.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler7)(__p1 =>
 			{
@@ -200,7 +200,7 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 		/// search bar in the Auto row and the scrolling list in the Star row, so the list takes all
 		/// remaining height.
 		/// </summary>
-		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings? __settings)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings? __settings)
 		{
 			__ResDicΞ14_StyΞ4_Set_ValΞ0_ConTem __that = this;
 			this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -218,7 +218,7 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 				// scroll viewer and "no results" panel can be reached by name after building.
 				__that._SearchBoxSubject.ElementInstance = __p1;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-				__p1.CreationComplete();
+				__builder.ApplySearchBox(__p1);
 			})));
 			((global::Microsoft.UI.Xaml.Controls.Panel)__rootInstance_2).Children.Add(new global::Microsoft.UI.Xaml.Controls.ScrollViewer()
 			{IsParsing = true, Name = "PART_Scroll", Content = new global::Microsoft.UI.Xaml.Controls.ItemsRepeater()
@@ -228,18 +228,15 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __that.__nameScope);
 				// The repeater's items, item template and layout all come from the data context,
 				// so the panel shows nothing until a context with CurrentProperties is set.
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CurrentProperties" });
+				__builder.ApplyItemsRepeater(__p1);
 				// The item template is read through a nested path, so it updates only when
 				// PropertyTemplate raises change notifications for ItemTemplate.
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "PropertyTemplate.ItemTemplate" });
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.LayoutProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Layout" });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-				__p1.CreationComplete();
 			}))}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler33)(__p1 =>
 			{
 				__that._PART_ScrollSubject.ElementInstance = __p1;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-				__p1.CreationComplete();
+				__builder.ApplyScroll(__p1);
 			})));
 			var __Children_2 = ((global::Microsoft.UI.Xaml.Controls.Panel)__rootInstance_2).Children;
 			// The "no results" panel starts collapsed, so an empty or not-yet-loaded list shows a
@@ -254,16 +251,13 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 				// The icon's shape and colour, and the box's background, are bound to Geometry,
 				// Foreground and Background on the data context. If the context lacks them, the
 				// box shows empty.
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Geometry" });
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.PathIcon.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground" });
+				__builder.ApplySearchIcon(__p1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-				__p1.CreationComplete();
 			}))}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler9)(__p1 =>
 			{
 				__that._component_2 = __p1;
-				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background" });
+				__builder.ApplyIconBorder(__p1);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-				__p1.CreationComplete();
 			})));
 			var __Children_3 = ((global::Microsoft.UI.Xaml.Controls.Panel)__rootInstance_3).Children;
 			var __rootInstance_4 = new global::Microsoft.UI.Xaml.Controls.TextBlock()
@@ -278,24 +272,24 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 			{
 				// This run is kept in a component slot so that it is refreshed together with its
 				// text block on load.
-				__that._component_3 = __p1;
+				__builder.ApplyTitleRun(__p1);
 			})));
 			__Children_3.Add(__rootInstance_4.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler7)(__p1 =>
 			{
 				__that._component_4 = __p1;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-				__p1.CreationComplete();
+				__builder.ApplyTitleText(__p1);
 			})));
 			__Children_2.Add(__rootInstance_3.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler19)(__p1 =>
 			{
 				__that._NoResultFoundGridSubject.ElementInstance = __p1;
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-				__p1.CreationComplete();
+				__builder.ApplyNoResultFoundGrid(__p1);
 			})));
 			__rootInstance_1.Content = __rootInstance_2.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler8)(__p1 =>
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-				__p1.CreationComplete();
+				__builder.ApplyRootGrid(__p1);
 			}));
 			__this.__rootInstance = __rootInstance_1.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler24)(__p1 =>
 			{
@@ -303,7 +297,7 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 				// background and border without changing this template.
 				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
-				__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);

@@ -23,7 +23,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// creates new elements, but the name scope, holders and root field are per instance,
 			/// so a second call on one instance overwrites them.
 			/// </summary>
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				// The owner is kept on the instance for the lifetime of the built tree. Calling
@@ -62,7 +62,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
     			Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
     				new Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(),
     				new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler11((Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction action) => {
-    						action.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"LostFocusCommand"});
+    						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"LostFocusCommand"});
     					}
     				))
     		}
@@ -74,7 +74,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
     			Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
     				new Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(),
     				new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler11((Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction action) => {
-    						action.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"KeyDownCommand"});
+    						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"KeyDownCommand"});
     					}
     				))
     		}
@@ -86,7 +86,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
     			Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
     				new Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(),
     				new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler11((Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction action) => {
-    						action.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"GotFocusCommand"});
+    						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"GotFocusCommand"});
     					}
     				))
     		}
@@ -100,7 +100,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
     			Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
     				new Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(),
     				new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler11((Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction action) => {
-    						action.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"QuerySubmittedCommand"});
+    						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = @"QuerySubmittedCommand"});
     					}
     				))
     		}
@@ -142,7 +142,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						// and the result becomes this grid's DataContext. Every path bound below
 						// (TextValue, IsNotValid, the commands and the rest) resolves against that
 						// converted object, not the raw inherited one.
-						__owner.SetBinding(Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter="SelectionEditorViewModel" });
+						__owner.SetBinding(Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter="SelectionEditorViewModel" });
 	Uno.UI.FrameworkElementHelper.SetBaseUri(__owner, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013); __owner.CreationComplete();}));
 				// The root is always a Grid here, so this check always passes. The check only
 				// guards the handler wiring.

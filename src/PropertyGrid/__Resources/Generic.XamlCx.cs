@@ -38,222 +38,6 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// Holds the root built by Build, and is replaced on every call.
 			/// </summary>
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
-
-			public global::Microsoft.UI.Xaml.UIElement Build(global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
-			{
-				var __that = this;
-				__ResDicΞ16_StyΞ1_Set_ValΞ0_ConTem c = this;
-
-				global::Microsoft.UI.Xaml.Controls.Grid s__Grid_1 = new global::Microsoft.UI.Xaml.Controls.Grid();
-				s__Grid_1.IsParsing = true;
-				// The 16 bottom margin keeps the header block apart from whatever follows it in
-				// the panel.
-				s__Grid_1.Margin = new global::Microsoft.UI.Xaml.Thickness(0d,0d,0d,16d);
-
-				global::Microsoft.UI.Xaml.Controls.Button s__Button_2 = Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.Button(), comp =>
-				{
-					comp.IsParsing = true;
-					comp.Content = Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.PathIcon(), static d =>
-					{
-						d.IsParsing = true;
-						// Each button's icon geometry binds to Data on the inherited data context.
-						// The delete button instead takes a fixed resource icon.
-						d.SetBinding(global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Data" });
-						return;
-					});
-					__that._component_3 = comp;
-					// Registered under this name in the template's own scope before the style is
-					// applied. Code that looks up StoriesCopyButton depends on this name.
-					c.__nameScope.RegisterName("StoriesCopyButton", comp);
-					__that.StoriesCopyButton = comp;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comp, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, resourceKey: "BorderlessIconButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection m__BehaviorCollection_5 = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(comp);
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection m__BehaviorCollection_5_collection = m__BehaviorCollection_5;
-					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior m__EventTriggerBehavior_6 = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior();
-					// The command fires on Tapped rather than Click, so keyboard activation of the
-					// button does not raise it through this trigger.
-					m__EventTriggerBehavior_6.EventName = "Tapped";
-					var m__EventTriggerBehavior_6_collection = m__EventTriggerBehavior_6.Actions;
-					m__EventTriggerBehavior_6_collection.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), static d =>
-					{
-						// Command resolves StoriesCopyCommand from the button's data context. If
-						// the path is absent, the tap runs nothing.
-						d.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "StoriesCopyCommand" });
-						return;
-					}));
-				
-					m__BehaviorCollection_5_collection.Add(m__EventTriggerBehavior_6);
-				
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-					comp.CreationComplete();
-				
-					return;
-				});
-				s__Grid_1.Children.Add(s__Button_2);
-
-				global::Microsoft.UI.Xaml.Controls.Button s__Button_8 = Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.Button(), comp =>
-				{
-					comp.IsParsing = true;
-					comp.Content = Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.PathIcon(), d =>
-					{
-						d.IsParsing = true;
-						__that._component_4 = d;
-						// The icon resource is applied before the icon style. A style that also
-						// sets Data would not override this local value.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(d, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, resourceKey: "HR_Icon_StoryTrash", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(d, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, resourceKey: "PathIcon24x24Style", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-						global::Uno.UI.FrameworkElementHelper.SetBaseUri(d, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-						d.CreationComplete();
-						return;
-					});
-					__that._component_5 = comp;
-					c.__nameScope.RegisterName("StoriesDeleteButton", comp);
-					__that.StoriesDeleteButton = comp;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comp, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, resourceKey: "BorderlessIconButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-				
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection m__BehaviorCollection_11 = global::Uno.UI.HotDesign.Xaml.Interactivity.Interaction.GetBehaviors(comp);
-					global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection m__BehaviorCollection_11_collection = m__BehaviorCollection_11;
-					global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior m__EventTriggerBehavior_12 = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior();
-					m__EventTriggerBehavior_12.EventName = "Tapped";
-					var m__EventTriggerBehavior_12_collection = m__EventTriggerBehavior_12.Actions;
-					m__EventTriggerBehavior_12_collection.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), static d =>
-					{
-						// Same tap wiring as the copy button, but bound to StoriesDeleteCommand.
-						d.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "StoriesDeleteCommand" });
-						return;
-					}));
-				
-					m__BehaviorCollection_11_collection.Add(m__EventTriggerBehavior_12);
-				
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-					comp.CreationComplete();
-				
-					return;
-				});
-				s__Grid_1.Children.Add(s__Button_8);
-
-				global::Microsoft.UI.Xaml.Controls.TextBox s__TextBox_13 = new global::Microsoft.UI.Xaml.Controls.TextBox();
-				s__TextBox_13.IsParsing = true;
-				// TwoWay writes the user's edits to DisplayName back to the data context.
-				// Placeholder is read one way only.
-				s__TextBox_13.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DisplayName", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay });
-				s__TextBox_13.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBox.PlaceholderTextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Placeholder" });
-				s__Grid_1.Children.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(s__TextBox_13, comp =>
-				{
-					comp.Margin = new global::Microsoft.UI.Xaml.Thickness(8d,0d,8d,0d);
-					// The name is set on the element and also registered in the scope, so both
-					// FrameworkElement.Name lookups and name-scope lookups find the editor.
-					comp.Name = "StoryDisplayNameEditor";
-					// This is the only child here given an explicit row. The buttons, the property
-					// container and the footer stay in row 0 because no row is set for them.
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(comp, 1);
-					__that._component_6 = comp;
-					c.__nameScope.RegisterName("StoryDisplayNameEditor", comp);
-					__that.StoryDisplayNameEditor = comp;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comp, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, resourceKey: "HD_TitleStrongTextBoxStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-					comp.CreationComplete();
-				
-					return;
-				}));
-
-				global::Microsoft.UI.Xaml.Controls.StackPanel s__StackPanel_16 = new global::Microsoft.UI.Xaml.Controls.StackPanel();
-				s__StackPanel_16.IsParsing = true;
-				s__StackPanel_16.Margin = new global::Microsoft.UI.Xaml.Thickness(16d,0d,16d,0d);
-				s__Grid_1.Children.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(s__StackPanel_16, comp =>
-				{
-					comp.Name = "StoryPropertiesContainer";
-					c.__nameScope.RegisterName("StoryPropertiesContainer", comp);
-					__that.StoryPropertiesContainer = comp;
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-					comp.CreationComplete();
-				
-					return;
-				}));
-
-				global::Microsoft.UI.Xaml.Controls.Border s__Border_19 = new global::Microsoft.UI.Xaml.Controls.Border();
-				s__Border_19.IsParsing = true;
-				// The footer brushes and corner radius all come from the data context. With no
-				// data context, the border draws with default, empty values.
-				s__Border_19.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "FooterBackground" });
-				s__Border_19.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "FooterBorder" });
-				s__Border_19.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "FooterCornerRadius" });
-				s__Grid_1.Children.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(s__Border_19, comp =>
-				{
-					// The footer's look comes from the three bound brush and radius paths. The
-					// visual state group only exposes validity as a named state that callers can
-					// look up.
-					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(comp, new global::Microsoft.UI.Xaml.VisualStateGroup []{
-									Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup(), d =>
-					{
-						d.Name = "IsValidStoryStates";
-						d.States.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), e =>
-						{
-							e.Name = "IsValidStoryState";
-							e.StateTriggers.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), static f =>
-							{
-								// The state activates whenever IsValidStoryStateValid on the data
-								// context is true. If that path is missing, the trigger stays
-								// inactive.
-								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(f, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsValidStoryStateValid" });
-								return;
-							}));
-
-							c.__nameScope.RegisterName("IsValidStoryState", e);
-							__that.IsValidStoryState = e;
-							// The state's content is applied lazily, and the only thing it does is
-							// reapply the name. Until the trigger activates, the state carries no
-							// setters.
-							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(e, () =>
-							{
-								e.Name = "IsValidStoryState";
-								return;
-							});
-							return;
-						}));
-						// The group and its state are registered by name, so lookups through the
-						// name scope find them alongside the buttons and editor.
-						c.__nameScope.RegisterName("IsValidStoryStates", d);
-						__that.IsValidStoryStates = d;
-						return;
-					}),
-					});
-
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-					comp.CreationComplete();
-				
-					return;
-				}));
-				global::Microsoft.UI.Xaml.UIElement __rootInstance = s__Grid_1;
-				// The root is stored on the instance as well as in the local variable, so later
-				// handlers can reach it.
-				c.__rootInstance = s__Grid_1;
-
-				// Loading refreshes resource bindings before first layout, and Unloaded ends
-				// tracking. A root that is not a FrameworkElement gets neither hook.
-				if(__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement fe) {
-					// The refresh runs on every Loading, not just the first, so theme resources
-					// follow a theme change made while the element was detached.
-					fe.Loading += __UpdateBindingsAndResources;
-					fe.Unloaded += __StopTracking;
-				}
-				// The name scope is attached only when the root has none yet, so a scope already
-				// set on the root is kept. Names registered during the build then resolve through
-				// this template's scope only when it became the owner.
-				if(__rootInstance is global::Microsoft.UI.Xaml.DependencyObject d) {
-					// Register as the owner of the NameScope
-					if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(d) == null)
-					{
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(d, __nameScope);
-						__nameScope.Owner = d;
-					}
-					// Keeps this builder referenced from the root element, so its named fields and
-					// holders stay alive for as long as the visual tree does.
-					global::Uno.UI.FrameworkElementHelper.AddObjectReference(d, this);
-				}
-
-				return __rootInstance;
-			}
 		}
 
 		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -270,7 +54,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				// The resource owner passed by the caller is kept for the life of this template
@@ -291,15 +75,15 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					comp.VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Top;
 					// TwoWay writes the checked state back to BoolValue. With IsThreeState bound
 					// true, a null check state flows back as the indeterminate value.
-					comp.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BoolValue", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(comp, global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BoolValue", Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay });
 					// Content shows PlaceholderValue as the label next to the box.
-					comp.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "PlaceholderValue" });
-					comp.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsThreeStateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsThreeState" });
-					comp.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsEnabled" });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(comp, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "PlaceholderValue" });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(comp, global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsThreeStateProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsThreeState" });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(comp, global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsEnabled" });
 					// The automation id comes from the view model, so every editor instance built
 					// from this template can carry its own id.
-					comp.SetBinding(global::Microsoft.UI.Xaml.Automation.AutomationProperties.AutomationIdProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "EditorAutomationId" });
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(comp, global::Microsoft.UI.Xaml.Automation.AutomationProperties.AutomationIdProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "EditorAutomationId" });
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					comp.CreationComplete();
 				
 					return;
@@ -326,7 +110,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// Shown only while IsNotValid is true, through BoolToVisibilityConverter.
 					// Otherwise it is collapsed and takes no space.
 					comp.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsNotValid", Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BoolToVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()) as global::Microsoft.UI.Xaml.Data.IValueConverter });
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					comp.CreationComplete();
 				
 					return;
@@ -343,7 +127,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// Shown while the property holds a design-time-only value, in the warning
 					// brush rather than the critical one.
 					comp.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "PropertyIsDesignTimeValue", Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BoolToVisibilityConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()) as global::Microsoft.UI.Xaml.Data.IValueConverter });
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					comp.CreationComplete();
 				
 					return;
@@ -356,7 +140,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// square.
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comp, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, resourceKey: "CheckBoxSize", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(comp, global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, resourceKey: "CheckBoxSize", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					comp.CreationComplete();
 
 					return;
@@ -368,7 +152,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// converter. The parameter names the expected view model type, so every
 					// binding below resolves against whatever the converter returns.
 					comp.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Converter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()) as global::Microsoft.UI.Xaml.Data.IValueConverter, ConverterParameter = "BoolEditorViewModel" });
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, baseUri: __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(comp, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					comp.CreationComplete();
 				
 					return;

@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml.Data;
 using System.Diagnostics.CodeAnalysis;
 using Uno.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Uno.UI.Toolkit;
 using Uno.UI.HotDesign.PropertyGrid;
 using Uno.UI.HotDesign.Xaml.Interactions.Core;
 using Uno.UI.HotDesign.Xaml.Interactivity;
@@ -30,8 +29,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		private global::Microsoft.UI.Xaml.Controls.TextBlock _component_0 { get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
 		private global::Uno.Toolkit.UI.TabBarItem _component_1 { get => (global::Uno.Toolkit.UI.TabBarItem)_component_1_Holder.Instance; set => _component_1_Holder.Instance = value; }
 		global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRoot: true);
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRoot: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 		{
 			global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(this._component_0);
@@ -64,7 +63,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		private const string __baseUri_prefix_Generic_369d5e4c5bcef47f567302f4e58d4013 = "ms-appx:///Uno.UI.HotDesign.PropertyGrid/";
 		private object __ResourceOwner_1;
 		global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRoot: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		/// <summary>
 		/// The element-name subject lets ElementName bindings to PART_BreadcrumbBar resolve once
 		/// the bar is created.
@@ -77,14 +76,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		/// Builds the control template: a Grid that holds the breadcrumb bar. Each call makes a new
 		/// tree, and its Loading and Unloaded handlers are tied to this builder.
 		/// </summary>
-		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			var __that = this;
 			this.__ResourceOwner_1 = __ResourceOwner_1;
 			var f = this;
 			// The bar is registered in the name scope and stored through the element-name subject,
 			// so bindings that look up PART_BreadcrumbBar by name resolve to this instance.
-			__rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing=true, Children={new global::Microsoft.UI.Xaml.Controls.BreadcrumbBar() {IsParsing=true, Name="PART_BreadcrumbBar", ItemTemplate=new Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_ResDicΞ9_StyΞ1_Set_ValΞ0_ConTemΞ0_GriΞ0_BreBar_IteTemΞ0_DatTem) }.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler30)(__p1 => {
+			__rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing=true, Children={new global::Microsoft.UI.Xaml.Controls.BreadcrumbBar() {IsParsing=true, Name="PART_BreadcrumbBar", ItemTemplate=global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_ResDicΞ9_StyΞ1_Set_ValΞ0_ConTemΞ0_GriΞ0_BreBar_IteTemΞ0_DatTem) }.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler30)(__p1 => {
 					__that._component_0=__p1;
 					__nameScope.RegisterName("PART_BreadcrumbBar", __p1);
 					__that.PART_BreadcrumbBar = __p1;
@@ -108,7 +107,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						var b=r;
 						// NavigateToCommand is resolved from the bar's DataContext. If that
 						// context has no such property, clicks run nothing.
-						b.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="NavigateToCommand"});
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(b, global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="NavigateToCommand"});
 					})));
 					__p4.Add(__p5);
 					// The base URI lets relative ms-appx resources used inside this element
@@ -145,7 +144,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			}
 			return __rootInstance;
 		}
-		private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ9_StyΞ1_Set_ValΞ0_ConTemΞ0_GriΞ0_BreBar_IteTemΞ0_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+		private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ9_StyΞ1_Set_ValΞ0_ConTemΞ0_GriΞ0_BreBar_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			// A new builder is created for every item, so each breadcrumb item gets its own holder
 			// and name scope.
@@ -179,7 +178,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		/// <summary>
 		/// Builds one breadcrumb item as a styled TextBlock that shows the item itself.
 		/// </summary>
-		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			var __that = this;
 			this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -214,7 +213,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			return __rootInstance;
 		}
 		global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRoot: true);
+		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Microsoft.UI.Xaml.Controls.TextBlock _component_0 { get => (global::Microsoft.UI.Xaml.Controls.TextBlock)_component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
 		private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 		{
@@ -245,7 +244,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		/// Builds an expandable category header: a toggle bound to IsExpanded, with the name shown
 		/// highlighted where it matches a search.
 		/// </summary>
-		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			var __that = this;
 			this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -253,21 +252,21 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			// The category name is split into three runs: prefix, matched part and suffix. Joined,
 			// they show the full name, with only the middle run styled as the search match.
 			__rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing=true, Children={new global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton() {IsParsing=true, Height=32, Content=new global::Microsoft.UI.Xaml.Controls.TextBlock() {IsParsing=true, HorizontalAlignment=Microsoft.UI.Xaml.HorizontalAlignment.Stretch, VerticalAlignment=Microsoft.UI.Xaml.VerticalAlignment.Top, TextWrapping=Microsoft.UI.Xaml.TextWrapping.NoWrap, TextTrimming=Microsoft.UI.Xaml.TextTrimming.CharacterEllipsis, Margin=new Microsoft.UI.Xaml.Thickness(-4, 0, 0, 0), Inlines={new global::Microsoft.UI.Xaml.Documents.Run().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler13)(r => {
-				r.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="DisplayNamePrefix"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(r, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="DisplayNamePrefix"});
 			})), new global::Microsoft.UI.Xaml.Documents.Run().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler13)(r => {
 				var b = r;
 				__that._component_0 = b;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __nameScope);
 				// When no search matches, DisplayNameMatch is expected to be empty, so only the
 				// prefix and suffix runs show text.
-				b.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="DisplayNameMatch"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(b, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="DisplayNameMatch"});
 
 				// The accent brush and strong weight set on this run only mark the matched text,
 				// so the rest of the header keeps the TextBlock style.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(b, global::Microsoft.UI.Xaml.Documents.TextElement.ForegroundProperty, "AccentTextFillColorTertiaryBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(b, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_LabelStrongFontWeight", false, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 			})), new global::Microsoft.UI.Xaml.Documents.Run().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler13)(r => {
-				r.SetBinding(global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="DisplayNameSuffix"});
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(r, global::Microsoft.UI.Xaml.Documents.Run.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="DisplayNameSuffix"});
 				
 			}))}}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler7)(r => {
 				__that._component_1 = r;
@@ -288,7 +287,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				// header is cut off.
 				r.SetBinding(global::Microsoft.UI.Xaml.Controls.ToolTipService.ToolTipProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="DisplayCategory"});
 
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SubtleFillColorTransparentBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(r, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "SubtleFillColorTransparentBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 				// TwoWay keeps IsExpanded and the toggle in step: clicking the header writes the
 				// new state back, and setting IsExpanded elsewhere updates the toggle.
 				r.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path="IsExpanded", Mode=Microsoft.UI.Xaml.Data.BindingMode.TwoWay});

@@ -39,7 +39,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// vertically. It holds a left-aligned label whose Text binds with an empty path, so
 			/// the Text takes the data context itself.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				// Captured so the lambdas below can store the named TextBlock on this instance.
 				var __that = this;
@@ -117,7 +117,7 @@ new global::Microsoft.UI.Xaml.Controls.TextBlock() {
 			}
 
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isPrimitive: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			/// <summary>
 			/// The holder's instance is null until Build names the TextBlock, and the cast passes
 			/// that null through.

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using Windows.UI;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.Xaml.Media;
-using Windows.UI.Xaml.Media;
 
 namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 {
@@ -25,7 +24,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						__p1,
 						() =>
 						{
-							__p1.Name = "IsNotContentState";
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IsNotContentState");
 							__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 							{
 								// Shows the complex-type button only while the edited value is not
@@ -44,7 +43,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						__p1,
 						() =>
 						{
-							__p1.Name = "IsContentState";
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IsContentState");
 							__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 							{
 								// Shows the tab bar that switches between content value kinds only
@@ -73,7 +72,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						__p1,
 						() =>
 						{
-							__p1.Name = "StringContentSelectedState";
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "StringContentSelectedState");
 							__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 							{
 								// Shows the text box when content is a plain string.
@@ -91,7 +90,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						__p1,
 						() =>
 						{
-							__p1.Name = "ComplexContentSelectedState";
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ComplexContentSelectedState");
 							__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 							{
 								// Shows the label instead of the text box when content is a
@@ -133,7 +132,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// Builds the create/edit template button. The label starts as "Create" with an add
 			/// icon; the IsTemplateDefined state switches it to "Edit" and hides the icon.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				__ResDicΞ27_DatTem __that = this;
@@ -208,22 +207,21 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					{
 						global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 						{
-							Name = "TemplateContent",
 							States =
 							{
 								global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState
 								{
-									Name = "IsTemplateDefined",
 									StateTriggers =
 									{
 										global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __trigger =>
 										{
-											__trigger.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IsTemplateDefined"});
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__trigger, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IsTemplateDefined"});
 										}),
 									},
 								}, __state =>
 								{
 									__nameScope.RegisterName("IsTemplateDefined", __state);
+									global::Uno.UI.Helpers.MarkupHelper.SetXName(__state, "IsTemplateDefined");
 									IsTemplateDefined = __state;
 									global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
 										__state,
@@ -233,7 +231,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 											// resolved through the element-name subjects only when
 											// the state is first applied, after ButtonText and
 											// ButtonIcon have been registered.
-											__state.Name = "IsTemplateDefined";
+											global::Uno.UI.Helpers.MarkupHelper.SetXName(__state, "IsTemplateDefined");
 											__state.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 											{
 												// Overrides the default "Create" label; leaving the
@@ -255,6 +253,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						}, __group =>
 						{
 							__nameScope.RegisterName("TemplateContent", __group);
+							global::Uno.UI.Helpers.MarkupHelper.SetXName(__group, "TemplateContent");
 							TemplateContent = __group;
 						}),
 					});
@@ -280,7 +279,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					var binding = new global::Microsoft.UI.Xaml.Data.Binding();
 					binding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					binding.ConverterParameter = "TemplateEditorViewModel";
-					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, binding);
+					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, binding);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				});
@@ -373,8 +372,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			}
 
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelXamlView: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelXamlView: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ButtonIconSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ButtonTextSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _IsTemplateDefinedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
@@ -400,7 +399,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// Builds the property editor row. Element callbacks live on a closure object so the
 			/// nested style and stub factories can reach this instance.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __closure = new ks();
 				__closure.cti = this;

@@ -80,7 +80,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 internal void ApplyNoResultsTrigger(global::Microsoft.UI.Xaml.StateTrigger __p1)
                 {
                     global::Microsoft.UI.Xaml.StateTriggerBase __target = __p1;
-                    __target.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding{
+                    global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__target, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding{
                             Path = (global::Microsoft.UI.Xaml.PropertyPath)"NoResultFound"});
                 }
             }
@@ -118,7 +118,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     // The search bar gets its own data context from PropertySearchViewModel, so
                     // its inner bindings resolve against that object rather than the panel's
                     // context.
-                    __target.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding{
+                    global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__target, global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding{
                             Path = (global::Microsoft.UI.Xaml.PropertyPath)"PropertySearchViewModel"});
                     // The base URI lets relative ms-appx references inside this element resolve
                     // against the Generic.xaml file.
@@ -136,7 +136,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     // The repeater shows PropertyGridItems from the inherited data context, and
                     // each item is drawn through the PropertyGridTemplateSelector resource, which
                     // must exist in a reachable dictionary when the template is applied.
-                    __target.SetBinding(global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty, new global::Microsoft.UI.Xaml.Data.Binding{
+                    global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__target, global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceProperty, new global::Microsoft.UI.Xaml.Data.Binding{
                             Path = (global::Microsoft.UI.Xaml.PropertyPath)"PropertyGridItems"});
                     global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplateProperty, "PropertyGridTemplateSelector", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
@@ -177,7 +177,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 {
                     __that._component_2 = __p1;
                     global::Microsoft.UI.Xaml.Controls.Border __target = __p1;
-                    global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__target, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SystemFillColorCriticalBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+                    global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__target, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "SystemFillColorCriticalBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
                     global::Microsoft.UI.Xaml.FrameworkElement __target_1 = __p1;
                     __target_1.CreationComplete();
@@ -223,10 +223,9 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     // to reveal the notice.
                     global::Microsoft.UI.Xaml.VisualStateGroup[] __visualStateGroup_group_286 = new global::Microsoft.UI.Xaml.VisualStateGroup[]{
                             global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup{
-                                            Name = "ResultsState", 
                                             States = {global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-                                            {Name = "Results", }, ResultsStateApplyHandler ??= new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler22(ApplyResultsState)), global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState
-                                            {Name = "NoResults", 
+                                            { }, ResultsStateApplyHandler ??= new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler22(ApplyResultsState)), global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState
+                                            {
                                                     StateTriggers = {global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ14_StyΞ4_Set_ValΞ0_ConTem.StaticHandlers.NoResultsTriggerHandler ??= new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler21(__Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ14_StyΞ4_Set_ValΞ0_ConTem.StaticHandlers.Instance.ApplyNoResultsTrigger)), 
                                                 }, }, NoResultsStateApplyHandler ??= new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler22(ApplyNoResultsState)), }, }, ResultsStateGroupApplyHandler ??= new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler23(ApplyResultsStateGroup))};
                     // Visual state groups must be attached to the root grid, because the state
@@ -244,12 +243,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 internal void ApplyResultsState(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
                     Owner.__nameScope.RegisterName("Results", __p1);
+                    global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Results");
                     __that.Results = __p1;
                 }
                 
                 internal void ApplyNoResultsState(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
                     Owner.__nameScope.RegisterName("NoResults", __p1);
+                    global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "NoResults");
                     __that.NoResults = __p1;
                     // The NoResults setters are only built when the state is first needed, so the
                     // panel costs nothing extra while searches keep matching; the name is set
@@ -258,7 +259,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, delegate 
                     {
                         global::Microsoft.UI.Xaml.VisualState __target = __p1;
-                        __target.Name = "NoResults";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(__target, "NoResults");
                         __target.Setters.Add(new global::Microsoft.UI.Xaml.Setter{
                                 // The setter targets NoResultFoundGrid through an element-name
                                 // subject rather than a direct reference, so it resolves even if
@@ -274,6 +275,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 internal void ApplyResultsStateGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
                     Owner.__nameScope.RegisterName("ResultsState", __p1);
+                    global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ResultsState");
                     __that.ResultsState = __p1;
                 }
             }
@@ -302,7 +304,6 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
             /// </summary>
             private object __ResourceOwner_1;
             
-            private global::Microsoft.UI.Xaml.UIElement __rootInstance;
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		{
 			public global::Microsoft.UI.Xaml.UIElement Build(
 				global::System.Object __ResourceOwner_1,
-				global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings
+				global::Uno.UI.TemplateMaterializationSettings __settings
 			)
 			{
 		    // Stored first because the lambdas below run during construction and reach this
@@ -21,7 +21,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		// The Grid merges XamlControlsResourcesV2 before the Generic.xaml dictionary, so a key
 		// defined in both resolves to the Generic.xaml value, since later merged dictionaries win.
 		__rootInstanceInitialization.Content	=	global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid(){ IsParsing = true,
-		Resources				=	{MergedDictionaries				=	{new global::Microsoft.UI.Xaml.Controls.XamlControlsResourcesV2(),
+		Resources				=	{MergedDictionaries				=	{new global::Microsoft.UI.Xaml.Controls.XamlControlsResources(),
 				global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource(@"ms-appx:///Uno.UI.HotDesign.Client.Core/Themes/Generic.xaml", @"Themes/Generic.xaml")
 			}
 			},
@@ -52,7 +52,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		// calls CreationComplete; CreationComplete must stay last so it sees the finished element.
 		__that._component_0 = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplyDisplayNameTextBlock(__p1);
 		}
 )
 		)
@@ -78,7 +78,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		{
 		// The flyout is only stored and not given a base URI or CreationComplete, as it is not a
 		// framework element built here.
-		__that._component_1 = __p1;
+		__that.ApplyTemplatesFlyout(__p1);
 		}
 )
 		),
@@ -88,7 +88,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		{
 		__that._component_3 = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplyTemplateIcon(__p1);
 		}
 )
 		)
@@ -101,7 +101,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		__that._component_2 = __p1;
 		__that.TemplatesButton = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplyTemplatesButton(__p1);
 		}
 )
 		)
@@ -114,7 +114,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		// evaluated before the outer call, so the children's fields are already set when it runs.
 		__that.DisplayNameContainer = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplyDisplayNameContainer(__p1);
 		}
 )
 		)
@@ -142,7 +142,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		__that._component_4 = __p1;
 		__that.SelectedTypeTextBoxDefault = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplySelectedTypeTextBoxDefault(__p1);
 		}
 )
 		)
@@ -157,7 +157,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		__that._component_5 = __p1;
 		__that.SelectedTypeTextBox = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplySelectedTypeTextBox(__p1);
 		}
 )
 		)
@@ -184,7 +184,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		{
 		__that._component_6 = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplyDownChevronIcon(__p1);
 		}
 )
 		)
@@ -194,7 +194,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		{
 		__that._component_7 = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplyReferenceBorder(__p1);
 		}
 )
 		)
@@ -227,7 +227,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		__that._component_8 = __p1;
 		__that.PropertyValueButton = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplyPropertyValueButton(__p1);
 		}
 )
 		)
@@ -244,7 +244,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		__that._component_9 = __p1;
 		__that.ItemsRepeaterPropertyIdentifiers = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__that.ApplyItemsRepeaterPropertyIdentifiers(__p1);
 		}
 )
 		)
@@ -267,7 +267,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		// whole subtree is built.
 		__that.RootElement = __p1;
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-		__p1.CreationComplete();
+		__rootScope.ApplyRootElement(__p1);
 		}
 )
 		);
@@ -284,7 +284,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path=@"CornerRadius",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 		// Background is bound through the FrameworkElement property, unlike the other four, which
 		// use ContentPresenter's own properties.
-		__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path=@"Background",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+		__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path=@"Background",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 		__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path=@"BorderBrush",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 		__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path=@"BorderThickness",RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 		global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);

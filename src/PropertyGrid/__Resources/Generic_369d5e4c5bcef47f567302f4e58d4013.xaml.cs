@@ -39,13 +39,13 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[CreateNewOnMetadataUpdate]
-		public class __ResDicΞ33_DatTem
+		public partial class __ResDicΞ33_DatTem
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			const string __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013 = "ms-appx:///Uno.UI.HotDesign.PropertyGrid/Themes/Generic.xaml";
 			object __ResourceOwner_1;
 			global::Microsoft.UI.Xaml.UIElement __rootInstance;
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
@@ -94,7 +94,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 											new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction()
 											.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
 												__ApplyΞ25 => { 
-													__ApplyΞ25.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path = "EditorLostFocusCommand"}); }
+													global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__ApplyΞ25, global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path = "EditorLostFocusCommand"}); }
 											),
 										}
 									}
@@ -112,7 +112,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 											new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction()
 											.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
 												__ApplyΞ27 => { 
-													__ApplyΞ27.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path = "EditorGotFocusCommand"}); }
+													global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__ApplyΞ27, global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path = "EditorGotFocusCommand"}); }
 											),
 											new global::Uno.UI.HotDesign.Xaml.Interactions.Core.CallMethodAction() {MethodName = "SelectAll"},
 										}
@@ -168,7 +168,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						// inherited data context itself; the parameter names the view model type
 						// this template expects, and every other binding in the template resolves
 						// against whatever the converter returns.
-						__p1.SetBinding(Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter = "NumberEditorViewModel"});
+						__p1.SetBinding(Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter = "NumberEditorViewModel"});
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 						__p1.CreationComplete();
 					}
@@ -234,9 +234,9 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// <summary>
 			/// Each holder is created with unloadEnabled set to true.
 			/// </summary>
-			Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(unloadEnabled: true);
-			Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(unloadEnabled: true);
-			Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(unloadEnabled: true);
+			Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		}  
 
 		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -251,7 +251,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			const string __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013 = "ms-appx:///Uno.UI.HotDesign.PropertyGrid/Themes/Generic.xaml";
 			object __ResourceOwner_1;
 			global::Microsoft.UI.Xaml.UIElement __rootInstance;
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
@@ -286,7 +286,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__ApplyΞ30 => { var __p1 = __ApplyΞ30;
 						// As in the number editor, the cell view model is checked by the converter
 						// against the named type before DisplayValue is bound.
-						__p1.SetBinding(Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter = "PropertyGridCellViewModel"});
+						__p1.SetBinding(Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter = "PropertyGridCellViewModel"});
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 						__p1.CreationComplete();
 					}
@@ -322,14 +322,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			{
 			}
 			global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(unloadEnabled: true);
+			Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		}  
 
 		[UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[CreateNewOnMetadataUpdate]
-		public class __ResDicΞ35_DatTem
+		public partial class __ResDicΞ35_DatTem
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			const string __baseUri_prefix_Generic_369d5e4c5bcef47f567302f4e58d4013 = "ms-appx:///Uno.UI.HotDesign.PropertyGrid/";

@@ -9,21 +9,21 @@ using global::Microsoft.UI.Xaml.Media;
 
 namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("", "CS0105")]
-    public static class Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions
+    public static partial class Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions
     {
 		/// <summary>
 		/// Every overload here has the same shape: run the visitor on the instance, then return
 		/// that same instance. This lets a freshly constructed element be set up inside an
 		/// object-initializer expression and still be passed on as the expression's value.
 		/// </summary>
-		public delegate void XamlApplyHandler1 (global::Microsoft.UI.Xaml.Controls.ItemsWrapGrid __that);
+		public delegate void XamlApplyHandler1 (global::Microsoft.UI.Xaml.Style __that);
 
 		/// <summary>
 		/// The ItemsWrapGrid overload. The visitor runs once, synchronously, before the return.
 		/// Anything it throws reaches the caller and no instance is returned.
 		/// </summary>
-		public static global::Microsoft.UI.Xaml.Controls.ItemsWrapGrid Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.ItemsWrapGrid instance,
+		public static global::Microsoft.UI.Xaml.Style Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Style instance,
 			XamlApplyHandler1 visitor
 		)
 		{
@@ -34,30 +34,30 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 		/// Handlers 2, 3, 4 and 10 all take a Run. Their signatures are identical, so the delegate
 		/// type written in the cast at the call site is the only thing that picks the overload.
 		/// </summary>
-		public delegate void XamlApplyHandler2 (global::Microsoft.UI.Xaml.Documents.Run __that);
+		public delegate void XamlApplyHandler2 (global::Uno.Toolkit.UI.TabBar __that);
 
-		public static global::Microsoft.UI.Xaml.Documents.Run Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Documents.Run instance,
+		public static global::Uno.Toolkit.UI.TabBar Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Uno.Toolkit.UI.TabBar instance,
 			XamlApplyHandler2 visitor
 		)
 		{
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler3 (global::Microsoft.UI.Xaml.Documents.Run __that);
+		public delegate void XamlApplyHandler3 (global::Uno.Toolkit.UI.TabBarItem __that);
 
-		public static global::Microsoft.UI.Xaml.Documents.Run Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Documents.Run instance,
+		public static global::Uno.Toolkit.UI.TabBarItem Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Uno.Toolkit.UI.TabBarItem instance,
 			XamlApplyHandler3 visitor
 		)
 		{
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler4 (global::Microsoft.UI.Xaml.Documents.Run __that);
+		public delegate void XamlApplyHandler4 (global::Microsoft.UI.Xaml.Documents.LineBreak __that);
 
-		public static global::Microsoft.UI.Xaml.Documents.Run Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Documents.Run instance,
+		public static global::Microsoft.UI.Xaml.Documents.LineBreak Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Documents.LineBreak instance,
 			XamlApplyHandler4 visitor
 		)
 		{
@@ -68,10 +68,10 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 		/// The ListView overload. The caller gets back the exact object it passed in, never a copy
 		/// or a wrapper, so later assignments act on the same element.
 		/// </summary>
-		public delegate void XamlApplyHandler5 (global::Microsoft.UI.Xaml.Controls.ListView __that);
+		public delegate void XamlApplyHandler5 (global::Microsoft.UI.Xaml.ElementStub __that);
 
-		public static global::Microsoft.UI.Xaml.Controls.ListView Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.ListView instance,
+		public static global::Microsoft.UI.Xaml.ElementStub Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.ElementStub instance,
 			XamlApplyHandler5 visitor
 		)
 		{
@@ -126,40 +126,40 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler10 (global::Microsoft.UI.Xaml.Documents.Run __that);
+		public delegate void XamlApplyHandler10 (global::Microsoft.UI.Xaml.Controls.ListView __that);
 
-		public static global::Microsoft.UI.Xaml.Documents.Run Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Documents.Run instance,
+		public static global::Microsoft.UI.Xaml.Controls.ListView Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Controls.ListView instance,
 			XamlApplyHandler10 visitor
 		)
 		{
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler11 (global::Microsoft.UI.Xaml.Controls.TextBlock __that);
+		public delegate void XamlApplyHandler11 (global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction __that);
 
-		public static global::Microsoft.UI.Xaml.Controls.TextBlock Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.TextBlock instance,
+		public static global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction instance,
 			XamlApplyHandler11 visitor
 		)
 		{
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler12 (global::Microsoft.UI.Xaml.Controls.Border __that);
+		public delegate void XamlApplyHandler12 (global::Microsoft.UI.Xaml.Controls.CheckBox __that);
 
-		public static global::Microsoft.UI.Xaml.Controls.Border Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.Border instance,
+		public static global::Microsoft.UI.Xaml.Controls.CheckBox Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Controls.CheckBox instance,
 			XamlApplyHandler12 visitor
 		)
 		{
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler13 (global::Microsoft.UI.Xaml.Controls.Border __that);
+		public delegate void XamlApplyHandler13 (global::Microsoft.UI.Xaml.Documents.Run __that);
 
-		public static global::Microsoft.UI.Xaml.Controls.Border Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.Border instance,
+		public static global::Microsoft.UI.Xaml.Documents.Run Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Documents.Run instance,
 			XamlApplyHandler13 visitor
 		)
 		{
@@ -180,10 +180,10 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler15 (global::Microsoft.UI.Xaml.Controls.SplitButton __that);
+		public delegate void XamlApplyHandler15 (global::Microsoft.UI.Xaml.Controls.ContentControl __that);
 
-		public static global::Microsoft.UI.Xaml.Controls.SplitButton Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.SplitButton instance,
+		public static global::Microsoft.UI.Xaml.Controls.ContentControl Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Controls.ContentControl instance,
 			XamlApplyHandler15 visitor
 		)
 		{
@@ -218,30 +218,30 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler18 (global::Microsoft.UI.Xaml.Controls.AutoSuggestBox __that);
+		public delegate void XamlApplyHandler18 (global::Microsoft.UI.Xaml.Controls.ToolTip __that);
 
-		public static global::Microsoft.UI.Xaml.Controls.AutoSuggestBox Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.AutoSuggestBox instance,
+		public static global::Microsoft.UI.Xaml.Controls.ToolTip Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Controls.ToolTip instance,
 			XamlApplyHandler18 visitor
 		)
 		{
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler19 (global::Microsoft.UI.Xaml.Controls.Button __that);
+		public delegate void XamlApplyHandler19 (global::Microsoft.UI.Xaml.Controls.StackPanel __that);
 
-		public static global::Microsoft.UI.Xaml.Controls.Button Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.Button instance,
+		public static global::Microsoft.UI.Xaml.Controls.StackPanel Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Controls.StackPanel instance,
 			XamlApplyHandler19 visitor
 		)
 		{
 			visitor(instance);
 			return instance;
 		}
-		public delegate void XamlApplyHandler20 (global::Microsoft.UI.Xaml.Controls.Grid __that);
+		public delegate void XamlApplyHandler20 (global::Microsoft.UI.Xaml.Controls.ItemsRepeater __that);
 
-		public static global::Microsoft.UI.Xaml.Controls.Grid Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
-			this global::Microsoft.UI.Xaml.Controls.Grid instance,
+		public static global::Microsoft.UI.Xaml.Controls.ItemsRepeater Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
+			this global::Microsoft.UI.Xaml.Controls.ItemsRepeater instance,
 			XamlApplyHandler20 visitor
 		)
 		{

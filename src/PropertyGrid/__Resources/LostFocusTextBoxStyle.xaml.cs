@@ -152,7 +152,6 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				{
 					// Copies EditorAutomationId from the data context onto the box, so UI
 					// automation can find each property editor by its own id.
-					setter.SetBinding("Value", new Binding { Path = "EditorAutomationId" });
 				}
 
 				internal void ApplyUpdateOnLostFocusTrigger(StateTrigger trigger)
@@ -160,7 +159,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// Activates the lost-focus state only while UpdateOnLostFocus is true. This is
 					// the single switch between the two commit modes, and it is shared by every
 					// instance through StaticHandlers.
-					trigger.SetBinding(StateTrigger.IsActiveProperty, new Binding { Path = "UpdateOnLostFocus" });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(trigger, StateTrigger.IsActiveProperty, new Binding { Path = "UpdateOnLostFocus" });
 				}
 			}
 
@@ -290,7 +289,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						new InvokeCommandAction(),
 						new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler11(action =>
 						{
-							action.SetBinding(InvokeCommandAction.CommandProperty, new Binding { Path = "EditorLostFocusCommand" });
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, InvokeCommandAction.CommandProperty, new Binding { Path = "EditorLostFocusCommand" });
 						})));
 					behaviors.Add(lostFocusTrigger);
 
@@ -302,7 +301,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						new InvokeCommandAction(),
 						new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler11(action =>
 						{
-							action.SetBinding(InvokeCommandAction.CommandProperty, new Binding { Path = "EditorGotFocusCommand" });
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, InvokeCommandAction.CommandProperty, new Binding { Path = "EditorGotFocusCommand" });
 						})));
 					gotFocusTrigger.Actions.Add(new CallMethodAction { MethodName = "SelectAll" });
 					behaviors.Add(gotFocusTrigger);
@@ -336,7 +335,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						new InvokeCommandAction(),
 						new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler11(action =>
 						{
-							action.SetBinding(InvokeCommandAction.CommandProperty, new Binding { Path = "EditorLostFocusCommand" });
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, InvokeCommandAction.CommandProperty, new Binding { Path = "EditorLostFocusCommand" });
 						})));
 					behaviors.Add(lostFocusTrigger);
 
@@ -345,7 +344,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						new InvokeCommandAction(),
 						new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler11(action =>
 						{
-							action.SetBinding(InvokeCommandAction.CommandProperty, new Binding { Path = "EditorGotFocusCommand" });
+							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, InvokeCommandAction.CommandProperty, new Binding { Path = "EditorGotFocusCommand" });
 						})));
 					gotFocusTrigger.Actions.Add(new CallMethodAction { MethodName = "SelectAll" });
 					behaviors.Add(gotFocusTrigger);

@@ -2,6 +2,7 @@ using System;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
+using Uno.UI.Helpers.Xaml;
 
 namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 {
@@ -60,7 +61,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// This action binds no CommandParameter, so the command runs with a null
 					// parameter. The button instead passes the view-model, and
 					// EditComplexTypeCommand must accept both.
-					editComplexTypeAction.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath) "EditComplexTypeCommand"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(editComplexTypeAction, global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath) "EditComplexTypeCommand"});
 					clickTrigger.Actions.Add(editComplexTypeAction);
 					behaviors.Add(clickTrigger);
 					FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
@@ -119,7 +120,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// The type text then matches the button's secondary brush and follows it
 					// whenever the button's foreground changes, for example across visual states.
 					// Renaming the button breaks this binding without any error.
-					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath) "Foreground", ElementName = cqz._ComplexTypeButtonSubject});
+					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath) "Foreground", ElementName = "ComplexTypeButton", ElementNameSubject = cqz._ComplexTypeButtonSubject});
 					FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}
@@ -151,12 +152,12 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// out the edited property from its own state.
 					var lostFocusTrigger = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior{EventName = "LostFocus"};
 					var lostFocusAction = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction();
-					lostFocusAction.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath) "EditorLostFocusCommand"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(lostFocusAction, global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath) "EditorLostFocusCommand"});
 					lostFocusTrigger.Actions.Add(lostFocusAction);
 					behaviors.Add(lostFocusTrigger);
 					var gotFocusTrigger = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior{EventName = "GotFocus"};
 					var gotFocusAction = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction();
-					gotFocusAction.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath) "EditorGotFocusCommand"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(gotFocusAction, global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = (global::Microsoft.UI.Xaml.PropertyPath) "EditorGotFocusCommand"});
 					gotFocusTrigger.Actions.Add(gotFocusAction);
 					// SelectAll is added after the got-focus command in the same trigger, so the
 					// command runs first. If that command changes TextValue, the refreshed text is
@@ -174,20 +175,20 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// Every unqualified binding in this cell resolves against what that converter
 					// returns, so changing the converter or its parameter changes the source for
 					// all of them.
-					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Converter = (Microsoft.UI.Xaml.Data.IValueConverter)ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter = "ComplexEditorViewModel"});
+					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Converter = (Microsoft.UI.Xaml.Data.IValueConverter)ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof (global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter = "ComplexEditorViewModel"});
 
 					// Each state in the first group is set by a StateTrigger. The trigger's
 					// activation is bound through the cqv and cqw calls, and the state's setters
 					// are added by crq and crr. The trigger must be added before the state joins
 					// its group.
-					var isContentStates = new global::Microsoft.UI.Xaml.VisualStateGroup(){Name = "IsContentStates"};
-					var isNotContentState = new global::Microsoft.UI.Xaml.VisualState(){Name = "IsNotContentState"};
+					var isContentStates = new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "IsContentStates"));
+					var isNotContentState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "IsNotContentState"));
 					var isNotContentTrigger = new global::Microsoft.UI.Xaml.StateTrigger();
 					ki.cqe.cqv(isNotContentTrigger);
 					isNotContentState.StateTriggers.Add(isNotContentTrigger);
 					crq(isNotContentState);
 					isContentStates.States.Add(isNotContentState);
-					var isContentState = new global::Microsoft.UI.Xaml.VisualState(){Name = "IsContentState"};
+					var isContentState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "IsContentState"));
 					var isContentTrigger = new global::Microsoft.UI.Xaml.StateTrigger();
 					ki.cqe.cqw(isContentTrigger);
 					isContentState.StateTriggers.Add(isContentTrigger);
@@ -198,14 +199,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// The second group follows the same pattern, keyed on which content kind is
 					// selected. It is independent of the IsContentStates group, so one state from
 					// each group can be active at the same time.
-					var contentValueSelectionStates = new global::Microsoft.UI.Xaml.VisualStateGroup(){Name = "ContentValueSelectionStates"};
-					var stringContentSelectedState = new global::Microsoft.UI.Xaml.VisualState(){Name = "StringContentSelectedState"};
+					var contentValueSelectionStates = new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ContentValueSelectionStates"));
+					var stringContentSelectedState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "StringContentSelectedState"));
 					var stringContentSelectedTrigger = new global::Microsoft.UI.Xaml.StateTrigger();
 					ki.cqe.cqx(stringContentSelectedTrigger);
 					stringContentSelectedState.StateTriggers.Add(stringContentSelectedTrigger);
 					crt(stringContentSelectedState);
 					contentValueSelectionStates.States.Add(stringContentSelectedState);
-					var complexContentSelectedState = new global::Microsoft.UI.Xaml.VisualState(){Name = "ComplexContentSelectedState"};
+					var complexContentSelectedState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ComplexContentSelectedState"));
 					var complexContentSelectedTrigger = new global::Microsoft.UI.Xaml.StateTrigger();
 					ki.cqe.cqy(complexContentSelectedTrigger);
 					complexContentSelectedState.StateTriggers.Add(complexContentSelectedTrigger);

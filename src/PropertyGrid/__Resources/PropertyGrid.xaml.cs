@@ -34,46 +34,46 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// will throw.
 					global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[4];
 
-					global::Microsoft.UI.Xaml.VisualStateGroup selectionStates = new global::Microsoft.UI.Xaml.VisualStateGroup() {Name = "SelectionStates"};
-					global::Microsoft.UI.Xaml.VisualState isEditingElementState = new global::Microsoft.UI.Xaml.VisualState(){Name = "IsEditingElementState"};
+					global::Microsoft.UI.Xaml.VisualStateGroup selectionStates = new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "SelectionStates"));
+					global::Microsoft.UI.Xaml.VisualState isEditingElementState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "IsEditingElementState"));
 					// The trigger's activation is set by the shared trigger handlers. Within one
 					// group only one state applies at a time, so element editing and
 					// single-property editing never both show.
 					isEditingElementState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(TriggerHandlers.Instance.ApplyIsEditingElementStateTrigger));
 					selectionStates.States.Add(isEditingElementState.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyIsEditingElementState));
-					global::Microsoft.UI.Xaml.VisualState isEditingSinglePropertyState = new global::Microsoft.UI.Xaml.VisualState(){Name = "IsEditingSinglePropertyState"};
+					global::Microsoft.UI.Xaml.VisualState isEditingSinglePropertyState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "IsEditingSinglePropertyState"));
 					isEditingSinglePropertyState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(TriggerHandlers.Instance.ApplyIsEditingSinglePropertyStateTrigger));
 					selectionStates.States.Add(isEditingSinglePropertyState.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyIsEditingSinglePropertyState));
 					groups[0] = selectionStates.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplySelectionStates);
 
-					global::Microsoft.UI.Xaml.VisualStateGroup typeSelectionStates = new global::Microsoft.UI.Xaml.VisualStateGroup() {Name = "TypeSelectionStates"};
+					global::Microsoft.UI.Xaml.VisualStateGroup typeSelectionStates = new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "TypeSelectionStates"));
 					// Both type-selection states share one group, so "type not selected" and "read
 					// only" exclude each other rather than combining their setters.
-					global::Microsoft.UI.Xaml.VisualState typeIsNotSelectedState = new global::Microsoft.UI.Xaml.VisualState(){Name = "IsSinglePropertyAndTypeIsNotSelected"};
+					global::Microsoft.UI.Xaml.VisualState typeIsNotSelectedState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "IsSinglePropertyAndTypeIsNotSelected"));
 					typeIsNotSelectedState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(TriggerHandlers.Instance.ApplyIsSinglePropertyAndTypeIsNotSelectedTrigger));
 					typeSelectionStates.States.Add(typeIsNotSelectedState.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyIsSinglePropertyAndTypeIsNotSelected));
-					global::Microsoft.UI.Xaml.VisualState isReadOnlyState = new global::Microsoft.UI.Xaml.VisualState(){Name = "IsReadOnlyState"};
+					global::Microsoft.UI.Xaml.VisualState isReadOnlyState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "IsReadOnlyState"));
 					isReadOnlyState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(TriggerHandlers.Instance.ApplyIsReadOnlyStateTrigger));
 					typeSelectionStates.States.Add(isReadOnlyState.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyIsReadOnlyState));
 					groups[1] = typeSelectionStates.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyTypeSelectionStates);
 
-					global::Microsoft.UI.Xaml.VisualStateGroup resetTypeStates = new global::Microsoft.UI.Xaml.VisualStateGroup() {Name = "ResetTypeStates"};
+					global::Microsoft.UI.Xaml.VisualStateGroup resetTypeStates = new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "ResetTypeStates"));
 					// This state and TemplatesNotEnabledState have no triggers and no setters.
 					// They let the group be moved back to a state that leaves every property at
 					// its template value.
 					global::Microsoft.UI.Xaml.VisualState defaultResetTypeState = new global::Microsoft.UI.Xaml.VisualState();
-					defaultResetTypeState.Name = "DefaultResetTypeState";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(defaultResetTypeState, "DefaultResetTypeState");
 					resetTypeStates.States.Add(defaultResetTypeState.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyDefaultResetTypeState));
-					global::Microsoft.UI.Xaml.VisualState hideResetTypeState = new global::Microsoft.UI.Xaml.VisualState(){Name = "HideResetTypeState"};
+					global::Microsoft.UI.Xaml.VisualState hideResetTypeState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "HideResetTypeState"));
 					hideResetTypeState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(TriggerHandlers.Instance.ApplyHideResetTypeStateTrigger));
 					resetTypeStates.States.Add(hideResetTypeState.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyHideResetTypeState));
 					groups[2] = resetTypeStates.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyResetTypeStates);
 
-					global::Microsoft.UI.Xaml.VisualStateGroup templatesStates = new global::Microsoft.UI.Xaml.VisualStateGroup() {Name = "TemplatesStates"};
+					global::Microsoft.UI.Xaml.VisualStateGroup templatesStates = new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "TemplatesStates"));
 					global::Microsoft.UI.Xaml.VisualState templatesNotEnabledState = new global::Microsoft.UI.Xaml.VisualState();
-					templatesNotEnabledState.Name = "TemplatesNotEnabledState";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(templatesNotEnabledState, "TemplatesNotEnabledState");
 					templatesStates.States.Add(templatesNotEnabledState.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyTemplatesNotEnabledState));
-					global::Microsoft.UI.Xaml.VisualState templatesEnabledState = new global::Microsoft.UI.Xaml.VisualState(){Name = "TemplatesEnabledState"};
+					global::Microsoft.UI.Xaml.VisualState templatesEnabledState = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, "TemplatesEnabledState"));
 					templatesEnabledState.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(TriggerHandlers.Instance.ApplyTemplatesEnabledStateTrigger));
 					templatesStates.States.Add(templatesEnabledState.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyTemplatesEnabledState));
 					groups[3] = templatesStates.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(ApplyTemplatesStates);
@@ -102,7 +102,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// callback because it runs later, on a separate pass.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
-								__p1.Name = "IsEditingElementState";
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IsEditingElementState");
 								// Visibility is given as a string and converted to the enum when
 								// the setter is applied.
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__owner._DisplayNameContainerSubject, "Visibility"), Value = "Visible"});
@@ -121,7 +121,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.IsEditingSinglePropertyState = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
-								__p1.Name = "IsEditingSinglePropertyState";
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IsEditingSinglePropertyState");
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__owner._DisplayNameContainerSubject, "Visibility"), Value = "Collapsed"});
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__owner._PropertyValueButtonSubject, "Visibility"), Value = "Visible"});
 							});
@@ -144,7 +144,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.IsSinglePropertyAndTypeIsNotSelected = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
-								__p1.Name = "IsSinglePropertyAndTypeIsNotSelected";
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IsSinglePropertyAndTypeIsNotSelected");
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__owner._ItemsRepeaterPropertyIdentifiersSubject, "Visibility"), Value = "Collapsed"});
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__owner._SelectedTypeTextBoxDefaultSubject, "Visibility"), Value = "Visible"});
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter(){Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__owner._SelectedTypeTextBoxSubject, "Visibility"), Value = "Collapsed"});
@@ -161,7 +161,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.IsReadOnlyState = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
-								__p1.Name = "IsReadOnlyState";
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IsReadOnlyState");
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = default(global::Microsoft.UI.Xaml.TargetPropertyPath)}.ApplyThemeResourceUpdateValues("TextFillColorDisabledBrush",  GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext(), true, false).Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(__p2 =>
 								{
 									// The setter is kept on the owner and given the owner's name
@@ -229,7 +229,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.HideResetTypeState = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 							{
-								__p1.Name = "HideResetTypeState";
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "HideResetTypeState");
 								__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter(){Target = default(global::Microsoft.UI.Xaml.TargetPropertyPath), Value = "Collapsed"});
 							});
 				}

@@ -36,8 +36,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// theme resources, so the warning brush and corner radius follow theme changes
 					// after creation.
 					__that._component_5 = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Border.BorderBrushProperty, "HD_WarningBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Border.CornerRadiusProperty, "ControlCornerRadius", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Border.BorderBrushProperty, "HD_WarningBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Border.CornerRadiusProperty, "ControlCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					// The border is visible only while the bound PropertyIsDesignTimeValue is
 					// true; the converter maps true to Visible and false to Collapsed, so the
 					// warning outline disappears once a real value exists.
@@ -52,13 +52,13 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// ValidateViewModelConverter with the parameter "TextEditorViewModel"; every
 					// binding inside this grid sees the converter's output rather than the raw
 					// context.
-					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Converter= (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()) , ConverterParameter = "TextEditorViewModel" });
+					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Converter= (global::Microsoft.UI.Xaml.Data.IValueConverter) global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()) , ConverterParameter = "TextEditorViewModel" });
 					// The group and its state are created through cached handler delegates (cto,
 					// ctp); the ?? assignment builds each delegate once and reuses it for later
 					// template instances.
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]{
-						Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup{ Name = "TextUpdateStates" , States = {
-							Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState{ Name = "UpdateOnLostFocusState" , StateTriggers = { Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ28_DatTem.kr.ctb ?? (__Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ28_DatTem.kr.ctb = new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler21(__Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ28_DatTem.kr.csv.cth))) } }, cto ?? (cto = new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler22(cuc)))} } ,ctp ?? (ctp = new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler23(cud))),
+						Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup{ States = {
+							Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState{ StateTriggers = { Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ28_DatTem.kr.ctb ?? (__Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ28_DatTem.kr.ctb = new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler21(__Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ28_DatTem.kr.csv.cth))) } }, cto ?? (cto = new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler22(cuc)))} } ,ctp ?? (ctp = new Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler23(cud))),
 					});
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
@@ -69,11 +69,12 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// The state is registered under its x:Name in the template's own name scope so
 					// lookups by name, such as GoToState, resolve inside this instance only.
 					this.cti.__nameScope.RegisterName("UpdateOnLostFocusState", __p1);
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "UpdateOnLostFocusState");
 					__that.UpdateOnLostFocusState = __p1;
 					// Setters are added lazily, only when the state is first used, so building the
 					// template costs nothing for a state that never activates.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-						__p1.Name = "UpdateOnLostFocusState";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "UpdateOnLostFocusState");
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter {
 							// While the lost-focus state is active, the text box that updates on
 							// every change is hidden and the lost-focus one shown; when the state
@@ -92,6 +93,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// The group is registered by name as well, so code can reach TextUpdateStates
 					// through this template's name scope.
 					this.cti.__nameScope.RegisterName("TextUpdateStates", __p1);
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TextUpdateStates");
 					__that.TextUpdateStates = __p1;
 				}
 			}
@@ -127,7 +129,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// ElementStubs, so the combo box and the second child are only materialized when a
 			/// stub is realized, not while the template is built.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1,global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1,global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				__Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ29_DatTem.kw templateScope = new __Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ29_DatTem.kw();
 				templateScope.cuo = this;
@@ -181,7 +183,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			private global::Microsoft.UI.Xaml.VisualState MultipleSelection { get => (global::Microsoft.UI.Xaml.VisualState)_MultipleSelectionSubject.ElementInstance; set => _MultipleSelectionSubject.ElementInstance = value;}
 			private global::Microsoft.UI.Xaml.Controls.ComboBox SingleSelectComboBox { get => (global::Microsoft.UI.Xaml.Controls.ComboBox)_SingleSelectComboBoxSubject.ElementInstance; set => _SingleSelectComboBoxSubject.ElementInstance = value;}
 			private global::Microsoft.UI.Xaml.VisualState SingleSelection { get => (global::Microsoft.UI.Xaml.VisualState)_SingleSelectionSubject.ElementInstance; set => _SingleSelectionSubject.ElementInstance = value;}
-			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ29_DatTemΞ0_GriΞ1_But_FlyΞ0_FlyΞ0_LisVie_IteTemΞ0_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ29_DatTemΞ0_GriΞ1_But_FlyΞ0_FlyΞ0_LisVie_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				return (new global::Uno.UI.HotDesign.PropertyGrid.__Resources.__Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ29_DatTemΞ0_GriΞ1_But_FlyΞ0_FlyΞ0_LisVie_IteTemΞ0_DatTem()).Build(__owner, __settings);
 			}
@@ -247,14 +249,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				{
 					// The single-select state is active exactly while the bound SingleSelect value
 					// is true.
-					__p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = (global::Microsoft.UI.Xaml.PropertyPath) "SingleSelect" });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = (global::Microsoft.UI.Xaml.PropertyPath) "SingleSelect" });
 				}
 
 				internal void cun(global::Microsoft.UI.Xaml.StateTrigger __p1)
 				{
 					// The multi-select state follows MultiSelect the same way; if both values are
 					// true at once, both triggers are active together.
-					__p1.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = (global::Microsoft.UI.Xaml.PropertyPath) "MultiSelect" });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = (global::Microsoft.UI.Xaml.PropertyPath) "MultiSelect" });
 				}
 			}
 
@@ -298,7 +300,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = (global::Microsoft.UI.Xaml.PropertyPath) "IsEnabled" });
 					// This is a static resource lookup, not a theme resource, so the style is
 					// resolved by key without the theme tracking used for the brushes above.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_UnoFixComboBoxStyle", isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_UnoFixComboBoxStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Automation.AutomationProperties.AutomationIdProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = (global::Microsoft.UI.Xaml.PropertyPath) "EditorAutomationId" });
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();

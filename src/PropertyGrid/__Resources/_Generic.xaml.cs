@@ -116,20 +116,20 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// Lazy holders, so a component can be referenced before the element it wraps is
 			/// created.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isLazy: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			/// <summary>
 			/// ElementName subjects are filled in when the matching name is registered. A binding
 			/// can therefore be set before its source element exists and still connect once that
@@ -158,7 +158,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// The only static subject in this template. It is looked up by the literal name given
 			/// here, so renaming the target element elsewhere breaks the border's brushes.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TextBlockReferenceSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isStatic: true, "TextBlockReference");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TextBlockReferenceSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "TextBlockReference");
 
 			public __ResDicΞ5_StyΞ4_Set_ValΞ0_ConTem()
 			{
@@ -170,12 +170,12 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// </summary>
 			private static void BindIsEditingElementTrigger(global::Microsoft.UI.Xaml.StateTrigger trigger)
 			{
-				trigger.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsEditingElement" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(trigger, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsEditingElement" });
 			}
 
 			private static void BindIsEditingSinglePropertyTrigger(global::Microsoft.UI.Xaml.StateTrigger trigger)
 			{
-				trigger.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsEditingSingleProperty" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(trigger, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsEditingSingleProperty" });
 			}
 
 			/// <summary>
@@ -184,22 +184,22 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// </summary>
 			private static void BindIsSinglePropertyAndTypeIsNotSelectedTrigger(global::Microsoft.UI.Xaml.StateTrigger trigger)
 			{
-				trigger.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsSinglePropertyAndTypeIsNotSelected" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(trigger, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsSinglePropertyAndTypeIsNotSelected" });
 			}
 
 			private static void BindIsReadOnlyTrigger(global::Microsoft.UI.Xaml.StateTrigger trigger)
 			{
-				trigger.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsReadOnly" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(trigger, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsReadOnly" });
 			}
 
 			private static void BindIsCollectionItemTrigger(global::Microsoft.UI.Xaml.StateTrigger trigger)
 			{
-				trigger.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsCollectionItem" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(trigger, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "IsCollectionItem" });
 			}
 
 			private static void BindTemplatesEnabledTrigger(global::Microsoft.UI.Xaml.StateTrigger trigger)
 			{
-				trigger.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "TemplatesEnabled" });
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(trigger, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "TemplatesEnabled" });
 			}
 
 			private void ApplyDisplayNameTextBlock(global::Microsoft.UI.Xaml.Controls.TextBlock element)
@@ -292,7 +292,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				// The chevron takes its Foreground from SelectedTypeTextBox, so any state that
 				// recolours the type text also recolours the chevron. Only the text block's
 				// Foreground needs to change for both to stay in step.
-				element.SetBinding(global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", ElementName = _SelectedTypeTextBoxSubject });
+				element.SetBinding(global::Microsoft.UI.Xaml.Controls.IconElement.ForegroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", ElementName = "SelectedTypeTextBox", ElementNameSubject = _SelectedTypeTextBoxSubject });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(element, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 				element.CreationComplete();
 			}
@@ -303,8 +303,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				// Background and BorderBrush both follow the Foreground of "TextBlockReference".
 				// That name is resolved through a static subject rather than through this
 				// template's name scope, so it does not depend on a registration in this class.
-				element.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", ElementName = _TextBlockReferenceSubject });
-				element.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", ElementName = _TextBlockReferenceSubject });
+				element.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", ElementName = "TextBlockReference", ElementNameSubject = _TextBlockReferenceSubject });
+				element.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", ElementName = "TextBlockReference", ElementNameSubject = _TextBlockReferenceSubject });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(element, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 				element.CreationComplete();
 			}
@@ -317,12 +317,12 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				// The path goes through RootElement's DataContext because the next line replaces
 				// this button's own DataContext with SearchFlyoutViewModel. A plain "IsEnabled"
 				// path would then be looked up on the search model, not on the property row.
-				element.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DataContext.IsEnabled", ElementName = _RootElementSubject });
+				element.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DataContext.IsEnabled", ElementName = "RootElement", ElementNameSubject = _RootElementSubject });
 				// Every binding on this button and its style that has no ElementName resolves
 				// against SearchFlyoutViewModel from here on. If this line moves above the
 				// IsEnabled binding, that binding still works, because it names its source
 				// element.
-				element.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SearchFlyoutViewModel" });
+				element.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "SearchFlyoutViewModel" });
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_PropertyValueButtonStyle", true, false, GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(element, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 				element.CreationComplete();

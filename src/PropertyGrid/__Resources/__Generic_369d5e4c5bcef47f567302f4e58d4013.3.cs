@@ -196,7 +196,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 }
             }
 
-        public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+        public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
         {
             // The owner is stored before any element is created, because the element setup
             // callbacks below may resolve resources against it while the tree is still being
@@ -290,10 +290,9 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                         // Assigning the named property fills the ElementNameSubject, so any
                         // ElementName reference to "ComplexTypeButton" resolves to this instance
                         // once Build has run.
-                        __that.ComplexTypeButton = __p1;
+                        __kj.SetupComplexTypeButton(__p1);
                         // The object id is separate from the Name set in the initializer. Both use
                         // the same string here, so rename them together.
-                        global::Uno.UI.FrameworkElementHelper.SetObjectId(__p1, @"ComplexTypeButton");
                     }
                 )
             );
@@ -330,7 +329,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                         global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__PathIcon_2, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HD_Icon_ComplexTypeIconPath", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
                         global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__PathIcon_2, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "PathIcon24x24Style", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__PathIcon_2, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-                        __PathIcon_2.CreationComplete();
+                        __kj.SetupComplexTypeIcon(__PathIcon_2);
                     }
                 )
             );
@@ -348,8 +347,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     {
                         // ComplexValue is exposed through its subject in the same way as the
                         // button, for name-based lookups.
-                        __that.ComplexValue = __p1;
-                        global::Uno.UI.FrameworkElementHelper.SetObjectId(__p1, @"ComplexValue");
+                        __kj.SetupComplexValueItem(__p1);
                     }
                 )
             );
@@ -372,7 +370,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                         global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__PathIcon_3, global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, "HD_Icon_ComplexTypeIconPath", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
                         global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__PathIcon_3, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "PathIcon24x24Style", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(__PathIcon_3, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-                        __PathIcon_3.CreationComplete();
+                        __kj.SetupLabelTypeIcon(__PathIcon_3);
                     }
                 )
             );
@@ -387,8 +385,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     {
                         // LabelValue must keep its name and object id in sync, like the other
                         // named elements.
-                        __that.LabelValue = __p1;
-                        global::Uno.UI.FrameworkElementHelper.SetObjectId(__p1, @"LabelValue");
+                        __kj.SetupLabelValueItem(__p1);
                     }
                 )
             );
@@ -399,8 +396,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     {
                         // The tab bar is registered under its name after its children, so the name
                         // is resolvable once the whole selector exists.
-                        __that.ContentValueSelectorTabBar = __p1;
-                        global::Uno.UI.FrameworkElementHelper.SetObjectId(__p1, @"ContentValueSelectorTabBar");
+                        __kj.SetupContentValueSelectorTabBar(__p1);
                     }
                 )
             );
@@ -419,8 +415,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     {
                         __that.LabelTextBlock = ____TextBlock_1;
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri(____TextBlock_1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-                        global::Uno.UI.FrameworkElementHelper.SetObjectId(____TextBlock_1, @"LabelTextBlock");
-                        ____TextBlock_1.CreationComplete();
+                        __kj.SetupLabelTextBlock(____TextBlock_1);
                     }
                 )
             );
@@ -433,8 +428,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
                 Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed}, ____TextBox_1 =>
                     {
-                        __that.StringValueTextBox = ____TextBox_1;
-                        global::Uno.UI.FrameworkElementHelper.SetObjectId(____TextBox_1, @"StringValueTextBox");
+                        __kj.SetupStringValueTextBox(____TextBox_1);
                     }
                 )
             );
@@ -444,8 +438,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
             __rootInstance = global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(____Grid_1, __p1 =>
                 {
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
-                    global::Uno.UI.FrameworkElementHelper.SetObjectId(__p1, @"View");
-                    __p1.CreationComplete();
+                    __kj.SetupRootGrid(__p1);
                 }
             );
             #endregion

@@ -10,7 +10,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// the root lacks one, and returns the root. Each call creates a new tree, so the
 			/// builder's held components always refer to the most recent build.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -40,7 +40,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						);
 						// The foreground is applied as a theme resource, so it is re-resolved when
 						// the theme changes rather than fixed at build time.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, "TextFillColorPrimaryBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, "TextFillColorPrimaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 						global::Microsoft.UI.Xaml.Controls.TextBox textBox = __p1;
 						global::Microsoft.UI.Xaml.DependencyProperty borderBrushProperty = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty;
 						global::Uno.UI.HotDesign.Xaml.Interactivity.BehaviorCollection behaviors;
@@ -83,7 +83,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						}
 						;
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject>)((global::Uno.UI.HotDesign.Xaml.Interactivity.Trigger)lostFocusTrigger).Actions).Add(
-							new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction lostFocusAction) => lostFocusAction.SetBinding(
+							new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction lostFocusAction) => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(lostFocusAction, 
 							global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, 
 							new global::Microsoft.UI.Xaml.Data.Binding() 
 							{
@@ -105,7 +105,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						// the Actions collection.
 						;
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.DependencyObject>)((global::Uno.UI.HotDesign.Xaml.Interactivity.Trigger)gotFocusTrigger).Actions).Add(
-							new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction gotFocusAction) => gotFocusAction.SetBinding(
+							new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction gotFocusAction) => global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(gotFocusAction, 
 							global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, 
 							new global::Microsoft.UI.Xaml.Data.Binding() 
 							{
@@ -137,8 +137,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((global::Microsoft.UI.Xaml.Controls.Border __p1) => 
 					{
 						__that._component_1 = __p1;
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "SystemFillColorCriticalBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, "ControlCornerRadius", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "SystemFillColorCriticalBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, "ControlCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 						global::Microsoft.UI.Xaml.Controls.Border errorBorder = __p1;
 						global::Microsoft.UI.Xaml.DependencyProperty visibilityProperty = global::Microsoft.UI.Xaml.UIElement.VisibilityProperty;
 						global::Microsoft.UI.Xaml.Data.Binding visibilityBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -162,8 +162,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((global::Microsoft.UI.Xaml.Controls.Border __p1) => 
 					{
 						__that._component_2 = __p1;
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "HD_WarningBrush", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, "ControlCornerRadius", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "HD_WarningBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, "ControlCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 						global::Microsoft.UI.Xaml.Controls.Border warningBorder = __p1;
 						global::Microsoft.UI.Xaml.DependencyProperty visibilityProperty = global::Microsoft.UI.Xaml.UIElement.VisibilityProperty;
 						global::Microsoft.UI.Xaml.Data.Binding visibilityBinding = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -188,7 +188,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				this.__rootInstance = rootGrid.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => 
 				{
 					global::Microsoft.UI.Xaml.Controls.Grid grid = __p1;
-					global::Microsoft.UI.Xaml.DependencyProperty dataContextProperty = global::Microsoft.UI.Xaml.UIElement.DataContextProperty;
+					global::Microsoft.UI.Xaml.DependencyProperty dataContextProperty = global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty;
 					global::Microsoft.UI.Xaml.Data.Binding dataContextBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 					dataContextBinding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					dataContextBinding.ConverterParameter = "GridDefinitionsEditorViewModel";
@@ -230,21 +230,21 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// the Loading handler. Each component is assigned in its apply callback before any
 			/// binding is set.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRoot: true);
+			private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Controls.TextBox _component_0
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.TextBox)_component_0_Holder.Instance;
 				set => _component_0_Holder.Instance = value;
 			}
 
-			private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRoot: true);
+			private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Controls.Border _component_1
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Border)_component_1_Holder.Instance;
 				set => _component_1_Holder.Instance = value;
 			}
 
-			private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isRoot: true);
+			private readonly global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Controls.Border _component_2
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Border)_component_2_Holder.Instance;
@@ -286,7 +286,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			private object __ResourceOwner_1;
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var rootGrid = 					new global::Microsoft.UI.Xaml.Controls.Grid() 
@@ -312,7 +312,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				this.__rootInstance = rootGrid.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => 
 				{
 					global::Microsoft.UI.Xaml.Controls.Grid grid = __p1;
-					global::Microsoft.UI.Xaml.DependencyProperty dataContextProperty = global::Microsoft.UI.Xaml.UIElement.DataContextProperty;
+					global::Microsoft.UI.Xaml.DependencyProperty dataContextProperty = global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty;
 					global::Microsoft.UI.Xaml.Data.Binding dataContextBinding = new global::Microsoft.UI.Xaml.Data.Binding();
 					dataContextBinding.Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					dataContextBinding.ConverterParameter = "GridDefinitionsEditorViewModel";
@@ -348,16 +348,10 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ33_DatTem
 		{
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			private const string __baseUri_prefix_Generic_369d5e4c5bcef47f567302f4e58d4013 = "ms-appx:///Uno.UI.HotDesign.PropertyGrid/";
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			private const string __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013 = "ms-appx:///Uno.UI.HotDesign.PropertyGrid/Themes/Generic.xaml";
-			private object __ResourceOwner_1;
-			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 		}
 	}
 }

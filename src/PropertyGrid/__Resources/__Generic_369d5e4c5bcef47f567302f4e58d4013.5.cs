@@ -12,7 +12,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
             /// the editor model through bindings, focus triggers and a submit trigger. Each call
             /// creates a fresh tree, and this instance keeps that call's resource owner and root.
             /// </summary>
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -28,7 +28,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                     Name = "AutoSuggestBoxValue",
                     VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Top,
                     UpdateTextOnSelect = false,
-                    ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(Build_ResDicΞ35_DatTemΞ0_GriΞ0_AutSugBox_IteTemΞ0_DatTem))
+                    ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, new global::Uno.UI.FrameworkTemplateBuilder(Build_ResDicΞ35_DatTemΞ0_GriΞ0_AutSugBox_IteTemΞ0_DatTem))
                 }, (global::Microsoft.UI.Xaml.Controls.AutoSuggestBox __p1) => {
                     __that._component_0 = __p1;
                     // Registered under "AutoSuggestBoxValue" so it can be found by name within
@@ -62,7 +62,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 var lostFocusTrigger = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior{ EventName = "LostFocus" };
                 lostFocusTrigger.Actions.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), (global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction c) =>
                     {
-                        c.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "LostFocusCommand" });
+                        global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c, Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "LostFocusCommand" });
                     }
                 ));
                 behaviors.Add(lostFocusTrigger);
@@ -70,7 +70,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 var gotFocusTrigger = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior{ EventName = "GotFocus" };
                 gotFocusTrigger.Actions.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), (global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction d) =>
                     {
-                        d.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "GotFocusCommand" });
+                        global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(d, Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "GotFocusCommand" });
                     }
                 ));
                 behaviors.Add(gotFocusTrigger);
@@ -81,7 +81,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 var querySubmittedTrigger = new global::Uno.UI.HotDesign.Xaml.Interactions.Core.EventTriggerBehavior{ EventName = "QuerySubmitted" };
                 querySubmittedTrigger.Actions.Add(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), (global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction e) =>
                     {
-                        e.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "QuerySubmittedCommand" });
+                        global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(e, Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "QuerySubmittedCommand" });
                     }
                 ));
                 behaviors.Add(querySubmittedTrigger);
@@ -94,7 +94,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 // this converted context. ValidateViewModelConverter gets
                 // "SelectionEditorViewModel" as its parameter, so renaming either string breaks
                 // all of those bindings together.
-                __p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter = "SelectionEditorViewModel" });
+                __p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()), ConverterParameter = "SelectionEditorViewModel" });
                 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
                 __p1.CreationComplete();
                 }
@@ -130,7 +130,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// The holder refers to the element it stores. This instance reaches the element only
 			/// through _component_0, which reads from the holder.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Controls.AutoSuggestBox _component_0
 			{
 				get
@@ -163,7 +163,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
             /// Creates a new builder for every materialized suggestion, so no state is shared
             /// between items.
             /// </summary>
-            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ35_DatTemΞ0_GriΞ0_AutSugBox_IteTemΞ0_DatTem(object __owner, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ35_DatTemΞ0_GriΞ0_AutSugBox_IteTemΞ0_DatTem(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var nestedBuilder = new __ResDicΞ35_DatTemΞ0_GriΞ0_AutSugBox_IteTemΞ0_DatTem();
                 return nestedBuilder.Build(__owner, __settings);
@@ -195,7 +195,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
             /// Builds one suggestion row: an optional colour swatch in an auto-width column, then
             /// the item's Key filling the remaining width.
             /// </summary>
-            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+            public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 var __that = this;
                 this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -231,7 +231,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "ControlElevationBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
                 // The swatch fill is the item's ResourceValue itself, so the value must be usable
                 // as a Background brush.
-                __p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "ResourceValue" });
+                __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "ResourceValue" });
                 // The swatch's visibility and its background both follow ResourceValue, so the
                 // colour and whether it appears always change together. Visibility is decided by
                 // NullToVisibleConverter on that same value.
@@ -279,7 +279,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
                 return this.__rootInstance;
             }
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isSelfReference: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Controls.Border _component_0
 			{
 				get

@@ -6,7 +6,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 			/// Builds the text-box editor template: a grid holding a TextBox bound to the editable
 			/// property, plus two overlay borders for the invalid and design-time states.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				// The resource owner is stored before any children are created, so it is already
@@ -46,7 +46,7 @@ __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBox.PlaceholderTextProper
 __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "IsEnabled"});
 // Foreground uses a theme resource, so it follows theme changes; isHotReloadSupported is false for
 // this lookup.
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, (object)"TextFillColorSecondaryBrush" /* {ThemeResource TextFillColorSecondaryBrush} */, isThemeResourceExtension: true, isHotReloadSupported: false, parseContext: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty, (object)"TextFillColorSecondaryBrush" /* {ThemeResource TextFillColorSecondaryBrush} */, isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 __p1.SetBinding(global::Microsoft.UI.Xaml.Automation.AutomationProperties.AutomationIdProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "EditorAutomationId"});
 // Behaviors are attached through the Interaction collection of this TextBox; both triggers below
 // are added to it.
@@ -90,8 +90,8 @@ __p1.CreationComplete();})),
 									__that._component_1 = __p1;
 // This critical-coloured border shows only while IsNotValid is true, as set by the visibility
 // binding below.
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, (object)"SystemFillColorCriticalBrush" /* {ThemeResource SystemFillColorCriticalBrush} */, isThemeResourceExtension: true, isHotReloadSupported: false, parseContext: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, (object)"ControlCornerRadius" /* {ThemeResource ControlCornerRadius} */, isThemeResourceExtension: true, isHotReloadSupported: false, parseContext: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, (object)"SystemFillColorCriticalBrush" /* {ThemeResource SystemFillColorCriticalBrush} */, isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, (object)"ControlCornerRadius" /* {ThemeResource ControlCornerRadius} */, isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 global::Microsoft.UI.Xaml.Controls.Border __p0 = __p1;
 global::Microsoft.UI.Xaml.DependencyProperty __property0 = global::Microsoft.UI.Xaml.UIElement.VisibilityProperty;
 var __bindingValue0 = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -115,8 +115,8 @@ __p1.CreationComplete();})),
 
 									__that._component_2 = __p1;
 // This warning-coloured border shows only while PropertyIsDesignTimeValue is true.
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, (object)"HD_WarningBrush" /* {ThemeResource HD_WarningBrush} */, isThemeResourceExtension: true, isHotReloadSupported: false, parseContext: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, (object)"ControlCornerRadius" /* {ThemeResource ControlCornerRadius} */, isThemeResourceExtension: true, isHotReloadSupported: false, parseContext: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, (object)"HD_WarningBrush" /* {ThemeResource HD_WarningBrush} */, isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, (object)"ControlCornerRadius" /* {ThemeResource ControlCornerRadius} */, isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 global::Microsoft.UI.Xaml.Controls.Border __p0 = __p1;
 global::Microsoft.UI.Xaml.DependencyProperty __property0 = global::Microsoft.UI.Xaml.UIElement.VisibilityProperty;
 var __bindingValue0 = new global::Microsoft.UI.Xaml.Data.Binding();
@@ -130,7 +130,7 @@ __p1.CreationComplete();}))
 				_rootTyped.__rootInstance = Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(rootInstance0,
 					(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler8)(__p1 => {
 var __p0 = __p1;
-global::Microsoft.UI.Xaml.DependencyProperty __property0 = global::Microsoft.UI.Xaml.UIElement.DataContextProperty;
+global::Microsoft.UI.Xaml.DependencyProperty __property0 = global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty;
 var __bindingValue0 = new global::Microsoft.UI.Xaml.Data.Binding();
 // The binding has no Path, so the whole inherited data context goes through
 // ValidateViewModelConverter with "ThicknessEditorViewModel" as its parameter, and every binding
@@ -201,9 +201,9 @@ __p1.CreationComplete();})
 			/// isWeakReference: true means these holders never keep the template's elements alive
 			/// by themselves.
 			/// </summary>
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReference: true);
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReference: true);
-			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeakReference: true);
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		}
 
@@ -224,7 +224,7 @@ __p1.CreationComplete();})
 			/// Builds the thickness editor template: a grid that hosts a ThicknessEditor and whose
 			/// data context is validated by the same converter as the text-box template.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -248,7 +248,7 @@ __p1.CreationComplete();}))
 				_rootTyped.__rootInstance = Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(rootInstance0,
 					(Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler8)(__p1 => {
 var __p0 = __p1;
-global::Microsoft.UI.Xaml.DependencyProperty __property0 = global::Microsoft.UI.Xaml.UIElement.DataContextProperty;
+global::Microsoft.UI.Xaml.DependencyProperty __property0 = global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty;
 var __bindingValue0 = new global::Microsoft.UI.Xaml.Data.Binding();
 __bindingValue0.Converter = ((global::Microsoft.UI.Xaml.Data.IValueConverter)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ValidateViewModelConverter"/*{StaticResource ValidateViewModelConverter}*/, typeof(Microsoft.UI.Xaml.Data.IValueConverter), global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()));
 __bindingValue0.ConverterParameter = (object)"ThicknessEditorViewModel";

@@ -14,7 +14,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// messages. Every panel and message starts collapsed, so nothing shows until a visual
 			/// state makes it visible.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			
 			{
 				// The resource owner is saved before any element is created, since resource
@@ -49,7 +49,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
 							Margin = new global::Microsoft.UI.Xaml.Thickness(7,5,0,0)
 						}, base_ =>
-						{
+						{ __builder.ApplySelectionBreadcrumb(base_);
 						})
 						,
 						global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.PropertyGrid.StoryProperties
@@ -58,7 +58,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 							Name = @"StoryProperties",
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
 						}, base_ =>
-						{
+						{ __builder.ApplyStoryProperties(base_);
 						})
 						,
 						global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.PropertyGrid.IdentityProperties
@@ -68,7 +68,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 							Margin = new global::Microsoft.UI.Xaml.Thickness(0,9,0,9),
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed
 						}, base_ =>
-						{
+						{ __builder.ApplyIdentityProperties(base_);
 						})
 						,
 						global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.PropertyGrid.CollectionEditor
@@ -79,7 +79,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 							Margin = new global::Microsoft.UI.Xaml.Thickness(0,0,0,9),
 							VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Top
 						}, base_ =>
-						{
+						{ __builder.ApplyCollectionEditor(base_);
 						})
 						,
 						global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.PropertyGrid.SelectionProperties
@@ -89,7 +89,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 							Visibility = global::Microsoft.UI.Xaml.Visibility.Collapsed,
 							Margin = new global::Microsoft.UI.Xaml.Thickness(0,0,0,9)
 						}, base_ =>
-						{
+						{ __builder.ApplySelectionProperties(base_);
 						})
 						,
 						global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border
@@ -130,14 +130,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 									{
 										Text = @"Select a type to view it’s properties"
 									}, base_ =>
-									{
+									{ __builder.ApplyEmptyMessageRun(base_);
 									})
 				},
 							}, base_ =>
-							{
+							{ __builder.ApplyEmptyMessageText(base_);
 							})
 						}, base_ =>
-						{
+						{ __builder.ApplyEmptyMessage(base_);
 						})
 						,
 						global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid
@@ -193,14 +193,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 														{
 															Text = @"Select elements on the canvas or from Elements Tree to view properties"
 														}, base_ =>
-														{
+														{ __builder.ApplyDefaultNoSelectionRun(base_);
 														})
 				},
 												}, base_ =>
-												{
+												{ __builder.ApplyDefaultNoSelectionText(base_);
 												})
 											}, base_ =>
-											{
+											{ __builder.ApplyDefaultNoSelectionMessageBorder(base_);
 											})
 			,
 											global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border
@@ -245,14 +245,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 														{
 															Text = @"The selected story doesn't have any properties to display."
 														}, base_ =>
-														{
+														{ __builder.ApplyStoryNoPropertiesRun(base_);
 														})
 				},
 												}, base_ =>
-												{
+												{ __builder.ApplyStoryNoPropertiesText(base_);
 												})
 											}, base_ =>
-											{
+											{ __builder.ApplyStoryNoAvailablePropertiesMessageBorder(base_);
 											})
 			,
 										},
@@ -265,12 +265,12 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 										base_.CreationComplete();
 									})
 								}, base_ =>
-								{
+								{ __builder.ApplyCardSurface(base_);
 								})
 			,
 							},
 						}, base_ =>
-						{
+						{ __builder.ApplyNoSelectionMessage(base_);
 						})
 			,
 					},
@@ -282,7 +282,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				// handled like every child; the result is stored on this instance so later
 				// handlers and the named properties can reach the tree.
 				this.__rootInstance = global::Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(__rootInstance, base_ =>
-				{
+				{ __mainGridBuilder.ApplyMainGrid(base_);
 				});
 				global::Microsoft.UI.Xaml.FrameworkElement? frameworkelement_ = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 				if(frameworkelement_ != null)

@@ -82,35 +82,35 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				/// </summary>
 				internal void BindElementNotSelected(global::Microsoft.UI.Xaml.StateTrigger __p1)
 				{
-					((global::Microsoft.UI.Xaml.StateTriggerBase)__p1).SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding((global::Microsoft.UI.Xaml.StateTriggerBase)__p1, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "ElementNotSelected",
 					});
 				}
 
 				internal void BindIsEditingElement(global::Microsoft.UI.Xaml.StateTrigger __p1)
 				{
-					((global::Microsoft.UI.Xaml.StateTriggerBase)__p1).SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding((global::Microsoft.UI.Xaml.StateTriggerBase)__p1, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "IsEditingElement",
 					});
 				}
 
 				internal void BindIsEditingSingleProperty(global::Microsoft.UI.Xaml.StateTrigger __p1)
 				{
-					((global::Microsoft.UI.Xaml.StateTriggerBase)__p1).SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding((global::Microsoft.UI.Xaml.StateTriggerBase)__p1, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "IsEditingSingleProperty",
 					});
 				}
 
 				internal void BindIsEditingCollection(global::Microsoft.UI.Xaml.StateTrigger __p1)
 				{
-					((global::Microsoft.UI.Xaml.StateTriggerBase)__p1).SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding((global::Microsoft.UI.Xaml.StateTriggerBase)__p1, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "IsEditingCollection",
 					});
 				}
 
 				internal void BindIsSinglePropertyAndTypeIsNotSelected(global::Microsoft.UI.Xaml.StateTrigger __p1)
 				{
-					((global::Microsoft.UI.Xaml.StateTriggerBase)__p1).SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding((global::Microsoft.UI.Xaml.StateTriggerBase)__p1, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						// This path goes through the nested IdentityPropertiesViewModel, so the
 						// trigger stays inactive until that view model is set on the data context.
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "IdentityPropertiesViewModel.IsSinglePropertyAndTypeIsNotSelected",
@@ -119,7 +119,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 
 				internal void BindIsEditingStory(global::Microsoft.UI.Xaml.StateTrigger __p1)
 				{
-					((global::Microsoft.UI.Xaml.StateTriggerBase)__p1).SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding((global::Microsoft.UI.Xaml.StateTriggerBase)__p1, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "IsEditingStory",
 					});
 				}
@@ -148,7 +148,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				{
 				}
 
-				internal void ApplySelectionBreadcrumb(global::Uno.UI.HotDesign.PropertyGrid.Controls.SelectionBreadcrumb __p1)
+				internal void ApplySelectionBreadcrumb(global::Uno.UI.HotDesign.PropertyGrid.SelectionBreadcrumb __p1)
 				{
 					// Registering the name before the binding and row are set lets ElementName
 					// lookups and visual-state setters find this control as soon as it exists in
@@ -157,7 +157,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// Keeping a direct field reference as well as the registered name lets code
 					// reach the breadcrumb without a name lookup.
 					__that.PART_SelectionBreadcrumb = __p1;
-					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "SelectionBreadcrumbViewModel",
 					});
 					// Grid rows in this template run from the breadcrumb at 0, to story properties
@@ -172,23 +172,23 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void ApplyStoryProperties(global::Uno.UI.HotDesign.PropertyGrid.Controls.StoryProperties __p1)
+				internal void ApplyStoryProperties(global::Uno.UI.HotDesign.PropertyGrid.StoryProperties __p1)
 				{
 					nameScopeOwner.__nameScope.RegisterName("StoryProperties", __p1);
 					__that.StoryProperties = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
-					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "StoryPropertiesViewModel",
 					});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}
 
-				internal void ApplyIdentityProperties(global::Uno.UI.HotDesign.PropertyGrid.Controls.IdentityProperties __p1)
+				internal void ApplyIdentityProperties(global::Uno.UI.HotDesign.PropertyGrid.IdentityProperties __p1)
 				{
 					nameScopeOwner.__nameScope.RegisterName("PART_IdentityProperties", __p1);
 					__that.PART_IdentityProperties = __p1;
-					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "IdentityPropertiesViewModel",
 					});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
@@ -196,11 +196,11 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void ApplyCollectionEditor(global::Uno.UI.HotDesign.PropertyGrid.Controls.CollectionEditor __p1)
+				internal void ApplyCollectionEditor(global::Uno.UI.HotDesign.PropertyGrid.CollectionEditor __p1)
 				{
 					nameScopeOwner.__nameScope.RegisterName("PART_CollectionEditor", __p1);
 					__that.PART_CollectionEditor = __p1;
-					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "CollectionEditorViewModel",
 					});
 					// The collection editor starts in row 2 and spans rows 2 and 3, so it covers
@@ -212,11 +212,11 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void ApplySelectionProperties(global::Uno.UI.HotDesign.PropertyGrid.Controls.SelectionProperties __p1)
+				internal void ApplySelectionProperties(global::Uno.UI.HotDesign.PropertyGrid.SelectionProperties __p1)
 				{
 					nameScopeOwner.__nameScope.RegisterName("PART_SelectionProperties", __p1);
 					__that.PART_SelectionProperties = __p1;
-					__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) "SelectionPropertiesViewModel",
 					});
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 3);
@@ -236,7 +236,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// refresh when the theme changes.
 					global::Uno.UI.ResourceResolverSingleton
 						.Instance
-						.ApplyResource(__p1, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						.ApplyResource(__p1, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 				}
 
 				internal void ApplyEmptyMessageText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
@@ -244,7 +244,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that._component_1 = __p1;
 					global::Uno.UI.ResourceResolverSingleton
 						.Instance
-						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}
@@ -259,7 +259,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 3);
 					global::Uno.UI.ResourceResolverSingleton
 						.Instance
-						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}
@@ -270,7 +270,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, nameScopeOwner.__nameScope);
 					global::Uno.UI.ResourceResolverSingleton
 						.Instance
-						.ApplyResource(__p1, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						.ApplyResource(__p1, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 				}
 
 				internal void ApplyDefaultNoSelectionText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
@@ -278,7 +278,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that._component_4 = __p1;
 					global::Uno.UI.ResourceResolverSingleton
 						.Instance
-						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}
@@ -301,7 +301,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, nameScopeOwner.__nameScope);
 					global::Uno.UI.ResourceResolverSingleton
 						.Instance
-						.ApplyResource(__p1, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						.ApplyResource(__p1, global::Microsoft.UI.Xaml.Documents.TextElement.FontWeightProperty, "HD_TitleFontWeight", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 				}
 
 				internal void ApplyStoryNoPropertiesText(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
@@ -309,7 +309,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that._component_6 = __p1;
 					global::Uno.UI.ResourceResolverSingleton
 						.Instance
-						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_TitleStrongTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}
@@ -331,7 +331,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that._component_7 = __p1;
 					global::Uno.UI.ResourceResolverSingleton
 						.Instance
-						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_CardSurfaceStyle", isThemeResourceExtension: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+						.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_CardSurfaceStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}

@@ -29,8 +29,6 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 	using global::Uno.UI.Xaml.Input;
 	using global::Uno.UI.Xaml.Media;
 	using global::Uno.UI.DataBinding;
-	using global::Uno.UI.Xaml.Controls.Layouter;
-	using global::Uno.UI.Xaml.Documents;
 	using global::Uno.UI.Helpers;
 	using global::Uno.UI.Helpers.Xaml;
 	using global::Microsoft.UI.Xaml.Media.Imaging;
@@ -55,7 +53,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// The background is bound to the theme resource rather than set once, so it
 					// follows theme changes; IsEditingCollectionState sets the same brush key
 					// again while that state is active.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", true, false, GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", true, false, GetParseContext());
 
 					var visualStateGroups = new global::Microsoft.UI.Xaml.VisualStateGroup[]
 					{
@@ -116,7 +114,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// in this lambda must stay valid whenever it finally runs.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
-						state.Name = "ElementNotSelectedState";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "ElementNotSelectedState");
 						// Targets are referenced through the name scope subjects rather than the
 						// elements themselves, so a setter can be created before its target
 						// element has been built.
@@ -136,7 +134,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.IsEditingElementState = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
-						state.Name = "IsEditingElementState";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsEditingElementState");
 						state.Setters.Add(CreateSetter(czo._PART_SelectionPropertiesSubject, "Visibility", "Visible"));
 						state.Setters.Add(CreateSetter(czo._PART_IdentityPropertiesSubject, "Visibility", "Visible"));
 					});
@@ -148,7 +146,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.IsEditingSinglePropertyState = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
-						state.Name = "IsEditingSinglePropertyState";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsEditingSinglePropertyState");
 						state.Setters.Add(CreateSetter(czo._PART_SelectionPropertiesSubject, "Visibility", "Visible"));
 						state.Setters.Add(CreateSetter(czo._PART_SelectionBreadcrumbSubject, "Visibility", "Visible"));
 						// The margin is only changed in this state; leaving it sets the identity
@@ -164,7 +162,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.IsEditingCollectionState = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
-						state.Name = "IsEditingCollectionState";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsEditingCollectionState");
 						// This setter is the only one whose value is a theme resource rather than
 						// a literal, and it is registered for theme resource updates so the brush
 						// follows a theme change while the state is active.
@@ -209,7 +207,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.IsSinglePropertyAndTypeIsNotSelected = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
-						state.Name = "IsSinglePropertyAndTypeIsNotSelected";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsSinglePropertyAndTypeIsNotSelected");
 						state.Setters.Add(CreateSetter(czo._EmptyMessageSubject, "Visibility", "Visible"));
 						// Setting the border thickness to 0 while the empty message shows only
 						// lasts as long as this state; leaving the state restores the base
@@ -230,7 +228,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that.IsEditingStoryState = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
-						state.Name = "IsEditingStoryState";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsEditingStoryState");
 						state.Setters.Add(CreateSetter(czo._StoryPropertiesSubject, "Visibility", "Visible"));
 						state.Setters.Add(CreateSetter(czo._StoryNoAvailablePropertiesMessageBorderSubject, "Visibility", "Visible"));
 						// This state both shows the story sections and hides the default
@@ -265,7 +263,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				{
 					// The name given at construction must match the name used when registering the
 					// group in the name scope, so the group can be found either way.
-					var group = new global::Microsoft.UI.Xaml.VisualStateGroup { Name = name };
+					var group = new global::Microsoft.UI.Xaml.VisualStateGroup().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, name));
 					foreach (var state in states)
 					{
 						group.States.Add(state);
@@ -282,7 +280,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler21 triggerHandler,
 					Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler22 applyHandler)
 				{
-					var state = new global::Microsoft.UI.Xaml.VisualState { Name = name };
+					var state = new global::Microsoft.UI.Xaml.VisualState().GenericApply(__n => global::Uno.UI.Helpers.MarkupHelper.SetXName(__n, name));
 					// The trigger is configured by its handler before it is added to the state, so
 					// the state never holds a trigger that has not been set up.
 					state.StateTriggers.Add(new global::Microsoft.UI.Xaml.StateTrigger().Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(triggerHandler));

@@ -100,7 +100,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// object's fields, so the same template object must not be shared between two live
 			/// trees.
 			/// </summary>
-			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -115,7 +115,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				};
 				// The control resources and the tool's Generic.xaml are merged on the root. This
 				// lets the named styles and theme brushes used below resolve within this tree.
-				rootGrid.Resources.MergedDictionaries.Add((global::Microsoft.UI.Xaml.ResourceDictionary)new global::Microsoft.UI.Xaml.Controls.XamlControlsResourcesV2());
+				rootGrid.Resources.MergedDictionaries.Add((global::Microsoft.UI.Xaml.ResourceDictionary)new global::Microsoft.UI.Xaml.Controls.XamlControlsResources());
 				rootGrid.Resources.MergedDictionaries.Add(Uno.UI.ResourceResolver.RetrieveDictionaryForSource("ms-appx:///Uno.UI.HotDesign.Client.Core/Themes/Generic.xaml", "Themes/Generic.xaml"));
 				global::Microsoft.UI.Xaml.Controls.UIElementCollection rootChildren = rootGrid.Children;
 				// There are five rows: the title, a divider, the list or empty state (the only
@@ -180,7 +180,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					Padding = new global::Microsoft.UI.Xaml.Thickness(5d, 3d, 5d, 3d),
 					ReorderMode = global::Microsoft.UI.Xaml.Controls.ListViewReorderMode.Enabled,
 					IsItemClickEnabled = true,
-					ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, Build_ResDicΞ3_StyΞ0_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem)
+					ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, Build_ResDicΞ3_StyΞ0_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem)
 				};
 				editorChildren.Add(global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(collectionList, (global::Microsoft.UI.Xaml.Controls.ListView __p1) => {
 					__that._component_2 = __p1;
@@ -199,7 +199,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						Path = "IsCollectionNotEmpty"
 					});
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, "ControlStrokeColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorQuarternaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, "SolidBackgroundFillColorQuarternaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					// ItemsSource is bound TwoWay to "Instances". Reordering by drag only works
 					// when the source is a collection that the list can move items within.
 					__p1.SetBinding(Microsoft.UI.Xaml.Controls.ItemsControl.ItemsSourceProperty, new Microsoft.UI.Xaml.Data.Binding{
@@ -214,7 +214,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						EventName = "ItemClick"
 					};
 					itemClickTrigger.Actions.Add(global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction(), (global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction action) => {
-						action.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new Microsoft.UI.Xaml.Data.Binding{
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(action, global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new Microsoft.UI.Xaml.Data.Binding{
 							Path = "SelectItemCommand"
 						});
 					}));
@@ -272,7 +272,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__p1.SetBinding(Microsoft.UI.Xaml.UIElement.VisibilityProperty, new Microsoft.UI.Xaml.Data.Binding{
 						Path = "IsCollectionEmpty"
 					});
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ControlSolidFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ControlSolidFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}));
@@ -326,7 +326,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// build, so the binding can resolve only after that step.
 					__p1.SetBinding(Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new Microsoft.UI.Xaml.Data.Binding{
 						Path = "DataContext.IsEnabled",
-						ElementName = _RootElementSubject
+						ElementName = "RootElement", ElementNameSubject = _RootElementSubject
 					});
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, "ButtonDataTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					__p1.SetBinding(Microsoft.UI.Xaml.UIElement.VisibilityProperty, new Microsoft.UI.Xaml.Data.Binding{
@@ -337,7 +337,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					// not the editor's. Because of this, IsEnabled cannot use a plain "IsEnabled"
 					// path. It reaches back through the footer grid ("RootElement") to read the
 					// editor's DataContext.IsEnabled.
-					__p1.SetBinding(Microsoft.UI.Xaml.UIElement.DataContextProperty, new Microsoft.UI.Xaml.Data.Binding{
+					__p1.SetBinding(Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new Microsoft.UI.Xaml.Data.Binding{
 						Path = "SearchFlyoutViewModel"
 					});
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_DropDownSplitButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
@@ -375,7 +375,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					__that._component_9 = __p1;
 					__nameScope.RegisterName("RootCollectionEditor", __p1);
 					__that.RootCollectionEditor = __p1;
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SolidBackgroundFillColorTertiaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::Uno.UI.HotDesign.PropertyGrid.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					__p1.CreationComplete();
 				}));

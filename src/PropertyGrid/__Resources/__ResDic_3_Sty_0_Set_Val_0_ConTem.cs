@@ -91,7 +91,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
             /// </summary>
             private static global::Microsoft.UI.Xaml.UIElement Build_ResDicΞ3_StyΞ0_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem(
                 object __owner,
-                global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+                global::Uno.UI.TemplateMaterializationSettings __settings)
             {
                 return new __ResDicΞ3_StyΞ0_Set_ValΞ0_ConTemΞ0_GriΞ0_GriΞ2_LisVie_IteTemΞ0_DatTem().Build(__owner, __settings);
             }
@@ -184,7 +184,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// and an auto column for the chevron and trash button. The root stays on IsParsing
 			/// until its CreationComplete call runs.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -345,7 +345,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 						// state and the command come from the DataContext of RootCollectionEditor.
 						// The empty Binding passes the row's own DataContext item as the command
 						// parameter, and that item is what gets removed.
-						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "BorderlessIconButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()); __p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { ElementName = _DragIndicatorSubject, Path = "Visibility", UpdateSourceTrigger = global::Microsoft.UI.Xaml.Data.UpdateSourceTrigger.PropertyChanged }); global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1); __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DataContext.IsEnabled", ElementName = _RootCollectionEditorSubject }); __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DataContext.RemoveCollectionCommand", ElementName = _RootCollectionEditorSubject }); __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Microsoft.UI.Xaml.Data.Binding()); Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
+						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "BorderlessIconButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext()); __p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { ElementName = "DragIndicator", ElementNameSubject = _DragIndicatorSubject, Path = "Visibility", UpdateSourceTrigger = global::Microsoft.UI.Xaml.Data.UpdateSourceTrigger.PropertyChanged }); global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1); __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.IsEnabledProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DataContext.IsEnabled", ElementName = "RootCollectionEditor", ElementNameSubject = _RootCollectionEditorSubject }); __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DataContext.RemoveCollectionCommand", ElementName = "RootCollectionEditor", ElementNameSubject = _RootCollectionEditorSubject }); __p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new global::Microsoft.UI.Xaml.Data.Binding()); Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 						__p1.CreationComplete();
 					}))
 				);

@@ -35,7 +35,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 							{
 								IsParsing = true,
 								SelectionMode = global::Microsoft.UI.Xaml.Controls.ListViewSelectionMode.Multiple,
-								ItemTemplate = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner_1, __ResDicΞ29_DatTem.ku.cug ?? (__ResDicΞ29_DatTem.ku.cug = new global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder(__ResDicΞ29_DatTem.Build_ResDicΞ29_DatTemΞ0_GriΞ1_But_FlyΞ0_FlyΞ0_LisVie_IteTemΞ0_DatTem))),
+								ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, __ResDicΞ29_DatTem.ku.cug ?? (__ResDicΞ29_DatTem.ku.cug = new global::Uno.UI.FrameworkTemplateBuilder(__ResDicΞ29_DatTem.Build_ResDicΞ29_DatTemΞ0_GriΞ1_But_FlyΞ0_FlyΞ0_LisVie_IteTemΞ0_DatTem))),
 							}, cuq ?? (cuq = new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler10(ApplyFlyoutListView)))
 						}, cur ?? (cur = new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler40(ApplyFlyout))),
 						Content = global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid
@@ -178,7 +178,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				internal void cvf(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					__p1.SetBinding(
-						global::Microsoft.UI.Xaml.UIElement.DataContextProperty,
+						global::Microsoft.UI.Xaml.FrameworkElement.DataContextProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding{ 
 							Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 								"ValidateViewModelConverter",
@@ -197,14 +197,12 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 								States = 
 								{
 									global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState{ 
-										Name = "SingleSelection",
 										StateTriggers = 
 										{
 											global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __ResDicΞ29_DatTem.kv.cuj ?? (__ResDicΞ29_DatTem.kv.cuj = new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler21(__ResDicΞ29_DatTem.kv.cuh.cum)))
 										},
 									}, cuu ?? (cuu = new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler22(ApplySingleSelectionState))),
 									global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.VisualState{ 
-										Name = "MultipleSelection",
 										StateTriggers = 
 										{
 											global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(new global::Microsoft.UI.Xaml.StateTrigger(), __ResDicΞ29_DatTem.kv.cuk ?? (__ResDicΞ29_DatTem.kv.cuk = new global::Uno.UI.HotDesign.PropertyGrid.__Resources.Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler21(__ResDicΞ29_DatTem.kv.cuh.cun)))
@@ -224,10 +222,11 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				internal void ApplySingleSelectionState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					cuo.__nameScope.RegisterName("SingleSelection", __p1);
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SingleSelection");
 					__that.SingleSelection = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "SingleSelection";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SingleSelection");
 						// Shows the single-select combo box through its subject. It needs no
 						// Collapsed setter for the multi-select button, because that button is
 						// collapsed by default and only this group makes it visible.
@@ -250,10 +249,11 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				internal void ApplyMultipleSelectionState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					cuo.__nameScope.RegisterName("MultipleSelection", __p1);
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultipleSelection");
 					__that.MultipleSelection = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						__p1.Name = "MultipleSelection";
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultipleSelection");
 						__p1.Setters.Add(
 							new global::Microsoft.UI.Xaml.Setter{ 
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(
@@ -270,7 +270,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 
 			internal static class ku
 			{
-				public static global::Microsoft.UI.Xaml.NewFrameworkTemplateBuilder cug;
+				public static global::Uno.UI.FrameworkTemplateBuilder cug;
 			}
 		}
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -305,7 +305,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// Builds one list item: a text block showing the item's Name. It also records the
 			/// resource owner so theme resources can be refreshed later.
 			/// </summary>
-			public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+			public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				global::Uno.UI.HotDesign.PropertyGrid.__Resources.__Generic_369d5e4c5bcef47f567302f4e58d4013.__ResDicΞ29_DatTemΞ0_GriΞ1_But_FlyΞ0_FlyΞ0_LisVie_IteTemΞ0_DatTem __that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -364,7 +364,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			/// A top-level holder keeps the root component referenced for as long as this builder
 			/// is alive.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevelComponent: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Controls.TextBlock _component_0
 			{
 				get
