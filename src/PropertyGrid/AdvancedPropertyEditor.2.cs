@@ -1055,6 +1055,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				__p1.Name = "AdvancedProperty";
 				return;
 			});
+			OnInitializeCompleted();
 			Bindings = new AdvancedPropertyEditor_Bindings(this);
 			base.Loading += __UpdateBindingsAndResources;
 		}

@@ -51,7 +51,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
     [RelayCommand]
     private void OpenXBindPathTree(FrameworkElement icon)
     {
-        SelectedItemTextBoxXBind.FocusState = FocusState.Unfocused;
+        if (SelectedItemTextBoxXBind.FocusState != FocusState.Unfocused) FocusManager.TryMoveFocus(FocusNavigationDirection.Next);
 
         if (icon is not null)
         {

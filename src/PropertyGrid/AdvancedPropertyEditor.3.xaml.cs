@@ -532,7 +532,7 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 				((Microsoft.UI.Xaml.Controls.Panel)b).Children.Add((Microsoft.UI.Xaml.UIElement)(((Microsoft.UI.Xaml.Controls.TextBlock)(new Microsoft.UI.Xaml.Controls.TextBlock() { IsParsing = true })).AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73_XamlApply(
 					(Microsoft.UI.Xaml.Controls.TextBlock __p1) =>
 					{
-						((Microsoft.UI.Xaml.UIElement)(__p1)).SetBinding(Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, (Microsoft.UI.Xaml.Data.BindingBase)(new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayName"}));	Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/AdvancedPropertyEditor.xaml");
+						((Microsoft.UI.Xaml.FrameworkElement)(__p1)).SetBinding(Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, (Microsoft.UI.Xaml.Data.BindingBase)(new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayName"}));	Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/AdvancedPropertyEditor.xaml");
 						// CreationComplete ends the IsParsing phase set in the initializer;
 						// calling it after the binding and base URI are set means the TextBlock
 						// leaves parsing mode with its Text binding already in place.
@@ -542,7 +542,7 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 				((Microsoft.UI.Xaml.Controls.Panel)b).Children.Add((Microsoft.UI.Xaml.UIElement)(((Microsoft.UI.Xaml.Controls.TextBlock)(new Microsoft.UI.Xaml.Controls.TextBlock() { IsParsing = true, Foreground = (Microsoft.UI.Xaml.Media.Brush)new Microsoft.UI.Xaml.Media.SolidColorBrush(Microsoft.UI.Colors.Gray) })).AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73_XamlApply(
 					(Microsoft.UI.Xaml.Controls.TextBlock __p1) =>
 					{
-						((Microsoft.UI.Xaml.UIElement)(__p1)).SetBinding(Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, (Microsoft.UI.Xaml.Data.BindingBase)(new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayValue"}));	Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/AdvancedPropertyEditor.xaml");
+						((Microsoft.UI.Xaml.FrameworkElement)(__p1)).SetBinding(Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, (Microsoft.UI.Xaml.Data.BindingBase)(new Microsoft.UI.Xaml.Data.Binding(){Path = (Microsoft.UI.Xaml.PropertyPath)"DisplayValue"}));	Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/AdvancedPropertyEditor.xaml");
 						// Same ordering as the name TextBlock: binding and base URI first, then
 						// CreationComplete, so the gray value text is never completed without its
 						// DisplayValue binding.

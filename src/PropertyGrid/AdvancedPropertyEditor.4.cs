@@ -64,10 +64,10 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     // This command binding uses ElementName rather than the DataContext, so it
                     // still finds its command inside any grid whose DataContext has been
                     // redirected to a sub view model.
-                    __p1.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new Microsoft.UI.Xaml.Data.Binding { Path="ForceSuggestionOpenCommand", ElementName=zo._AdvancedPropertySubject}); 
+                    __p1.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new Microsoft.UI.Xaml.Data.Binding { Path="ForceSuggestionOpenCommand", ElementName="AdvancedProperty", ElementNameSubject=zo._AdvancedPropertySubject}); 
                     // The binding has no Path, so the parameter is the named element itself, not
                     // one of its properties.
-                    __p1.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandParameterProperty, new Microsoft.UI.Xaml.Data.Binding { ElementName=zo._ElementNameAutoSuggestBoxSubject}); 
+                    __p1.SetBinding(Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandParameterProperty, new Microsoft.UI.Xaml.Data.Binding { ElementName="ElementNameAutoSuggestBox", ElementNameSubject=zo._ElementNameAutoSuggestBoxSubject}); 
                 }
                 #endregion
 
@@ -198,7 +198,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     // Children of this grid resolve relative paths such as ElementNames,
                     // FallbackValue and TargetNullValue against BindingViewModel. If that value is
                     // null, those bindings have no source.
-                    __p1.SetBinding(Microsoft.UI.Xaml.UIElement.DataContextProperty, new Microsoft.UI.Xaml.Data.Binding { Path="BindingViewModel"}); 
+                    __p1.SetBinding(Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new Microsoft.UI.Xaml.Data.Binding { Path="BindingViewModel"}); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -318,7 +318,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     zo.__nameScope.RegisterName("ResourceGrid", (object)(__p1)); __that.ResourceGrid = __p1; 
                     // From here down, relative paths such as ResourceValue and FilteredResources
                     // resolve against ResourceViewModel, not the editor's own DataContext.
-                    __p1.SetBinding(Microsoft.UI.Xaml.UIElement.DataContextProperty, new Microsoft.UI.Xaml.Data.Binding { Path="ResourceViewModel"}); 
+                    __p1.SetBinding(Microsoft.UI.Xaml.FrameworkElement.DataContextProperty, new Microsoft.UI.Xaml.Data.Binding { Path="ResourceViewModel"}); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }
@@ -357,7 +357,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     zo.__nameScope.RegisterName("GridMainArea", (object)(__p1)); __that.GridMainArea = __p1; 
                     Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1); 
                     // The background is a theme brush, so it changes with the active theme.
-                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorSecondaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
+                    Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SolidBackgroundFillColorSecondaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_); 
                     Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73); 
                     __p1.CreationComplete(); 
                 }

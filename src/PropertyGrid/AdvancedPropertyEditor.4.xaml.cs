@@ -87,7 +87,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
 	private static StateTrigger CreateStateTrigger(string path)
 	{
 		var trigger = new StateTrigger();
-		trigger.SetBinding(StateTrigger.IsActiveProperty, new Binding { Path = new PropertyPath(path) });
+		BindingOperations.SetBinding(trigger, StateTrigger.IsActiveProperty, new Binding { Path = new PropertyPath(path) });
 		return trigger;
 	}
 

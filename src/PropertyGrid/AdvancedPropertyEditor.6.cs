@@ -17,7 +17,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				// Setters are added only when the state is first needed, so a state that is never
 				// entered never resolves its values or brushes.
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-__p1.Name = "IsResponsiveExtensionsAvailableState";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IsResponsiveExtensionsAvailableState");
 // Margin is given as text and converted when the setter applies; with 16 on all four sides the
 // sources list gets an even border of space.
 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(zo._SourcesListViewSubject, "Margin"), Value = (object)"16,16,16,16" });
@@ -39,7 +39,7 @@ __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::M
 				zo.__nameScope.RegisterName("ResponsiveExtensionAdvState", __p1);
 				__that.ResponsiveExtensionAdvState = __p1;
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-__p1.Name = "ResponsiveExtensionAdvState";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ResponsiveExtensionAdvState");
 __p1.Setters.Add(XamlApply.AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73_XamlApply(
 	Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(zo._GridHeaderButtonsSubject, "Background")}, "SolidBackgroundFillColorSecondaryBrush", GlobalStaticResources.__ParseContext_, true, false),
 	aaf ??= new XamlApply.XamlApplyHandler0(__c => { __that._component_57 = __c; __c.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SolidBackgroundFillColorSecondaryBrush", typeof(object), GlobalStaticResources.__ParseContext_); })));
@@ -94,7 +94,7 @@ __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::M
 				zo.__nameScope.RegisterName("BindingDisabledState", __p1);
 				__that.BindingDisabledState = __p1;
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-__p1.Name = "BindingDisabledState";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "BindingDisabledState");
 // The value "False" is text that is converted to a bool when the setter applies.
 __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(zo._BindingGridContentSubject, "IsEnabled"), Value = (object)"False" });
 });
@@ -121,7 +121,7 @@ __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::M
 				zo.__nameScope.RegisterName("IsMismatchXBindWithValidPathAndModeState", __p1);
 				__that.IsMismatchXBindWithValidPathAndModeState = __p1;
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-__p1.Name = "IsMismatchXBindWithValidPathAndModeState";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "IsMismatchXBindWithValidPathAndModeState");
 // The first setter here has no Target, so the critical brush reaches no named element; the next
 // two setters are the ones that colour the message text and icon.
 __p1.Setters.Add(XamlApply.AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73_XamlApply(
@@ -153,7 +153,7 @@ __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::M
 				zo.__nameScope.RegisterName("MismatchBindingTypeWarning", __p1);
 				__that.MismatchBindingTypeWarning = __p1;
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-__p1.Name = "MismatchBindingTypeWarning";
+global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MismatchBindingTypeWarning");
 // As in the critical state, this first setter has no Target; only the two following setters apply
 // the caution brush to the message text and icon.
 __p1.Setters.Add(XamlApply.AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73_XamlApply(

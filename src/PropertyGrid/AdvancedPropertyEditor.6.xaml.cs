@@ -56,7 +56,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
         // One-way: this text box only shows the selected path, and edits are made through the path
         // tree.
         textBox.SetBinding(TextBox.TextProperty, new Binding { Path = new PropertyPath("SelectedPath"), Mode = BindingMode.OneWay });
-        ApplyResource(textBox, FrameworkElement.BackgroundProperty, "TextControlBackground");
+        ApplyResource(textBox, Control.BackgroundProperty, "TextControlBackground");
 
         var gotFocusTrigger = new EventTriggerBehavior { EventName = "GotFocus" };
         var openPathTreeAction = new InvokeCommandAction();
@@ -88,7 +88,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
         ApplyResource(textBox, FrameworkElement.MarginProperty, "InputMargin");
         ApplyResource(textBox, Control.FontSizeProperty, "HD_BodyFontSize");
         ApplyResource(textBox, Control.FontWeightProperty, "HD_BodyFontWeight");
-        ApplyResource(textBox, FrameworkElement.BackgroundProperty, "TextControlBackground");
+        ApplyResource(textBox, Control.BackgroundProperty, "TextControlBackground");
 
         var behaviors = Interaction.GetBehaviors(textBox);
 
@@ -210,7 +210,7 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
         // Sets row 1 on the flyout grid, which only has an effect if it sits inside a grid that
         // has row definitions.
         Grid.SetRow(grid, 1);
-        ApplyResource(grid, FrameworkElement.BackgroundProperty, "SolidBackgroundFillColorQuarternaryBrush");
+        ApplyResource(grid, Panel.BackgroundProperty, "SolidBackgroundFillColorQuarternaryBrush");
         // Width follows the view model through the "AdvancedProperty" element, so the flyout can
         // match the editor's width.
         grid.SetBinding(FrameworkElement.WidthProperty, new Binding { Path = new PropertyPath("ViewModel.FlyoutWidth"), Mode = BindingMode.OneWay, ElementName = "AdvancedProperty" });

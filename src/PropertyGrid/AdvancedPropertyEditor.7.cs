@@ -38,7 +38,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                         // The name is set inside the lazy builder as well as being registered
                         // above, so the state carries its name once it is materialized and
                         // GoToState can match it.
-                        state.Name = "MismatchBindingTypeError";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "MismatchBindingTypeError");
 
                         global::Microsoft.UI.Xaml.SetterBaseCollection errorSetters = state.Setters;
 
@@ -244,7 +244,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     {
                         // The name must stay exactly as registered, because code that calls
                         // GoToState refers to the state by this string.
-                        state.Name = "IsMismatchXBindWithValidPathAndModeMessageState";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsMismatchXBindWithValidPathAndModeMessageState");
 
                         /* Original markup:
                         <Setter Target="MismatchTextBlock.Text" Value="Cannot use TwoWay x:Bind with readonly property" />*/
@@ -285,7 +285,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     state,
                     () =>
                     {
-                        state.Name = "IsPathEditableState";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsPathEditableState");
 
                         /* Original markup:
                         <Setter Target="_SelectedItemTextBox_XBind.Visibility" Value="Visible" />*/
@@ -340,7 +340,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     state,
                     () =>
                     {
-                        state.Name = "IsXBindingTypeState";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsXBindingTypeState");
 
                         /* Original markup:
                         <Setter Target="_BindingConverterParameter.IsEnabled" Value="False" />*/
@@ -668,7 +668,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     state,
                     () =>
                     {
-                        state.Name = "IsSelectedConverterEmptyState";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsSelectedConverterEmptyState");
 
                         /* Original markup:
                         <Setter Target="_BindingConverterParameter.IsEnabled" Value="False" />*/
@@ -803,7 +803,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     state,
                     () =>
                     {
-                        state.Name = "IsMissingDataTypeState";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsMissingDataTypeState");
 
                         /* Original markup:
                         <Setter Target="_MissingDataTypeMessage.Visibility" Value="Visible" />*/
@@ -857,7 +857,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     state,
                     () =>
                     {
-                        state.Name = "IsBindingPathItemsEmptyState";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsBindingPathItemsEmptyState");
 
                         /* Original markup:
                         <Setter Target="_MissingBindingPathItems.Visibility" Value="Visible" />*/
@@ -895,7 +895,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     state,
                     () =>
                     {
-                        state.Name = "IsPathInvalidState";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsPathInvalidState");
 
                         /* Original markup:
                         <Setter Target="_ValidationBorder.BorderBrush" Value="Red" />*/
@@ -936,7 +936,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                     state,
                     () =>
                     {
-                        state.Name = "IsBindingDisableState";
+                        global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsBindingDisableState");
 
                         /* Original markup:
                         <Setter Target="_BindingContentControl.IsEnabled" Value="False" />*/

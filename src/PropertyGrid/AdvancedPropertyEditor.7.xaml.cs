@@ -22,15 +22,15 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				// left unfilled passes a null group to the VisualStateManager.
 				var groups = new global::Microsoft.UI.Xaml.VisualStateGroup[17];
 
-				var responsiveAvailableGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsResponsiveExtensionsAvailableStates" };
+				var responsiveAvailableGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsResponsiveExtensionsAvailableStates");
 				responsiveAvailableGroup.States.Add(ApplyIsResponsiveExtensionsAvailableState(CreateState("IsResponsiveExtensionsAvailableState", "IsResponsiveExtensionsAvailable")));
 				groups[0] = ApplyIsResponsiveExtensionsAvailableStates(responsiveAvailableGroup);
 
-				var responsiveAdvGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "ResponsiveExtensionAdvStates" };
+				var responsiveAdvGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("ResponsiveExtensionAdvStates");
 				responsiveAdvGroup.States.Add(ApplyResponsiveExtensionAdvState(CreateState("ResponsiveExtensionAdvState", "HasIPresentationParticipant")));
 				groups[1] = ApplyResponsiveExtensionAdvStates(responsiveAdvGroup);
 
-				var bindingEnabledGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "BindingEnabledStates" };
+				var bindingEnabledGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("BindingEnabledStates");
 				bindingEnabledGroup.States.Add(ApplyBindingEnabledState(CreateState("BindingEnabledState")));
 				// The disabled state carries the trigger while the enabled state has none. With no
 				// trigger active, no state in this group is applied, so IsBindingEnabled being
@@ -38,7 +38,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				bindingEnabledGroup.States.Add(ApplyBindingDisabledState(CreateState("BindingDisabledState", "IsBindingEnabled")));
 				groups[2] = ApplyBindingEnabledStates(bindingEnabledGroup);
 
-				var mismatchBindingTypeGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "MismatchBindingTypeStates" };
+				var mismatchBindingTypeGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("MismatchBindingTypeStates");
 				// A state created with no trigger never switches on through a trigger. It stands
 				// for the case where none of the group's flags is true.
 				mismatchBindingTypeGroup.States.Add(ApplyNoMismatchBindingType(CreateState("NoMismatchBindingType")));
@@ -50,38 +50,38 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				mismatchBindingTypeGroup.States.Add(ApplyMismatchBindingTypeError(CreateState("MismatchBindingTypeError", "HasMismatchBindingTypeError")));
 				groups[3] = ApplyMismatchBindingTypeStates(mismatchBindingTypeGroup);
 
-				var messageValidationGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "MessageValidationStates" };
+				var messageValidationGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("MessageValidationStates");
 				messageValidationGroup.States.Add(ApplyNoMessageValidation(CreateState("NoMessageValidation")));
 				messageValidationGroup.States.Add(ApplyIsMismatchXBindWithValidPathAndModeMessageState(CreateState("IsMismatchXBindWithValidPathAndModeMessageState", "IsMismatchXBindWithValidPathAndModeMessage")));
 				groups[4] = ApplyMessageValidationStates(messageValidationGroup);
 
-				var pathEditableGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsPathEditableStates" };
+				var pathEditableGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsPathEditableStates");
 				pathEditableGroup.States.Add(ApplyIsPathEditableState(CreateState("IsPathEditableState", "IsPathEditable")));
 				groups[5] = ApplyIsPathEditableStates(pathEditableGroup);
 
-				var xBindingTypeGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsXBindingTypeStates" };
+				var xBindingTypeGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsXBindingTypeStates");
 				xBindingTypeGroup.States.Add(ApplyIsXBindingTypeState(CreateState("IsXBindingTypeState", "IsXBindingType")));
 				groups[6] = ApplyIsXBindingTypeStates(xBindingTypeGroup);
 
-				var selectedConverterEmptyGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsSelectedConverterEmptyStates" };
+				var selectedConverterEmptyGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsSelectedConverterEmptyStates");
 				selectedConverterEmptyGroup.States.Add(ApplyIsSelectedConverterEmptyState(CreateState("IsSelectedConverterEmptyState", "IsSelectedConverterEmpty")));
 				groups[7] = ApplyIsSelectedConverterEmptyStates(selectedConverterEmptyGroup);
 
 				// This group's name lacks the "States" suffix the other groups use. Anything that
 				// looks the group up by name has to use this exact string.
-				var missingDataTypeGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsMissingDataType" };
+				var missingDataTypeGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsMissingDataType");
 				missingDataTypeGroup.States.Add(ApplyIsMissingDataTypeState(CreateState("IsMissingDataTypeState", "IsMissingDataType")));
 				groups[8] = ApplyIsMissingDataType(missingDataTypeGroup);
 
-				var bindingPathItemsEmptyGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsBindingPathItemsEmptyStates" };
+				var bindingPathItemsEmptyGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsBindingPathItemsEmptyStates");
 				bindingPathItemsEmptyGroup.States.Add(ApplyIsBindingPathItemsEmptyState(CreateState("IsBindingPathItemsEmptyState", "IsBindingPathItemsEmpty")));
 				groups[9] = ApplyIsBindingPathItemsEmptyStates(bindingPathItemsEmptyGroup);
 
-				var pathInvalidGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsPathInvalidStates" };
+				var pathInvalidGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsPathInvalidStates");
 				pathInvalidGroup.States.Add(ApplyIsPathInvalidState(CreateState("IsPathInvalidState", "IsPathInvalid")));
 				groups[10] = ApplyIsPathInvalidStates(pathInvalidGroup);
 
-				var bindingDisableGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsBindingDisableStates" };
+				var bindingDisableGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsBindingDisableStates");
 				bindingDisableGroup.States.Add(ApplyIsBindingDisableState(CreateState("IsBindingDisableState", "IsBindingDisable")));
 				// These three flags share one group, so at most one of them can show at a time.
 				// They are not independent toggles.
@@ -89,26 +89,26 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				bindingDisableGroup.States.Add(ApplyIsItemsControlBindingTypeSelectedState(CreateState("IsItemsControlBindingTypeSelectedState", "IsItemsControlBindingTypeSelected")));
 				groups[11] = ApplyIsBindingDisableStates(bindingDisableGroup);
 
-				var mismatchAncestorTypeGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsMismatchSelectedAncestorTypeStates" };
+				var mismatchAncestorTypeGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsMismatchSelectedAncestorTypeStates");
 				mismatchAncestorTypeGroup.States.Add(ApplyIsMismatchSelectedAncestorTypeState(CreateState("IsMismatchSelectedAncestorTypeState", "IsMismatchSelectedAncestorType")));
 				mismatchAncestorTypeGroup.States.Add(ApplyIsMismatchSelectedAncestorTypeAndPathState(CreateState("IsMismatchSelectedAncestorTypeAndPathState", "IsMismatchSelectedAncestorTypeAndPath")));
 				groups[12] = ApplyIsMismatchSelectedAncestorTypeStates(mismatchAncestorTypeGroup);
 
-				var mismatchAncestorTypeMessageGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsMismatchSelectedAncestorTypeMessageStates" };
+				var mismatchAncestorTypeMessageGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsMismatchSelectedAncestorTypeMessageStates");
 				mismatchAncestorTypeMessageGroup.States.Add(ApplyIsMismatchSelectedAncestorTypeAndPathMessageState(CreateState("IsMismatchSelectedAncestorTypeAndPathMessageState", "IsMismatchSelectedAncestorTypeAndPathMessage")));
 				groups[13] = ApplyIsMismatchSelectedAncestorTypeMessageStates(mismatchAncestorTypeMessageGroup);
 
-				var invalidItemsControlBindingGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "IsInvalidItemsControlBindingStates" };
+				var invalidItemsControlBindingGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("IsInvalidItemsControlBindingStates");
 				invalidItemsControlBindingGroup.States.Add(ApplyIsInvalidItemsControlBindingState(CreateState("IsInvalidItemsControlBindingState", "IsInvalidItemsControlBinding")));
 				groups[14] = ApplyIsInvalidItemsControlBindingStates(invalidItemsControlBindingGroup);
 
-				var sourceGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "SourceStates" };
+				var sourceGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("SourceStates");
 				sourceGroup.States.Add(ApplyValueSourceState(CreateState("ValueSourceState", "IsInValueSource")));
 				sourceGroup.States.Add(ApplyBindingSourceState(CreateState("BindingSourceState", "IsInBindingSource")));
 				sourceGroup.States.Add(ApplyResourceSourceState(CreateState("ResourceSourceState", "IsInResourceSource")));
 				groups[15] = ApplySourceStates(sourceGroup);
 
-				var markupExpressionGroup = new global::Microsoft.UI.Xaml.VisualStateGroup() { Name = "MarkupExpressionStates" };
+				var markupExpressionGroup = new global::Microsoft.UI.Xaml.VisualStateGroup().WithXName("MarkupExpressionStates");
 				markupExpressionGroup.States.Add(ApplyNoMarkupExpression(CreateState("NoMarkupExpression")));
 				// The trigger reads HasExpressionLegacy, not a property named after the state.
 				// Renaming the flag on the data context silently leaves this state inactive.
@@ -131,14 +131,14 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			/// </summary>
 			private static global::Microsoft.UI.Xaml.VisualState CreateState(string name, string triggerPath = null)
 			{
-				var state = new global::Microsoft.UI.Xaml.VisualState() { Name = name };
+				var state = new global::Microsoft.UI.Xaml.VisualState().WithXName(name);
 				if (triggerPath != null)
 				{
 					var trigger = new global::Microsoft.UI.Xaml.StateTrigger();
 					// OneWay makes the trigger re-evaluate whenever the source flag raises a
 					// change notification. A one-time binding would freeze the state at its first
 					// value.
-					trigger.SetBinding(global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath(triggerPath), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(trigger, global::Microsoft.UI.Xaml.StateTrigger.IsActiveProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = new global::Microsoft.UI.Xaml.PropertyPath(__TriggerPath(triggerPath)), Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneWay });
 					state.StateTriggers.Add(trigger);
 				}
 				return state;

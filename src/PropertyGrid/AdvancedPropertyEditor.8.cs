@@ -160,7 +160,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		/// </summary>
 		private static VisualState CreateState(string name, params SetterBase[] setters)
 		{
-			var state = new VisualState { Name = name };
+			var state = new VisualState().WithXName(name);
 			foreach (var setter in setters)
 			{
 				state.Setters.Add(setter);
@@ -171,7 +171,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		private static VisualStateGroup CreateGroup(string name, params VisualState[] states)
 		{
-			var group = new VisualStateGroup { Name = name };
+			var group = new VisualStateGroup().WithXName(name);
 			foreach (var state in states)
 			{
 				group.States.Add(state);

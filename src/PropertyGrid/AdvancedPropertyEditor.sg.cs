@@ -220,7 +220,7 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 							// The command path is resolved on the named element, so renaming
 							// either "AdvancedProperty" or the ViewModel property breaks the
 							// binding silently and pointer entry does nothing.
-							b.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "ViewModel.BindingPointerEnteredCommand", ElementName = _AdvancedPropertySubject });
+							b.SetBinding(global::Uno.UI.HotDesign.Xaml.Interactions.Core.InvokeCommandAction.CommandProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "ViewModel.BindingPointerEnteredCommand", ElementName = "AdvancedProperty", ElementNameSubject = _AdvancedPropertySubject });
 						}
 						));
 						// The trigger is added only after its action is in place, so the behavior

@@ -138,7 +138,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
                 private global::Microsoft.UI.Xaml.UIElement __rootInstance;
                 private global::Microsoft.UI.Xaml.Controls.TreeViewItem _component_0 { get => (global::Microsoft.UI.Xaml.Controls.TreeViewItem)_component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
                 private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-                private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStrict: true);
+                private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: false);
                 public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
                 {
                     var __that = this;

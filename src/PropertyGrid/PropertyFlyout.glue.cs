@@ -217,6 +217,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			__responsive.Children.Add(__stub21);
 
 			var __individual = CreateIndividualResponsiveExtensionGrid();
+			__individual.IsParsing = true;
 			__that._component_10 = __individual;
 			var __editor = (AdvancedPropertyEditor)__individual.Children[0];
 			ConfigureAdvancedPropertyEditor(__that._component_23 = __editor);
@@ -271,6 +272,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			base.Content = __root;
 
 			azk.bcl(this);
+			// CustomContentDialog is a resource of this dialog: the static lookup above finds the application-wide
+			// key of that name first, so the local one is set as XAML resolves a local StaticResource.
+			this.Style = __that._component_26;
 			OnInitializeCompleted();
 
 			Bindings = new PropertyFlyout_Bindings(this);
@@ -347,9 +351,10 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		}
 
 		// Builders the pieces call under other names than the ones they were written with.
-		private static void ConfigureResponsiveToggleHost(Grid grid) => CompleteGrid0(grid);
-		private static void ConfigureResponsiveTextsPanel(StackPanel panel) => ApplySecondColumnStackPanel(panel);
-		private static void ConfigureResetButtonContent(StackPanel panel) => CompleteStackPanel(panel);
+		// (The elements these complete were not created parsing: they are marked so first.)
+		private static void ConfigureResponsiveToggleHost(Grid grid) { grid.IsParsing = true; CompleteGrid0(grid); }
+		private static void ConfigureResponsiveTextsPanel(StackPanel panel) { panel.IsParsing = true; ApplySecondColumnStackPanel(panel); }
+		private static void ConfigureResetButtonContent(StackPanel panel) { panel.IsParsing = true; CompleteStackPanel(panel); }
 		private static void ConfigureResponsiveExtensionRepeater(ItemsRepeater repeater) => ConfigureResponsiveDesignRepeater(repeater);
 		private ResourceDictionary CreateResetButtonDarkThemeResources() => (ResourceDictionary)CreateElevationResources0(this);
 		private ResourceDictionary CreateResetButtonLightThemeResources() => (ResourceDictionary)CreateElevationResources1(this);
@@ -532,8 +537,10 @@ namespace Uno.UI.HotDesign.PropertyGrid
 					var __secondaryButton = (Button)__commandSpace.Children[1];
 					var __closeButton = (Button)__commandSpace.Children[2];
 
-					foreach (var __member in new DependencyObject[] { __container, __layoutRoot, __dialogBorder, __shadow, __backgroundElement, __dialogSpace, __contentScrollViewer, __contentGrid, __title, __content, __commandSpace, __primaryButton, __secondaryButton, __closeButton })
+					foreach (var __member in new FrameworkElement[] { __container, __layoutRoot, __dialogBorder, __shadow, __backgroundElement, __dialogSpace, __contentScrollViewer, __contentGrid, __title, __content, __commandSpace, __primaryButton, __secondaryButton, __closeButton })
 					{
+						// BuildDialogTemplateRoot does not create its elements parsing; the handlers below complete them.
+						__member.IsParsing = true;
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__member, __settings);
 					}
 
@@ -559,6 +566,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 					dhx = RegisterNoDefaultButton; dhy = RegisterPrimaryAsDefaultButton; dia = RegisterSecondaryAsDefaultButton; dic = RegisterCloseAsDefaultButton; die = RegisterDefaultButtonStates;
 					dif = RegisterNoBorder; dig = RegisterAccentColorBorder; dii = RegisterDialogBorderStates;
 					dgw(__container);
+					__contentGrid.CreationComplete();
 
 					__rootInstance = __container;
 					if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(__container) == null)

@@ -226,11 +226,9 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 			{
 				__that._component_0 = __p1;
 				global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __that.__nameScope);
-				// The repeater's items, item template and layout all come from the data context,
-				// so the panel shows nothing until a context with CurrentProperties is set.
+				// The repeater shows PropertyGridItems through PropertyGridTemplateSelector (TemplateBuilder),
+				// so the panel shows nothing until a SelectionPropertiesViewModel is the data context.
 				__builder.ApplyItemsRepeater(__p1);
-				// The item template is read through a nested path, so it updates only when
-				// PropertyTemplate raises change notifications for ItemTemplate.
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 			}))}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler33)(__p1 =>
 			{
@@ -248,11 +246,10 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 			{IsParsing = true, HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center, VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler17)(__p1 =>
 			{
 				__that._component_1 = __p1;
-				// The icon's shape and colour, and the box's background, are bound to Geometry,
-				// Foreground and Background on the data context. If the context lacks them, the
+				// The icon and the box take their search icon and critical brushes from the theme
+				// resources applied by TemplateBuilder.
 				// box shows empty.
 				__builder.ApplySearchIcon(__p1);
-				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 			}))}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler9)(__p1 =>
 			{
 				__that._component_2 = __p1;

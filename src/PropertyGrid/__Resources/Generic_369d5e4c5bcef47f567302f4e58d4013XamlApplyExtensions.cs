@@ -19,7 +19,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 		public delegate void XamlApplyHandler1 (global::Microsoft.UI.Xaml.Style __that);
 
 		/// <summary>
-		/// The ItemsWrapGrid overload. The visitor runs once, synchronously, before the return.
+		/// The Style overload. The visitor runs once, synchronously, before the return.
 		/// Anything it throws reaches the caller and no instance is returned.
 		/// </summary>
 		public static global::Microsoft.UI.Xaml.Style Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(
@@ -31,8 +31,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 			return instance;
 		}
 		/// <summary>
-		/// Handlers 2, 3, 4 and 10 all take a Run. Their signatures are identical, so the delegate
-		/// type written in the cast at the call site is the only thing that picks the overload.
+		/// Each element type has one handler here (13 is the Run one), so an untyped lambda picks
+		/// its overload from the instance type; the numbering follows the call sites.
 		/// </summary>
 		public delegate void XamlApplyHandler2 (global::Uno.Toolkit.UI.TabBar __that);
 
@@ -65,7 +65,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 			return instance;
 		}
 		/// <summary>
-		/// The ListView overload. The caller gets back the exact object it passed in, never a copy
+		/// The ElementStub overload. The caller gets back the exact object it passed in, never a copy
 		/// or a wrapper, so later assignments act on the same element.
 		/// </summary>
 		public delegate void XamlApplyHandler5 (global::Microsoft.UI.Xaml.ElementStub __that);
@@ -167,8 +167,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources {
 			return instance;
 		}
 		/// <summary>
-		/// Handlers 14 and 15 both take a SplitButton. Because the shapes match, a call must cast
-		/// to one delegate type or it is ambiguous.
+		/// Handler 14 takes a SplitButton and 15 a ContentControl; a SplitButton instance binds to 14,
+		/// the more specific receiver.
 		/// </summary>
 		public delegate void XamlApplyHandler14 (global::Microsoft.UI.Xaml.Controls.SplitButton __that);
 
