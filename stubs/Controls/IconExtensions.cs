@@ -14,6 +14,7 @@ public static class IconExtensions
 
 	// The box's own padding, taken when an icon is first placed, before room is made for the icons.
 	private static readonly ConditionalWeakTable<TextBox, StrongBox<Thickness>> BasePaddings = new();
+	private static readonly ConditionalWeakTable<FrameworkElement, TextBox> IconBoxes = new();
 
 	public static DependencyProperty LeadingIconProperty { get; } = DependencyProperty.RegisterAttached(
 		"LeadingIcon", typeof(FrameworkElement), typeof(IconExtensions), new PropertyMetadata(null, OnIconChanged));
@@ -54,7 +55,7 @@ public static class IconExtensions
 
 	private static void OnIconSizeChanged(object sender, SizeChangedEventArgs e)
 	{
-		if (sender is FrameworkElement { Tag: TextBox textBox })
+		if (sender is FrameworkElement icon && IconBoxes.TryGetValue(icon, out var textBox))
 		{
 			UpdatePadding(textBox);
 		}
@@ -107,7 +108,7 @@ public static class IconExtensions
 		icon.VerticalAlignment = VerticalAlignment.Center;
 		icon.IsHitTestVisible = false;
 		icon.Margin = new Thickness(border.Left + Gap, 0, border.Right + Gap, 0);
-		icon.Tag = textBox;
+		IconBoxes.AddOrUpdate(icon, textBox);
 		icon.SizeChanged -= OnIconSizeChanged;
 		icon.SizeChanged += OnIconSizeChanged;
 		root.Children.Add(icon);

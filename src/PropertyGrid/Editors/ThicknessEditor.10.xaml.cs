@@ -12,7 +12,7 @@ public sealed partial class ThicknessEditor : UserControl
 
 	private VisualState BuildAsymmetricalBottomFocusState()
 	{
-		var state = new VisualState { Name = "AsymmetricalBottomFocusState" };
+		var state = new VisualState().WithXName("AsymmetricalBottomFocusState");
 
 		state.Setters.Add(new Setter
 		{

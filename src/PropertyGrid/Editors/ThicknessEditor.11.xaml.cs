@@ -44,7 +44,7 @@ public sealed partial class ThicknessEditor : UserControl
                 {
                     // The name set here must match the registered name. Otherwise a switch to this
                     // state by name would not match the built state.
-                    __p1.Name = (global::System.String)("AxisSymmetryLeftFocusState");
+                    global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AxisSymmetryLeftFocusState");
                     // Setter values are strings and are converted to Visibility when applied.
                     // These setters only show the icons; none of them hides anything.
                     __p1.Setters.Add(

@@ -26,7 +26,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			// that.
 			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, new Action(() =>
 			{
-				state.Name = "AxisSymmetryTopFocusState";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "AxisSymmetryTopFocusState");
 				// Both top and bottom icons are shown because this state covers editing those two
 				// edges together.
 				state.Setters.Add(CreateVisibleSetter(_MarginBottomIconSubject));
@@ -50,34 +50,6 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				storyboard.Children.Add(CreateFocusAnimation("GenericFocusBottomBackground", _GenericFocusBottomBackgroundSubject, "Opacity", null));
 				state.Storyboard = storyboard;
 			}));
-		}
-
-		private static Setter CreateVisibleSetter(object target)
-		{
-			return new Setter
-			{
-				Target = new TargetPropertyPath(target, new PropertyPath("Visibility")),
-				Value = "Visible"
-			};
-		}
-
-		private static DoubleAnimation CreateFocusAnimation(string targetName, global::Uno.UI.DataBinding.ElementNameSubject target, string targetProperty, double? from)
-		{
-			var animation = new DoubleAnimation();
-			// When from is null, From stays unset and the animation starts at the property's
-			// current value. This keeps an interrupted transition from jumping.
-			if (from.HasValue)
-			{
-				animation.From = from;
-			}
-			animation.To = 1d;
-			Storyboard.SetTargetName(animation, targetName);
-			Storyboard.SetTarget(animation, target);
-			Storyboard.SetTargetProperty(animation, targetProperty);
-			// Every animation in this state takes its duration from the shared PanelOpenDuration
-			// resource, so they all run in step.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, Timeline.DurationProperty, "PanelOpenDuration", false, false, GlobalStaticResources.__ParseContext_);
-			return animation;
 		}
 	}
 }

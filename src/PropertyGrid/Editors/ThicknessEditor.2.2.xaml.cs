@@ -2,8 +2,6 @@ using Windows.UI;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Uno.UI.HotDesign.EditorProvider;
-using Uno.UI.HotDesign.PropertyGrid.Controls;
-using Uno.UI.HotDesign.PropertyGrid.Controls.HotDesign;
 
 namespace Uno.UI.HotDesign.PropertyGrid.Editors
 {

@@ -35,7 +35,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			style.TargetType = typeof(Grid);
 			style.Setters.Add(new Setter
 			{
-				Property = FrameworkElement.BackgroundProperty,
+				Property = Panel.BackgroundProperty,
 				Value = new SolidColorBrush(Colors.Transparent)
 			});
 			// The grid starts collapsed and nothing in this style makes it visible. Some visual
@@ -93,7 +93,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var trigger = new StateTrigger();
 			// IsActive takes a boolean, so the path must name a boolean property such as
 			// "IsOneValue".
-			trigger.SetBinding(StateTrigger.IsActiveProperty, new Binding { Path = new PropertyPath(path) });
+			BindingOperations.SetBinding(trigger, StateTrigger.IsActiveProperty, new Binding { Path = new PropertyPath(path) });
 			return trigger;
 		}
 

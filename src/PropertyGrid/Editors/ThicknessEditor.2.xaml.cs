@@ -5,8 +5,6 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 {
 	public sealed partial class ThicknessEditor
 	{
-		private ThicknessEditorViewModel ViewModel { get; }
-
 		/// <summary>
 		/// Runs after the insert-mode selection changes; a tap on a side that had no box in the old
 		/// mode records that side in PendingInputFocus before switching mode, so focus lands on its

@@ -28,7 +28,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				const string scaleX = "RenderTransform.(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleX)";
 				const string scaleY = "RenderTransform.(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)";
 
-				state.Name = "FullSymmetryLeftFocusState";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "FullSymmetryLeftFocusState");
 
 				var visibleElements = new ElementNameSubject[]
 				{

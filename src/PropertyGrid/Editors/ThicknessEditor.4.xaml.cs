@@ -192,7 +192,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var style = new Style { TargetType = typeof(Border) };
 			style.Setters.Add(new Setter
 			{
-				Property = FrameworkElement.BackgroundProperty,
+				Property = Border.BackgroundProperty,
 				Value = ResolveStaticResource(backgroundKey, typeof(object))
 			});
 			style.BasedOn = (Style)ResolveStaticResource("BaseFocusBackgroundStyle", typeof(Style));

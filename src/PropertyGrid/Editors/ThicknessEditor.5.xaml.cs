@@ -31,23 +31,6 @@ public sealed partial class ThicknessEditor : UserControl
 	private Grid GenericTopGrid;
 	private Border GenericFocusRightBackground;
 
-	private T FindResource<T>(string key) where T : class
-	{
-		// A local entry takes precedence even when it is not a T, in which case null is returned
-		// without consulting application resources.
-		if (Resources.TryGetValue(key, out var local))
-		{
-			return local as T;
-		}
-
-		// Keys missing from this control's own resources fall back to application-level resources;
-		// if neither has the key, or the value is not a T, null comes back and the property is
-		// left unstyled rather than throwing.
-		return Application.Current?.Resources is { } appResources && appResources.TryGetValue(key, out var shared)
-			? shared as T
-			: null;
-	}
-
 	private Style CreateFocusBackgroundStyle()
 		=> new Style(typeof(Border)) { BasedOn = FindResource<Style>("BaseFocusBackgroundStyle") };
 
@@ -69,21 +52,21 @@ public sealed partial class ThicknessEditor : UserControl
 	private Grid CreateMarginLeftGrid()
 	{
 		MarginFocusLeftBackground = CreateFocusBackground("MarginFocusBackgroundStyle");
-		MarginLeftGrid = CreatePillGrid("VerticalPillGridStyle", MarginLeftGrid_Tapped, MarginFocusLeftBackground, CreateValueText("LeftValue"));
+		MarginLeftGrid = CreatePillGrid("VerticalPillGridStyle", LeftPanelTapped, MarginFocusLeftBackground, CreateValueText("LeftValue"));
 		return MarginLeftGrid;
 	}
 
 	private Grid CreateMarginTopGrid()
 	{
 		MarginFocusTopBackground = CreateFocusBackground("MarginFocusBackgroundStyle");
-		MarginTopGrid = CreatePillGrid("HorizontalPillGridStyle", MarginTopGrid_Tapped, MarginFocusTopBackground, CreateValueText("TopValue"));
+		MarginTopGrid = CreatePillGrid("HorizontalPillGridStyle", TopPanelTapped, MarginFocusTopBackground, CreateValueText("TopValue"));
 		return MarginTopGrid;
 	}
 
 	private Grid CreateMarginRightGrid()
 	{
 		MarginFocusRightBackground = CreateFocusBackground("MarginFocusBackgroundStyle");
-		MarginRightGrid = CreatePillGrid("VerticalPillGridStyle", MarginRightGrid_Tapped, MarginFocusRightBackground, CreateValueText("RightValue"));
+		MarginRightGrid = CreatePillGrid("VerticalPillGridStyle", RightPanelTapped, MarginFocusRightBackground, CreateValueText("RightValue"));
 		// Column 2 of the 3x3 layout; left and top pills rely on the default row and column 0.
 		Grid.SetColumn(MarginRightGrid, 2);
 		return MarginRightGrid;
@@ -92,7 +75,7 @@ public sealed partial class ThicknessEditor : UserControl
 	private Grid CreateMarginBottomGrid()
 	{
 		MarginFocusBottomBackground = CreateFocusBackground("MarginFocusBackgroundStyle");
-		MarginBottomGrid = CreatePillGrid("HorizontalPillGridStyle", MarginBottomGrid_Tapped, MarginFocusBottomBackground, CreateValueText("BottomValue"));
+		MarginBottomGrid = CreatePillGrid("HorizontalPillGridStyle", BottomPanelTapped, MarginFocusBottomBackground, CreateValueText("BottomValue"));
 		// Row 2 places the bottom pill on the last row of the 3x3 layout.
 		Grid.SetRow(MarginBottomGrid, 2);
 		return MarginBottomGrid;
@@ -121,7 +104,7 @@ public sealed partial class ThicknessEditor : UserControl
 	private Grid CreateGenericLeftGrid()
 	{
 		GenericFocusLeftBackground = CreateFocusBackground("GenericFocusBackgroundStyle");
-		GenericLeftGrid = CreatePillGrid("VerticalPillGridStyle", GenericLeftGrid_Tapped, GenericFocusLeftBackground, CreateValueText("LeftValue"));
+		GenericLeftGrid = CreatePillGrid("VerticalPillGridStyle", LeftPanelTapped, GenericFocusLeftBackground, CreateValueText("LeftValue"));
 		return GenericLeftGrid;
 	}
 
@@ -133,7 +116,7 @@ public sealed partial class ThicknessEditor : UserControl
 		// foreground.
 		topText.SetBinding(TextBlock.TextProperty, new Binding { Path = new PropertyPath("TopValue") });
 		topText.Foreground = FindResource<Brush>("TextFillColorPrimaryBrush");
-		GenericTopGrid = CreatePillGrid("HorizontalPillGridStyle", GenericTopGrid_Tapped, GenericFocusTopBackground, topText);
+		GenericTopGrid = CreatePillGrid("HorizontalPillGridStyle", TopPanelTapped, GenericFocusTopBackground, topText);
 		return GenericTopGrid;
 	}
 

@@ -3,7 +3,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Uno.UI.HotDesign.Client.Core.StateTriggers;
 using Uno.UI.HotDesign.EditorProvider;
-using Uno.UI.HotDesign.PropertyGrid.Controls;
 
 namespace Uno.UI.HotDesign.PropertyGrid.Editors
 {
@@ -13,19 +12,19 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 		{
 			// Three independent groups, so one state from each can be active at the same time:
 			// property kind, side linkage and focused side.
-			var propertyStates = new VisualStateGroup { Name = "PropertyStates" };
+			var propertyStates = new VisualStateGroup().WithXName("PropertyStates");
 			propertyStates.States.Add(CreateGenericState());
-			propertyStates.States.Add(CreateState("PaddingState", new StateTrigger()));
-			propertyStates.States.Add(CreateState("MarginState", new StateTrigger()));
+			propertyStates.States.Add(CreateState("PaddingState", CreateStateTrigger(StateTriggerPaths[1])));
+			propertyStates.States.Add(CreateState("MarginState", CreateStateTrigger(StateTriggerPaths[2])));
 
-			var symmetryStates = new VisualStateGroup { Name = "SymmetryStates" };
-			symmetryStates.States.Add(CreateState("FourState", new StateTrigger()));
-			symmetryStates.States.Add(CreateState("TwoState", new StateTrigger()));
-			symmetryStates.States.Add(CreateState("OneState", new StateTrigger()));
-			symmetryStates.States.Add(CreateState("IsDisabledState", new StateTrigger()));
+			var symmetryStates = new VisualStateGroup().WithXName("SymmetryStates");
+			symmetryStates.States.Add(CreateState("FourState", CreateStateTrigger(StateTriggerPaths[3])));
+			symmetryStates.States.Add(CreateState("TwoState", CreateStateTrigger(StateTriggerPaths[4])));
+			symmetryStates.States.Add(CreateState("OneState", CreateStateTrigger(StateTriggerPaths[5])));
+			symmetryStates.States.Add(CreateState("IsDisabledState", CreateStateTrigger(StateTriggerPaths[6])));
 
-			var focusSymmetryStates = new VisualStateGroup { Name = "FocusSymmetryStates" };
-			focusSymmetryStates.States.Add(new VisualState { Name = "DefaultFocusState" });
+			var focusSymmetryStates = new VisualStateGroup().WithXName("FocusSymmetryStates");
+			focusSymmetryStates.States.Add(new VisualState().WithXName("DefaultFocusState"));
 			focusSymmetryStates.States.Add(CreateFocusState("AsymmetricalLeftFocusState"));
 			focusSymmetryStates.States.Add(CreateFocusState("AsymmetricalTopFocusState"));
 			focusSymmetryStates.States.Add(CreateFocusState("AsymmetricalRightFocusState"));
@@ -41,7 +40,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 
 		private static VisualState CreateState(string name, StateTriggerBase trigger)
 		{
-			var state = new VisualState { Name = name };
+			var state = new VisualState().WithXName(name);
 			state.StateTriggers.Add(trigger);
 			return state;
 		}
@@ -50,12 +49,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 		{
 			// The trigger's To is the state's own name, so the state turns on when the compared
 			// value equals that name.
-			return CreateState(name, new IsEqualStateTrigger { To = name });
+			var trigger = new IsEqualStateTrigger { To = name };
+			BindFocusStateTrigger(trigger);
+			return CreateState(name, trigger);
 		}
 
 		private VisualState CreateGenericState()
 		{
-			var state = CreateState("GenericState", new StateTrigger());
+			var state = CreateState("GenericState", CreateStateTrigger(StateTriggerPaths[0]));
 			// Keeps a reference to the generic state so other members of the class can reach it
 			// after the groups are built.
 			GenericState = state;

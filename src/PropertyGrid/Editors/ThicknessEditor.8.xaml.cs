@@ -20,7 +20,6 @@ using Windows.UI;
 using Uno.UI.DataBinding;
 using Uno.UI.Extensions;
 using Uno.UI.Helpers;
-using Uno.UI.Logging;
 
 namespace Uno.UI.HotDesign.PropertyGrid.Editors
 {
@@ -39,7 +38,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			// inside the callback so it is set together with them.
 			MarkupHelper.SetVisualStateLazy(state, () =>
 			{
-				state.Name = "PaddingState";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "PaddingState");
 				AddSetter(state, MarginGrid, "Margin", new Thickness(-4));
 				AddSetter(state, MarginBackground, "Padding", new Thickness(4));
 				AddSetter(state, PaddingOuterBorder, "BorderThickness", new Thickness(1));
@@ -58,7 +57,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			MarginState = state;
 			MarkupHelper.SetVisualStateLazy(state, () =>
 			{
-				state.Name = "MarginState";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "MarginState");
 				AddSetter(state, PaddingGrid, "Padding", new Thickness(4));
 				AddSetter(state, MarginInnerBorder, "BorderThickness", new Thickness(1));
 				AddSetter(state, MarginOuterBorder, "Visibility", Visibility.Visible);
@@ -91,7 +90,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			TwoState = state;
 			MarkupHelper.SetVisualStateLazy(state, () =>
 			{
-				state.Name = "TwoState";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "TwoState");
 				// With two values only top and left are edited. Right and bottom are disabled, and
 				// their overlays cover them.
 				AddSetter(state, RightTextBox, "IsEnabled", false);
@@ -107,7 +106,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			MarkupHelper.SetVisualStateLazy(state, () =>
 			{
 				// With one value only the left box stays editable.
-				state.Name = "OneState";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "OneState");
 				AddSetter(state, TopTextBox, "IsEnabled", false);
 				AddSetter(state, RightTextBox, "IsEnabled", false);
 				AddSetter(state, BottomTextBox, "IsEnabled", false);
@@ -124,7 +123,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			{
 				// This state disables all four boxes, but it shows overlays only for top, right
 				// and bottom.
-				state.Name = "IsDisabledState";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "IsDisabledState");
 				AddSetter(state, TopTextBox, "IsEnabled", false);
 				AddSetter(state, RightTextBox, "IsEnabled", false);
 				AddSetter(state, BottomTextBox, "IsEnabled", false);
@@ -151,7 +150,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			AsymmetricalLeftFocusState = state;
 			MarkupHelper.SetVisualStateLazy(state, () =>
 			{
-				state.Name = "AsymmetricalLeftFocusState";
+				global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "AsymmetricalLeftFocusState");
 				AddSetter(state, PaddingLeftIcon, "Visibility", Visibility.Visible);
 				AddSetter(state, MarginLeftIcon, "Visibility", Visibility.Visible);
 

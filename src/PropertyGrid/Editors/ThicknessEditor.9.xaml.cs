@@ -67,7 +67,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 // The setters and storyboard are built lazily, only when the state is first needed. The name is
 // assigned inside that deferred block, so nothing that reads state.Name should run before the
 // state is realized.
-this.AsymmetricalTopFocusState = state;global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => {state.Name = "AsymmetricalTopFocusState";
+this.AsymmetricalTopFocusState = state;global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => {global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "AsymmetricalTopFocusState");
             // The icon is made visible by a setter rather than by the storyboard. Leaving the
             // state reverts the setter, which hides the icon again without needing a separate hide
             // animation.
@@ -151,7 +151,7 @@ To = 1d}
         private void Apply_Style_ThicknessEditor_AsymmetricalRightFocusState(global::Microsoft.UI.Xaml.VisualState state)
         {
             __nameScope.RegisterName("AsymmetricalRightFocusState", state);
-this.AsymmetricalRightFocusState = state;global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => {state.Name = "AsymmetricalRightFocusState";
+this.AsymmetricalRightFocusState = state;global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () => {global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "AsymmetricalRightFocusState");
             state.Setters.Add(new Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath( _PaddingRightIconSubject, "Visibility"), Value = "Visible"});
             state.Setters.Add(new Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath( _MarginRightIconSubject, "Visibility"), Value = "Visible"});
             state.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() { 

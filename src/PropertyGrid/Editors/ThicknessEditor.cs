@@ -7,7 +7,6 @@ using Uno;
 using Uno.UI.Xaml;
 using Uno.UI.DataBinding;
 using Uno.UI.Converters;
-using Uno.UI.Data;
 using Uno.UI.Helpers.Xaml;
 using Uno.Disposables;
 using System.ComponentModel;
@@ -20,13 +19,6 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 {
 	public sealed partial class ThicknessEditor : global::Microsoft.UI.Xaml.Controls.UserControl
 	{
-		/// <summary>
-		/// Registered with RoutedEventFlag.None, so the editor declares no routed-event overrides
-		/// of its own. Taps and selection changes reach it only through the adapters above.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		private static global::Uno.UI.Xaml.RoutedEventFlag __uno_ImplementedRoutedEvents = global::Uno.UI.Xaml.UIElementGeneratedProxy.RegisterImplementedRoutedEvents(typeof(ThicknessEditor), global::Uno.UI.Xaml.RoutedEventFlag.None);
-
 		/// <summary>
 		/// Each element is kept in a ComponentHolder, and the property casts on read. Assigning an
 		/// object of another type would fail when it is read back, not when it is set.
@@ -89,7 +81,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 
 				private UIElement __rootInstance;
 
-				public UIElement Build(object __ResourceOwner_1, global::Microsoft.UI.Xaml.TemplateMaterializationSettings __settings)
+				public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 				{
 					var __that = this;
 
@@ -125,6 +117,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 						// dark theme switches.
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(p1, WinUI::TextBlock.StyleProperty, "HD_BodyTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.__ParseContext_);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(p1, WinUI::TextBlock.ForegroundProperty, "TextFillColorPrimaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.__ParseContext_);
+						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p1, __settings);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(p1, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/Editors/ThicknessEditor.xaml");
 						// Must be the last call in the handler, after the binding, the resources
 						// and the base URI are all applied.
@@ -146,6 +139,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 						p1.SetBinding(WinUI::TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Example" });
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(p1, WinUI::TextBlock.StyleProperty, "HD_LabelMultilineTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.__ParseContext_);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(p1, WinUI::TextBlock.ForegroundProperty, "TextFillColorSecondaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.__ParseContext_);
+						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p1, __settings);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(p1, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/Editors/ThicknessEditor.xaml");
 						p1.CreationComplete();
 					})));
@@ -153,6 +147,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 					_this.__rootInstance = ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(__grid,
 					new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10((p1) =>
 					{
+						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p1, __settings);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(p1, "ms-appx:///Uno.UI.HotDesign.PropertyGrid/Editors/ThicknessEditor.xaml");
 						p1.CreationComplete();
 					}));
@@ -180,7 +175,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 						// Ties this builder's lifetime to the root element. The name scope, the
 						// component holders and the Loading and Unloaded handlers stay reachable
 						// as long as the root does.
-						depObj.AddObjectReference(this);
+						global::Uno.UI.FrameworkElementHelper.AddObjectReference(depObj, this);
 					}
 					return __rootInstance;
 				}
@@ -206,8 +201,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				/// shouldUnregisterNameOnClear removes the element's name from the scope when the
 				/// holder is cleared. A stale name then cannot resolve to a detached element.
 				/// </summary>
-				private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldUnregisterNameOnClear: true);
-				private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldUnregisterNameOnClear: true);
+				private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+				private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			}
 
 			public class __UseConΞ0_GriΞ0_StaPanΞ0_StaPanΞ0_StaPanΞ0_ComBox_SelCha_SelectionChanged_Handler
@@ -430,7 +425,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		[global::System.Diagnostics.DebuggerNonUserCode]
-		private class ThicknessEditor_Bindings : IThicknessEditor_Bindings
+		private partial class ThicknessEditor_Bindings : IThicknessEditor_Bindings
 		{
 			private ThicknessEditor Owner { get; set; }
 

@@ -23,6 +23,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 		{
 			NameScope.SetNameScope(this, __nameScope);
 			IsParsing = true;
+			var brq = new ho { __that = this, brq = this };
+			var elementInitializer = new ElementInitializer { Owner = this, Target = this };
 
 			Resources.MergedDictionaries.Add(global::Uno.UI.ResourceResolver.RetrieveDictionaryForSource(@"ms-appx:///Uno.UI.HotDesign.Client.Core/Themes/Generic.xaml", "Editors/ThicknessEditor.xaml"));
 			Resources["PanelOpenDuration"] = @"00:00:00.2";
@@ -51,8 +53,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var modeComboBox = new ComboBox();
 			modeComboBox.IsParsing = true;
 			modeComboBox.Width = 163;
-			modeComboBox.ItemTemplate = new DataTemplate(this, new NewFrameworkTemplateBuilder(Build_UseConΞ0_GriΞ0_StaPanΞ0_StaPanΞ0_StaPanΞ0_ComBox_IteTemΞ0_DatTem));
-			headerChildren.Add(modeComboBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler0(ApplyModeComboBox)));
+			modeComboBox.ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, Build_UseConΞ0_GriΞ0_StaPanΞ0_StaPanΞ0_StaPanΞ0_ComBox_IteTemΞ0_DatTem);
+			headerChildren.Add(modeComboBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler0(brq.ApplyInsertOptionComboBox)));
 			editorChildren.Add(headerPanel.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler1((StackPanel __p1) =>
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10);
@@ -61,7 +63,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 
 			var inputPanel = new StackPanel();
 			inputPanel.IsParsing = true;
-			inputPanel.Resources["ThicknessNumberInputTextBoxStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateThicknessNumberInputTextBoxStyle));
+			inputPanel.Resources["ThicknessNumberInputTextBoxStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(brq.BuildNumberInputTextBoxStyle));
 			inputPanel.Spacing = 12;
 			inputPanel.Orientation = Orientation.Horizontal;
 			var inputChildren = inputPanel.Children;
@@ -69,7 +71,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var leftTextBox = new TextBox();
 			leftTextBox.IsParsing = true;
 			leftTextBox.Name = "LeftTextBox";
-			inputChildren.Add(leftTextBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler4(ApplyLeftTextBox)));
+			inputChildren.Add(leftTextBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler4(brq.ApplyLeftTextBox)));
 
 			var topInputGrid = new Grid();
 			topInputGrid.IsParsing = true;
@@ -77,13 +79,13 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var topTextBox = new TextBox();
 			topTextBox.IsParsing = true;
 			topTextBox.Name = "TopTextBox";
-			topInputChildren.Add(topTextBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler4(ApplyTopTextBox)));
+			topInputChildren.Add(topTextBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler4(brq.ApplyTopTextBox)));
 			var topTextBoxOverlay = new Border();
 			topTextBoxOverlay.IsParsing = true;
 			topTextBoxOverlay.Name = "TopTextBoxOverlay";
 			topTextBoxOverlay.Background = new SolidColorBrush(Colors.Transparent);
 			topTextBoxOverlay.Visibility = Visibility.Collapsed;
-			topInputChildren.Add(topTextBoxOverlay.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyTopTextBoxOverlay)));
+			topInputChildren.Add(topTextBoxOverlay.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(brq.ApplyTopTextBoxOverlay)));
 			inputChildren.Add(topInputGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10((Grid __p1) =>
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10);
@@ -96,13 +98,13 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var rightTextBox = new TextBox();
 			rightTextBox.IsParsing = true;
 			rightTextBox.Name = "RightTextBox";
-			rightInputChildren.Add(rightTextBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler4(ApplyRightTextBox)));
+			rightInputChildren.Add(rightTextBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler4(brq.ApplyRightTextBox)));
 			var rightTextBoxOverlay = new Border();
 			rightTextBoxOverlay.IsParsing = true;
 			rightTextBoxOverlay.Name = "RightTextBoxOverlay";
 			rightTextBoxOverlay.Background = new SolidColorBrush(Colors.Transparent);
 			rightTextBoxOverlay.Visibility = Visibility.Collapsed;
-			rightInputChildren.Add(rightTextBoxOverlay.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyRightTextBoxOverlay)));
+			rightInputChildren.Add(rightTextBoxOverlay.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(brq.ApplyRightTextBoxOverlay)));
 			inputChildren.Add(rightInputGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10((Grid __p1) =>
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10);
@@ -115,13 +117,13 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var bottomTextBox = new TextBox();
 			bottomTextBox.IsParsing = true;
 			bottomTextBox.Name = "BottomTextBox";
-			bottomInputChildren.Add(bottomTextBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler4(ApplyBottomTextBox)));
+			bottomInputChildren.Add(bottomTextBox.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler4(InitializeBottomTextBox)));
 			var bottomTextBoxOverlay = new Border();
 			bottomTextBoxOverlay.IsParsing = true;
 			bottomTextBoxOverlay.Name = "BottomTextBoxOverlay";
 			bottomTextBoxOverlay.Background = new SolidColorBrush(Colors.Transparent);
 			bottomTextBoxOverlay.Visibility = Visibility.Collapsed;
-			bottomInputChildren.Add(bottomTextBoxOverlay.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyBottomTextBoxOverlay)));
+			bottomInputChildren.Add(bottomTextBoxOverlay.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(InitializeBottomTextBoxOverlay)));
 			inputChildren.Add(bottomInputGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10((Grid __p1) =>
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10);
@@ -153,10 +155,10 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 
 			var visualGrid = new Grid();
 			visualGrid.IsParsing = true;
-			visualGrid.Resources["ThicknessValueTextBlockStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateThicknessValueTextBlockStyle));
-			visualGrid.Resources["PaddingPathIconStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreatePaddingPathIconStyle));
-			visualGrid.Resources["MarginPathIconStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateMarginPathIconStyle));
-			visualGrid.Resources["BasePillGridStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner((object __ResourceOwner_1) =>
+			Resources["ThicknessValueTextBlockStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreatePrefixTextBlockStyle));
+			Resources["PaddingPathIconStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreatePaddingPathIconStyle));
+			Resources["MarginPathIconStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateMarginPathIconStyle));
+			Resources["BasePillGridStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner((object __ResourceOwner_1) =>
 				new Style
 				{
 					TargetType = typeof(Grid),
@@ -168,11 +170,11 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 						new Setter { Property = Grid.MarginProperty, Value = new Thickness(2) },
 					}
 				}));
-			visualGrid.Resources["HorizontalPillGridStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateHorizontalPillGridStyle));
-			visualGrid.Resources["VerticalPillGridStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateVerticalPillGridStyle));
-			visualGrid.Resources["FillBorderStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateFillBorderStyle));
-			visualGrid.Resources["FillBorderCutoutStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateFillBorderCutoutStyle));
-			visualGrid.Resources["BaseFocusBackgroundStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner((object __ResourceOwner_1) =>
+			Resources["HorizontalPillGridStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateHorizontalPillGridStyle));
+			Resources["VerticalPillGridStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateVerticalPillGridStyle));
+			Resources["FillBorderStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateFullPillGridStyle));
+			Resources["FillBorderCutoutStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateCenterPillGridStyle));
+			Resources["BaseFocusBackgroundStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner((object __ResourceOwner_1) =>
 				new Style
 				{
 					TargetType = typeof(Border),
@@ -182,9 +184,9 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 						new Setter { Property = Border.OpacityProperty, Value = 0.0 },
 					}
 				}));
-			visualGrid.Resources["PaddingFocusBackgroundStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreatePaddingFocusBackgroundStyle));
-			visualGrid.Resources["MarginFocusBackgroundStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateMarginFocusBackgroundStyle));
-			visualGrid.Resources["GenericFocusBackgroundStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateGenericFocusBackgroundStyle));
+			Resources["PaddingFocusBackgroundStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreatePaddingFocusBackgroundStyle));
+			Resources["MarginFocusBackgroundStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateMarginFocusBackgroundStyle));
+			Resources["GenericFocusBackgroundStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(CreateSelectedBackgroundStyle));
 			visualGrid.CornerRadius = new CornerRadius(4);
 			visualGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(16, GridUnitType.Pixel) });
 			visualGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
@@ -194,10 +196,10 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			visualGrid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(16, GridUnitType.Pixel) });
 			var visualChildren = visualGrid.Children;
 
-			var backgroundBorder = new Border();
+			var backgroundBorder = CreateMarginBackground();
 			backgroundBorder.IsParsing = true;
 			backgroundBorder.CornerRadius = new CornerRadius(4);
-			visualChildren.Add(backgroundBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyBackgroundBorder)));
+			visualChildren.Add(backgroundBorder);
 
 			var marginGrid = new Grid();
 			marginGrid.IsParsing = true;
@@ -205,14 +207,14 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			marginGrid.CornerRadius = new CornerRadius(4);
 			var marginGridChildren = marginGrid.Children;
 
-			var marginOuterBorder = new Rectangle();
+			var marginOuterBorder = CreateMarginOuterBorder();
 			marginOuterBorder.IsParsing = true;
 			marginOuterBorder.Name = "MarginOuterBorder";
 			marginOuterBorder.RadiusX = 4;
 			marginOuterBorder.RadiusY = 4;
 			marginOuterBorder.StrokeDashArray = (DoubleCollection)"4 4";
 			marginOuterBorder.Visibility = Visibility.Collapsed;
-			marginGridChildren.Add(marginOuterBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler11(ApplyMarginOuterBorder)));
+			marginGridChildren.Add(marginOuterBorder);
 
 			var marginBackground = new Grid();
 			marginBackground.IsParsing = true;
@@ -226,48 +228,44 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			marginBackground.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) });
 			var marginBackgroundChildren = marginBackground.Children;
 
-			var marginLeftGrid = new Grid();
+			var marginLeftGrid = CreateMarginLeftGrid();
 			marginLeftGrid.IsParsing = true;
 			marginLeftGrid.Name = "MarginLeftGrid";
-			marginLeftGrid.Children.Add(new Border { IsParsing = true, Name = "MarginFocusLeftBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginFocusLeftBackground)));
-			marginLeftGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyMarginLeftTextBlock)));
-			marginBackgroundChildren.Add(marginLeftGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginLeftGrid)));
+			MarginFocusLeftBackground.Name = "MarginFocusLeftBackground";
+			marginBackgroundChildren.Add(marginLeftGrid);
 
-			var marginTopGrid = new Grid();
+			var marginTopGrid = CreateMarginTopGrid();
 			marginTopGrid.IsParsing = true;
 			marginTopGrid.Name = "MarginTopGrid";
-			marginTopGrid.Children.Add(new Border { IsParsing = true, Name = "MarginFocusTopBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginFocusTopBackground)));
-			marginTopGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyMarginTopTextBlock)));
-			marginBackgroundChildren.Add(marginTopGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginTopGrid)));
+			MarginFocusTopBackground.Name = "MarginFocusTopBackground";
+			marginBackgroundChildren.Add(marginTopGrid);
 
-			var marginRightGrid = new Grid();
+			var marginRightGrid = CreateMarginRightGrid();
 			marginRightGrid.IsParsing = true;
 			marginRightGrid.Name = "MarginRightGrid";
-			marginRightGrid.Children.Add(new Border { IsParsing = true, Name = "MarginFocusRightBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginFocusRightBackground)));
-			marginRightGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyMarginRightTextBlock)));
-			marginBackgroundChildren.Add(marginRightGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginRightGrid)));
+			MarginFocusRightBackground.Name = "MarginFocusRightBackground";
+			marginBackgroundChildren.Add(marginRightGrid);
 
-			var marginBottomGrid = new Grid();
+			var marginBottomGrid = CreateMarginBottomGrid();
 			marginBottomGrid.IsParsing = true;
 			marginBottomGrid.Name = "MarginBottomGrid";
-			marginBottomGrid.Children.Add(new Border { IsParsing = true, Name = "MarginFocusBottomBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginFocusBottomBackground)));
-			marginBottomGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyMarginBottomTextBlock)));
-			marginBackgroundChildren.Add(marginBottomGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginBottomGrid)));
+			MarginFocusBottomBackground.Name = "MarginFocusBottomBackground";
+			marginBackgroundChildren.Add(marginBottomGrid);
 
-			var marginFillGrid = new Grid();
+			var marginFillGrid = CreateMarginFillGrid();
 			marginFillGrid.IsParsing = true;
 			marginFillGrid.Name = "MarginFillGrid";
 			marginFillGrid.IsHitTestVisible = false;
-			marginFillGrid.Children.Add(new Border { IsParsing = true, Name = "MarginFocusFillBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginFocusFillBackground)));
-			marginBackgroundChildren.Add(marginFillGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginFillGrid)));
+			MarginFocusFillBackground.Name = "MarginFocusFillBackground";
+			marginBackgroundChildren.Add(marginFillGrid);
 
-			var marginFillGridCutout = new Grid();
+			var marginFillGridCutout = CreateMarginFillGridCutout();
 			marginFillGridCutout.IsParsing = true;
 			marginFillGridCutout.Name = "MarginFillGridCutout";
 			marginFillGridCutout.IsHitTestVisible = false;
-			marginFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "MarginFillCutoutResetBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginFillCutoutResetBackgroundGrid)));
-			marginFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "MarginFillCutoutBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginFillCutoutBackgroundGrid)));
-			marginBackgroundChildren.Add(marginFillGridCutout.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginFillGridCutout)));
+			MarginFillCutoutResetBackgroundGrid.Name = "MarginFillCutoutResetBackgroundGrid"; MarginFillCutoutResetBackgroundGrid.Visibility = Visibility.Collapsed; MarginFillCutoutResetBackgroundGrid.CornerRadius = new CornerRadius(4);
+			MarginFillCutoutBackgroundGrid.Name = "MarginFillCutoutBackgroundGrid"; MarginFillCutoutBackgroundGrid.Visibility = Visibility.Collapsed; MarginFillCutoutBackgroundGrid.CornerRadius = new CornerRadius(4);
+			marginBackgroundChildren.Add(marginFillGridCutout);
 
 			var marginInnerBorder = new Border();
 			marginInnerBorder.IsParsing = true;
@@ -286,48 +284,47 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			genericBackground.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Auto) });
 			var genericBackgroundChildren = genericBackground.Children;
 
-			var genericLeftGrid = new Grid();
+			var genericLeftGrid = CreateGenericLeftGrid();
 			genericLeftGrid.IsParsing = true;
 			genericLeftGrid.Name = "GenericLeftGrid";
-			genericLeftGrid.Children.Add(new Border { IsParsing = true, Name = "GenericFocusLeftBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyGenericFocusLeftBackground)));
-			genericLeftGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyGenericLeftTextBlock)));
-			genericBackgroundChildren.Add(genericLeftGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyGenericLeftGrid)));
+			GenericFocusLeftBackground.Name = "GenericFocusLeftBackground";
+			genericBackgroundChildren.Add(genericLeftGrid);
 
-			var genericTopGrid = new Grid();
+			var genericTopGrid = CreateGenericTopGrid();
 			genericTopGrid.IsParsing = true;
 			genericTopGrid.Name = "GenericTopGrid";
-			genericTopGrid.Children.Add(new Border { IsParsing = true, Name = "GenericFocusTopBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyGenericFocusTopBackground)));
-			genericTopGrid.Children.Add(new TextBlock { IsParsing = true, FontSize = 9, VerticalAlignment = VerticalAlignment.Center, HorizontalAlignment = HorizontalAlignment.Center }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyGenericTopTextBlock)));
-			genericBackgroundChildren.Add(genericTopGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyGenericTopGrid)));
+			GenericFocusTopBackground.Name = "GenericFocusTopBackground";
+			if (genericTopGrid.Children[1] is TextBlock genericTopText) { genericTopText.FontSize = 9; genericTopText.VerticalAlignment = VerticalAlignment.Center; genericTopText.HorizontalAlignment = HorizontalAlignment.Center; }
+			genericBackgroundChildren.Add(genericTopGrid);
 
 			var genericRightGrid = new Grid();
 			genericRightGrid.IsParsing = true;
 			genericRightGrid.Name = "GenericRightGrid";
-			genericRightGrid.Children.Add(new Border { IsParsing = true, Name = "GenericFocusRightBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyGenericFocusRightBackground)));
-			genericRightGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyGenericRightTextBlock)));
-			genericBackgroundChildren.Add(genericRightGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyGenericRightGrid)));
+			foreach (var genericRightChild in CreateGenericRightGridChildren()) genericRightGrid.Children.Add(genericRightChild);
+			GenericFocusRightBackground.Name = "GenericFocusRightBackground";
+			genericBackgroundChildren.Add(genericRightGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializeGenericRightGrid)));
 
 			var genericBottomGrid = new Grid();
 			genericBottomGrid.IsParsing = true;
 			genericBottomGrid.Name = "GenericBottomGrid";
-			genericBottomGrid.Children.Add(new Border { IsParsing = true, Name = "GenericFocusBottomBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyGenericFocusBottomBackground)));
-			genericBottomGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyGenericBottomTextBlock)));
-			genericBackgroundChildren.Add(genericBottomGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyGenericBottomGrid)));
+			genericBottomGrid.Children.Add(new Border { IsParsing = true, Name = "GenericFocusBottomBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializeGenericFocusBottomBackground)));
+			genericBottomGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(elementInitializer.InitializeGenericBottomValueText)));
+			genericBackgroundChildren.Add(genericBottomGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializeGenericBottomGrid)));
 
 			var genericFillGrid = new Grid();
 			genericFillGrid.IsParsing = true;
 			genericFillGrid.Name = "GenericFillGrid";
 			genericFillGrid.IsHitTestVisible = false;
-			genericFillGrid.Children.Add(new Border { IsParsing = true, Name = "GenericFocusFillBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyGenericFocusFillBackground)));
-			genericBackgroundChildren.Add(genericFillGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyGenericFillGrid)));
+			genericFillGrid.Children.Add(new Border { IsParsing = true, Name = "GenericFocusFillBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializeGenericFocusFillBackground)));
+			genericBackgroundChildren.Add(genericFillGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializeGenericFillGrid)));
 
 			var genericFillGridCutout = new Grid();
 			genericFillGridCutout.IsParsing = true;
 			genericFillGridCutout.Name = "GenericFillGridCutout";
 			genericFillGridCutout.IsHitTestVisible = false;
-			genericFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "GenericFillCutoutResetBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyGenericFillCutoutResetBackgroundGrid)));
-			genericFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "GenericFillCutoutBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyGenericFillCutoutBackgroundGrid)));
-			genericBackgroundChildren.Add(genericFillGridCutout.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyGenericFillGridCutout)));
+			genericFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "GenericFillCutoutResetBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializeGenericFillCutoutResetBackgroundGrid)));
+			genericFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "GenericFillCutoutBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializeGenericFillCutoutBackgroundGrid)));
+			genericBackgroundChildren.Add(genericFillGridCutout.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializeGenericFillGridCutout)));
 
 			var paddingBorder = new Border();
 			paddingBorder.IsParsing = true;
@@ -345,50 +342,50 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			paddingGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Auto) });
 			var paddingGridChildren = paddingGrid.Children;
 
-			paddingGridChildren.Add(new Border { IsParsing = true, Name = "PaddingOuterBorder", CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingOuterBorder)));
+			paddingGridChildren.Add(new Border { IsParsing = true, Name = "PaddingOuterBorder", CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializePaddingOuterBorder)));
 
 			var paddingLeftGrid = new Grid();
 			paddingLeftGrid.IsParsing = true;
 			paddingLeftGrid.Name = "PaddingLeftGrid";
-			paddingLeftGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusLeftBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingFocusLeftBackground)));
-			paddingLeftGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyPaddingLeftTextBlock)));
-			paddingGridChildren.Add(paddingLeftGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyPaddingLeftGrid)));
+			paddingLeftGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusLeftBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializePaddingFocusLeftBackground)));
+			paddingLeftGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(elementInitializer.InitializePaddingLeftValueText)));
+			paddingGridChildren.Add(paddingLeftGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializePaddingLeftGrid)));
 
 			var paddingTopGrid = new Grid();
 			paddingTopGrid.IsParsing = true;
 			paddingTopGrid.Name = "PaddingTopGrid";
-			paddingTopGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusTopBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingFocusTopBackground)));
-			paddingTopGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyPaddingTopTextBlock)));
-			paddingGridChildren.Add(paddingTopGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyPaddingTopGrid)));
+			paddingTopGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusTopBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializePaddingFocusTopBackground)));
+			paddingTopGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(elementInitializer.InitializePaddingTopValueText)));
+			paddingGridChildren.Add(paddingTopGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializePaddingTopGrid)));
 
 			var paddingRightGrid = new Grid();
 			paddingRightGrid.IsParsing = true;
 			paddingRightGrid.Name = "PaddingRightGrid";
-			paddingRightGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusRightBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingFocusRightBackground)));
-			paddingRightGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyPaddingRightTextBlock)));
-			paddingGridChildren.Add(paddingRightGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyPaddingRightGrid)));
+			paddingRightGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusRightBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializePaddingFocusRightBackground)));
+			paddingRightGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(elementInitializer.InitializePaddingRightValueText)));
+			paddingGridChildren.Add(paddingRightGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializePaddingRightGrid)));
 
 			var paddingBottomGrid = new Grid();
 			paddingBottomGrid.IsParsing = true;
 			paddingBottomGrid.Name = "PaddingBottomGrid";
-			paddingBottomGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusBottomBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingFocusBottomBackground)));
-			paddingBottomGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyPaddingBottomTextBlock)));
-			paddingGridChildren.Add(paddingBottomGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyPaddingBottomGrid)));
+			paddingBottomGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusBottomBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializePaddingFocusBottomBackground)));
+			paddingBottomGrid.Children.Add(new TextBlock { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(elementInitializer.InitializePaddingBottomValueText)));
+			paddingGridChildren.Add(paddingBottomGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializePaddingBottomGrid)));
 
 			var paddingFillGrid = new Grid();
 			paddingFillGrid.IsParsing = true;
 			paddingFillGrid.Name = "PaddingFillGrid";
 			paddingFillGrid.IsHitTestVisible = false;
-			paddingFillGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusFillBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingFocusFillBackground)));
-			paddingGridChildren.Add(paddingFillGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyPaddingFillGrid)));
+			paddingFillGrid.Children.Add(new Border { IsParsing = true, Name = "PaddingFocusFillBackground" }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializePaddingFocusFillBackground)));
+			paddingGridChildren.Add(paddingFillGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializePaddingFillGrid)));
 
 			var paddingFillGridCutout = new Grid();
 			paddingFillGridCutout.IsParsing = true;
 			paddingFillGridCutout.Name = "PaddingFillGridCutout";
 			paddingFillGridCutout.IsHitTestVisible = false;
-			paddingFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "PaddingFillCutoutResetBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingFillCutoutResetBackgroundGrid)));
-			paddingFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "PaddingFillCutoutBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingFillCutoutBackgroundGrid)));
-			paddingGridChildren.Add(paddingFillGridCutout.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyPaddingFillGridCutout)));
+			paddingFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "PaddingFillCutoutResetBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializePaddingFillCutoutResetBackgroundGrid)));
+			paddingFillGridCutout.Children.Add(new Border { IsParsing = true, Name = "PaddingFillCutoutBackgroundGrid", Visibility = Visibility.Collapsed, CornerRadius = new CornerRadius(4) }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(elementInitializer.InitializePaddingFillCutoutBackgroundGrid)));
+			paddingGridChildren.Add(paddingFillGridCutout.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(elementInitializer.InitializePaddingFillGridCutout)));
 
 			var contentsGrid = new Grid();
 			contentsGrid.IsParsing = true;
@@ -400,8 +397,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var paddingValueBorder = new Border();
 			paddingValueBorder.IsParsing = true;
 			paddingValueBorder.CornerRadius = new CornerRadius(4);
-			paddingValueBorder.Child = new TextBlock { IsParsing = true, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Center }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(ApplyPaddingValueTextBlock));
-			contentsChildren.Add(paddingValueBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingValueBorder)));
+			paddingValueBorder.Child = new TextBlock { IsParsing = true, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Center }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler5(SetupHeaderText));
+			contentsChildren.Add(paddingValueBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupHeaderBorder)));
 
 			var paddingBorderAndIcons = new Grid();
 			paddingBorderAndIcons.IsParsing = true;
@@ -415,7 +412,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			paddingInnerBorder.RadiusX = 4;
 			paddingInnerBorder.RadiusY = 4;
 			paddingInnerBorder.StrokeDashArray = (DoubleCollection)"4 4";
-			paddingIconsChildren.Add(paddingInnerBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler11(ApplyPaddingInnerBorder)));
+			paddingIconsChildren.Add(paddingInnerBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler11(SetupPaddingInnerBorder)));
 
 			var paddingLeftIcon = new Border();
 			paddingLeftIcon.IsParsing = true;
@@ -427,8 +424,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			paddingLeftIcon.Visibility = Visibility.Collapsed;
 			paddingLeftIcon.RenderTransformOrigin = new global::Windows.Foundation.Point(0, 0.5);
 			paddingLeftIcon.RenderTransform = new ScaleTransform { ScaleX = 0 };
-			paddingLeftIcon.Child = new PathIcon { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(ApplyPaddingLeftPathIcon));
-			paddingIconsChildren.Add(paddingLeftIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingLeftIcon)));
+			paddingLeftIcon.Child = new PathIcon { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(SetupPaddingPathIcon));
+			paddingIconsChildren.Add(paddingLeftIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupPaddingLeftIcon)));
 
 			var paddingTopIcon = new Border();
 			paddingTopIcon.IsParsing = true;
@@ -443,8 +440,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var paddingTopPathIcon = new PathIcon();
 			paddingTopPathIcon.IsParsing = true;
 			paddingTopPathIcon.RenderTransform = new RotateTransform { Angle = 90 };
-			paddingTopIcon.Child = paddingTopPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(ApplyPaddingTopPathIcon));
-			paddingIconsChildren.Add(paddingTopIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingTopIcon)));
+			paddingTopIcon.Child = paddingTopPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(SetupPaddingPathIcon));
+			paddingIconsChildren.Add(paddingTopIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupPaddingTopIcon)));
 
 			var paddingRightIcon = new Border();
 			paddingRightIcon.IsParsing = true;
@@ -459,8 +456,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var paddingRightPathIcon = new PathIcon();
 			paddingRightPathIcon.IsParsing = true;
 			paddingRightPathIcon.RenderTransform = new RotateTransform { Angle = 180 };
-			paddingRightIcon.Child = paddingRightPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(ApplyPaddingRightPathIcon));
-			paddingIconsChildren.Add(paddingRightIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingRightIcon)));
+			paddingRightIcon.Child = paddingRightPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(SetupPaddingPathIcon));
+			paddingIconsChildren.Add(paddingRightIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupPaddingRightIcon)));
 
 			var paddingBottomIcon = new Border();
 			paddingBottomIcon.IsParsing = true;
@@ -475,17 +472,17 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var paddingBottomPathIcon = new PathIcon();
 			paddingBottomPathIcon.IsParsing = true;
 			paddingBottomPathIcon.RenderTransform = new RotateTransform { Angle = 270 };
-			paddingBottomIcon.Child = paddingBottomPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(ApplyPaddingBottomPathIcon));
-			paddingIconsChildren.Add(paddingBottomIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingBottomIcon)));
+			paddingBottomIcon.Child = paddingBottomPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(SetupPaddingPathIcon));
+			paddingIconsChildren.Add(paddingBottomIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupPaddingBottomIcon)));
 
-			contentsChildren.Add(paddingBorderAndIcons.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyPaddingBorderAndIcons)));
-			paddingGridChildren.Add(contentsGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyContentsGrid)));
-			paddingBorder.Child = paddingGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyPaddingGrid));
-			genericBackgroundChildren.Add(paddingBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyPaddingBorder)));
-			marginInnerBorder.Child = genericBackground.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyGenericBackground));
-			marginBackgroundChildren.Add(marginInnerBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginInnerBorder)));
-			marginGridChildren.Add(marginBackground.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginBackground)));
-			visualChildren.Add(marginGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginGrid)));
+			contentsChildren.Add(paddingBorderAndIcons.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(SetupPaddingBorderAndIcons)));
+			paddingGridChildren.Add(contentsGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(SetupContentsGrid)));
+			paddingBorder.Child = paddingGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(SetupPaddingGrid));
+			genericBackgroundChildren.Add(paddingBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupCenterBorder)));
+			marginInnerBorder.Child = genericBackground.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(SetupGenericBackground));
+			marginBackgroundChildren.Add(marginInnerBorder.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupMarginInnerBorder)));
+			marginGridChildren.Add(marginBackground.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(SetupMarginBackground)));
+			visualChildren.Add(marginGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(SetupMarginGrid)));
 
 			var marginIcons = new Grid();
 			marginIcons.IsParsing = true;
@@ -512,8 +509,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var marginLeftPathIcon = new PathIcon();
 			marginLeftPathIcon.IsParsing = true;
 			marginLeftPathIcon.RenderTransform = new RotateTransform { Angle = 180 };
-			marginLeftIcon.Child = marginLeftPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(ApplyMarginLeftPathIcon));
-			marginIconsChildren.Add(marginLeftIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginLeftIcon)));
+			marginLeftIcon.Child = marginLeftPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(SetupMarginPathIcon));
+			marginIconsChildren.Add(marginLeftIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupMarginLeftIcon)));
 
 			var marginTopIcon = new Border();
 			marginTopIcon.IsParsing = true;
@@ -528,8 +525,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var marginTopPathIcon = new PathIcon();
 			marginTopPathIcon.IsParsing = true;
 			marginTopPathIcon.RenderTransform = new RotateTransform { Angle = 270 };
-			marginTopIcon.Child = marginTopPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(ApplyMarginTopPathIcon));
-			marginIconsChildren.Add(marginTopIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginTopIcon)));
+			marginTopIcon.Child = marginTopPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(SetupMarginPathIcon));
+			marginIconsChildren.Add(marginTopIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupMarginTopIcon)));
 
 			var marginRightIcon = new Border();
 			marginRightIcon.IsParsing = true;
@@ -541,8 +538,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			marginRightIcon.Visibility = Visibility.Collapsed;
 			marginRightIcon.RenderTransformOrigin = new global::Windows.Foundation.Point(0, 0.5);
 			marginRightIcon.RenderTransform = new ScaleTransform { ScaleX = 0 };
-			marginRightIcon.Child = new PathIcon { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(ApplyMarginRightPathIcon));
-			marginIconsChildren.Add(marginRightIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginRightIcon)));
+			marginRightIcon.Child = new PathIcon { IsParsing = true }.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(SetupMarginPathIcon));
+			marginIconsChildren.Add(marginRightIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupMarginRightIcon)));
 
 			var marginBottomIcon = new Border();
 			marginBottomIcon.IsParsing = true;
@@ -557,17 +554,17 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			var marginBottomPathIcon = new PathIcon();
 			marginBottomPathIcon.IsParsing = true;
 			marginBottomPathIcon.RenderTransform = new RotateTransform { Angle = 90 };
-			marginBottomIcon.Child = marginBottomPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(ApplyMarginBottomPathIcon));
-			marginIconsChildren.Add(marginBottomIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(ApplyMarginBottomIcon)));
+			marginBottomIcon.Child = marginBottomPathIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler13(SetupMarginPathIcon));
+			marginIconsChildren.Add(marginBottomIcon.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler6(SetupMarginBottomIcon)));
 
-			visualChildren.Add(marginIcons.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(ApplyMarginIcons)));
+			visualChildren.Add(marginIcons.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10(SetupMarginIcons)));
 
 			shadow.Content = visualGrid.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler10((Grid __p1) =>
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10);
 				__p1.CreationComplete();
 			}));
-			contentChildren.Add(shadow.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler15(ApplyShadow)));
+			contentChildren.Add(shadow.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler15(SetupShadow)));
 
 			rootChildren.Add(contentPanel.ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10_XamlApply(new ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10XamlApplyExtensions.XamlApplyHandler1((StackPanel __p1) =>
 			{

@@ -32,7 +32,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(grid, 2);
 				// Subscribing here means every call adds another handler. Calling this twice on
 				// the same grid would make a single tap fire GenericRightGrid_Tapped twice.
-				grid.Tapped += Owner.GenericRightGrid_Tapped;
+				grid.Tapped += Owner.RightPanelTapped;
 			}
 
 			internal void InitializeGenericFocusBottomBackground(global::Microsoft.UI.Xaml.Controls.Border border)
@@ -57,7 +57,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				// Row 2 puts the bottom pill below the fill area. The top pill leaves its row
 				// unset and so stays in row 0.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(grid, 2);
-				grid.Tapped += Owner.GenericBottomGrid_Tapped;
+				grid.Tapped += Owner.BottomPanelTapped;
 			}
 
 			internal void InitializeGenericFocusFillBackground(global::Microsoft.UI.Xaml.Controls.Border border)
@@ -79,7 +79,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				// brush follows light and dark theme switches. The reset background is stacked
 				// with the selected-state background, so the cutout can be shown or hidden over a
 				// neutral fill.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ControlSolidFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ControlSolidFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 			}
 
 			internal void InitializeGenericFillCutoutBackgroundGrid(global::Microsoft.UI.Xaml.Controls.Border border)
@@ -87,7 +87,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				Target.GenericFillCutoutBackgroundGrid = border;
 				// This uses the selected-state brush, so a chosen cutout stands out against the
 				// reset background beneath it.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "HD_PrimarySelectedStateBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_PrimarySelectedStateBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 			}
 
 			internal void InitializeGenericFillGridCutout(global::Microsoft.UI.Xaml.Controls.Grid grid)
@@ -129,7 +129,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			{
 				Target.PaddingLeftGrid = grid;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "VerticalPillGridStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
-				grid.Tapped += Owner.PaddingLeftGrid_Tapped;
+				grid.Tapped += Owner.LeftPanelTapped;
 			}
 
 			internal void InitializePaddingFocusTopBackground(global::Microsoft.UI.Xaml.Controls.Border border)
@@ -148,7 +148,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			{
 				Target.PaddingTopGrid = grid;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalPillGridStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
-				grid.Tapped += Owner.PaddingTopGrid_Tapped;
+				grid.Tapped += Owner.TopPanelTapped;
 			}
 
 			internal void InitializePaddingFocusRightBackground(global::Microsoft.UI.Xaml.Controls.Border border)
@@ -170,7 +170,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				Target.PaddingRightGrid = grid;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "VerticalPillGridStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(grid, 2);
-				grid.Tapped += Owner.PaddingRightGrid_Tapped;
+				grid.Tapped += Owner.RightPanelTapped;
 			}
 
 			internal void InitializePaddingFocusBottomBackground(global::Microsoft.UI.Xaml.Controls.Border border)
@@ -190,7 +190,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				Target.PaddingBottomGrid = grid;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(grid, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HorizontalPillGridStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 				global::Microsoft.UI.Xaml.Controls.Grid.SetRow(grid, 2);
-				grid.Tapped += Owner.PaddingBottomGrid_Tapped;
+				grid.Tapped += Owner.BottomPanelTapped;
 			}
 
 			internal void InitializePaddingFocusFillBackground(global::Microsoft.UI.Xaml.Controls.Border border)
@@ -208,7 +208,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			internal void InitializePaddingFillCutoutResetBackgroundGrid(global::Microsoft.UI.Xaml.Controls.Border border)
 			{
 				Target.PaddingFillCutoutResetBackgroundGrid = border;
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ControlSolidFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ControlSolidFillColorDefaultBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 			}
 
 			internal void InitializePaddingFillCutoutBackgroundGrid(global::Microsoft.UI.Xaml.Controls.Border border)
@@ -217,7 +217,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 				// The padding cutout takes the padding background brush, whereas the generic
 				// cutout takes the selected-state brush. This keeps the padding preview visually
 				// separate from the margin preview.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "HD_PaddingBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(border, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "HD_PaddingBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 			}
 
 			internal void InitializePaddingFillGridCutout(global::Microsoft.UI.Xaml.Controls.Grid grid)

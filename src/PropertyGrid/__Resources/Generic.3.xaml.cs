@@ -248,8 +248,8 @@ internal partial class __Generic_369d5e4c5bcef47f567302f4e58d4013
 				__that._component_1 = __p1;
 				// The icon and the box take their search icon and critical brushes from the theme
 				// resources applied by TemplateBuilder.
-				// box shows empty.
 				__builder.ApplySearchIcon(__p1);
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 			}))}.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply((Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.XamlApplyHandler9)(__p1 =>
 			{
 				__that._component_2 = __p1;
