@@ -4,6 +4,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Input;
 using Uno.Toolkit.UI;
+using Uno.UI.HotDesign;
 using Uno.UI.HotDesign.Host;
 using Uno.UI.HotDesign.Logic;
 using Uno.UI.HotDesign.Messaging;
@@ -25,6 +26,8 @@ public class App : Application
 		GlobalStaticResources.Initialize();
 		GlobalStaticResources.RegisterDefaultStyles();
 		GlobalStaticResources.RegisterResourceDictionariesBySource();
+		Uno.UI.HotDesign.PropertyGrid.GlobalStaticResources.RegisterGeneric_369d5e4c5bcef47f567302f4e58d4013();
+		ClientTheme.Register();
 		Resources.MergedDictionaries.Add(new XamlControlsResources());
 		Resources.MergedDictionaries.Add(new ToolkitResources());
 	}
