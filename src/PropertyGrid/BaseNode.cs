@@ -51,18 +51,6 @@ internal abstract partial class BaseNode(IReadOnlyList<BaseNode> children) : Obs
 	internal abstract bool IsShown { get; }
 
 	public void UpdateVisible() => IsVisible = !IsCollapsed && IsShown;
-
-	/// <summary>
-	/// Matches the query in the display name, case ignored, and splits the name around the match.
-	/// </summary>
-	protected static bool Highlight(string displayName, string query, out (string Prefix, string Match, string Suffix) parts)
-	{
-		var index = string.IsNullOrEmpty(query) ? -1 : displayName.IndexOf(query, StringComparison.OrdinalIgnoreCase);
-		parts = index < 0
-			? (string.Empty, string.Empty, displayName)
-			: (displayName[..index], displayName.Substring(index, query.Length), displayName[(index + query.Length)..]);
-		return index >= 0;
-	}
 }
 
 internal sealed class PropertyGridNodeProperty(PropertyGridCellViewModel propertyViewModel) : BaseNode(Array.Empty<BaseNode>())
@@ -93,7 +81,7 @@ internal sealed class PropertyGridNodeProperty(PropertyGridCellViewModel propert
 	internal void UpdateSearchTerm(string query, bool isParentMatch)
 	{
 		PropertyViewModel.UpdateSearchHighlighting(query);
-		_matchesQuery = string.IsNullOrEmpty(query) || isParentMatch || Highlight(PropertyViewModel.PropertyDisplayName, query, out _);
+		_matchesQuery = string.IsNullOrEmpty(query) || isParentMatch || PropertyViewModel.PropertyDisplayNameMatch.Length > 0;
 		UpdateVisible();
 	}
 }
@@ -107,7 +95,7 @@ internal sealed class PropertyGridNodeSubHeader(PropertyGridCellViewModel proper
 	internal void UpdateSearchTerm(string query, bool isParentMatch)
 	{
 		PropertyViewModel.UpdateSearchHighlighting(query);
-		var isMatch = isParentMatch || Highlight(PropertyViewModel.PropertyDisplayName, query, out _);
+		var isMatch = isParentMatch || PropertyViewModel.PropertyDisplayNameMatch.Length > 0;
 		foreach (var child in Children.OfType<PropertyGridNodeProperty>())
 		{
 			child.UpdateSearchTerm(query, isMatch);
@@ -163,6 +151,18 @@ internal sealed partial class PropertyGridNodeCategory : BaseNode
 			}
 		}
 		UpdateVisible();
+	}
+
+	/// <summary>
+	/// Matches the query in the display name, case ignored, and splits the name around the match.
+	/// </summary>
+	private static bool Highlight(string displayName, string query, out (string Prefix, string Match, string Suffix) parts)
+	{
+		var index = string.IsNullOrEmpty(query) ? -1 : displayName.IndexOf(query, StringComparison.OrdinalIgnoreCase);
+		parts = index < 0
+			? (string.Empty, string.Empty, displayName)
+			: (displayName[..index], displayName.Substring(index, query.Length), displayName[(index + query.Length)..]);
+		return index >= 0;
 	}
 
 	partial void OnIsExpandedChanged(bool value)
