@@ -226,9 +226,9 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
     }
 
     /// <summary>
-    /// Lookup order is this control's own Resources first, then application resources, so a local
-    /// entry shadows an application-wide one with the same key. Returns null when neither has the
-    /// key, and also when there is no current Application.
+    /// Lookup order is this control's own Resources first, then the application's and this
+    /// assembly's dictionaries as the XAML generator resolves a StaticResource, so a local entry
+    /// shadows an application-wide one with the same key. Returns null when none has the key.
     /// </summary>
     private object FindResource(string key)
     {
@@ -237,12 +237,6 @@ internal sealed partial class AdvancedPropertyEditor : UserControl
             return localValue;
         }
 
-        var applicationResources = Application.Current?.Resources;
-        if (applicationResources is not null && applicationResources.TryGetValue(key, out var applicationValue))
-        {
-            return applicationValue;
-        }
-
-        return null;
+        return global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, typeof(object), context: global::Uno.UI.HotDesign.PropertyGrid.GlobalStaticResources.__ParseContext_);
     }
 }

@@ -193,11 +193,13 @@ internal sealed partial class PropertyGridCell : UserControl
 
 			flyout.Opened += Flyout_Opened;
 
+			flyout.Closed += FlyoutClosed;
+
 			flyout.XamlRoot = this.XamlRoot;
 
-			await flyout.ShowAsync();
+			propertyViewModel.FlyoutOpened();
 
-			flyout.Closed += FlyoutClosed;
+			await flyout.ShowAsync();
 
 			// Clear the flyout view model to avoid memory leaks.
 			void FlyoutClosed(ContentDialog dialog, ContentDialogClosedEventArgs args)
