@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -48,6 +49,7 @@ public sealed class DesignerHost
 		var id = new ElementIdentifierWithPath { Id = Identify(element) };
 		_selection = addToSelection ? [.. _selection.Where(s => s != id), id] : [id];
 		_log.WriteLine($"select {string.Join(", ", _selection.Select(Describe))}");
+		await _broker.SendToTools(new ToolboxItemsResponseMessage { ShowTemplates = true, ToolboxItems = Templates() });
 		await _broker.SendToTools(new SelectedElementsResponseMessage
 		{
 			Elements = [new(id, element.Name)],
@@ -99,24 +101,77 @@ public sealed class DesignerHost
 				await SendProperties();
 				break;
 			case ClearPropertyRequestMessage clear:
-				foreach (var target in Targets(clear.Elements))
+				foreach (var id in clear.Elements)
 				{
-					if (Find(target, clear.Property.Name) is { } dp)
+					if (Owner(id, clear.Property) is { } target && Find(target, clear.Property.Name) is { } property)
 					{
-						_markup.Remove((target, dp));
-						target.ClearValue(dp);
+						if (property.Dependency is { } dp)
+						{
+							_markup.Remove((target, dp));
+							target.ClearValue(dp);
+						}
+						else
+						{
+							AsList(property.Clr.GetValue(target))?.Clear();
+						}
 						_log.WriteLine($"clear {Describe(target)}.{clear.Property.Name}");
 					}
 				}
 				await SendProperties();
 				break;
 			case ChangePropertyTypeRequestMessage changeType:
-				foreach (var target in Targets(changeType.Elements))
+				foreach (var id in changeType.Elements)
 				{
-					if (Find(target, changeType.Property.Name) is { } dp && Type.GetType(changeType.Type.ValueTypeString) is { } type)
+					if (Owner(id, changeType.Property) is { } target && Find(target, changeType.Property.Name) is { Clr.SetMethod.IsPublic: true } property && Type.GetType(changeType.Type.ValueTypeString) is { } type)
 					{
-						target.SetValue(dp, Activator.CreateInstance(type));
+						property.Clr.SetValue(target, Activator.CreateInstance(type));
 						_log.WriteLine($"change type {Describe(target)}.{changeType.Property.Name} = {type.Name}");
+					}
+				}
+				await SendProperties();
+				break;
+			case AddElementToCollectionRequestMessage add:
+				foreach (var id in add.Elements)
+				{
+					if (AsList(Resolve(id)) is { } list && Type.GetType(add.Type.ValueTypeString) is { } type)
+					{
+						list.Add(Activator.CreateInstance(type));
+						_log.WriteLine($"add {type.Name} to {Describe(id)}");
+					}
+				}
+				await SendProperties();
+				break;
+			case MoveElementsRequestMessage move:
+				foreach (var id in move.Elements)
+				{
+					if (AsList(Resolve(id)) is { } list && move.OldIndex < list.Count && move.NewIndex < list.Count)
+					{
+						var item = list[move.OldIndex];
+						list.RemoveAt(move.OldIndex);
+						list.Insert(move.NewIndex, item);
+						_log.WriteLine($"move {Describe(id)} [{move.OldIndex}] to [{move.NewIndex}]");
+					}
+				}
+				await SendProperties();
+				break;
+			case DeleteElementsRequestMessage delete:
+				foreach (var id in delete.Elements.Where(e => e.IsTargetingCollectionItem).OrderByDescending(e => e.Path[^1].Index))
+				{
+					if (AsList(Resolve((id - 1)!)) is { } list && id.Path[^1].Index is { } index && index < list.Count)
+					{
+						list.RemoveAt(index);
+						_log.WriteLine($"delete {Describe(id)}");
+					}
+				}
+				await SendProperties();
+				break;
+			case ApplyTemplateRequestMessage apply:
+				foreach (var target in Targets(apply.Elements).OfType<FrameworkElement>())
+				{
+					if (FindResource(target, apply.Template.DisplayName) is Style style)
+					{
+						target.Style = style;
+						_log.WriteLine($"apply template {apply.Template.DisplayName} to {Describe(target)}");
 					}
 				}
 				await SendProperties();
@@ -124,8 +179,16 @@ public sealed class DesignerHost
 			case SelectElementsMessage select:
 				_selection = select.Elements;
 				_log.WriteLine($"select {string.Join(", ", _selection.Select(Describe))}");
-				await _broker.SendToTools(new SelectedElementsResponseMessage { Elements = [.. _selection.Select(s => new ElementIdentifierWithAssignedName(s, (Resolve(s) as FrameworkElement)?.Name))] });
+				await _broker.SendToTools(new SelectedElementsResponseMessage { Elements = [.. _selection.Select(s => new ElementIdentifierWithAssignedName(Identified(s), (Resolve(s) as FrameworkElement)?.Name))] });
 				await SendProperties();
+				break;
+			case NestedPropertiesRequestMessage nested:
+				var source = Targets(nested.Elements).OfType<FrameworkElement>().Select(e => BindingSource(e, nested)).FirstOrDefault();
+				await _broker.SendToTools(new NestedPropertiesResponseMessage
+				{
+					PropertyDataHierarchy = Hierarchy(source, nested.Path.Split('.', StringSplitOptions.RemoveEmptyEntries)),
+					MissingDatatype = nested.BindingType == "x:Bind",
+				});
 				break;
 			case AppDataRequestMessage:
 				await _broker.SendToTools(AppData());
@@ -153,16 +216,25 @@ public sealed class DesignerHost
 	/// </summary>
 	private void Apply(DependencyObject target, string property, PropertyValueBase value)
 	{
-		if (Find(target, property) is not { } dp)
+		if (Find(target, property) is not { } found)
 		{
 			return;
 		}
 
-		var type = ClrProperty(target.GetType(), property)!.PropertyType;
+		var (dp, clr) = (found.Dependency!, found.Clr);
+		var type = clr.PropertyType;
 		try
 		{
 			switch (value)
 			{
+				case SinglePropertyValue { UntypedValue: Array definitions } when AsList(clr.GetValue(target)) is { } list && GridDefinitionType is { } definitionType && definitions.GetType().GetElementType() == definitionType:
+					list.Clear();
+					foreach (var definition in definitions)
+					{
+						list.Add(ToDefinition(clr.GetValue(target)!, definition));
+					}
+					_log.WriteLine($"change {Describe(target)}.{property} = {string.Join(",", list.Cast<object>().Select(d => Text((GridLength)d.GetType().GetProperty(DefinitionLength(d))!.GetValue(d)!)))}");
+					return;
 				case BindingExpressionValue binding:
 					BindingOperations.SetBinding(target, dp, new Binding
 					{
@@ -196,10 +268,31 @@ public sealed class DesignerHost
 		}
 	}
 
+	/// <summary>
+	/// Describes the selection: the items of a selected collection, or the selected objects' properties
+	/// (with the property that holds them when a path selects an object held by a property).
+	/// </summary>
 	private async Task SendProperties()
 	{
+		ExtendedPropertyDetails? current = null;
+		if (_selection is [{ Path: [.., { Alias: { } alias }] } primary, ..]
+			&& Resolve((primary - 1)!) is DependencyObject owner
+			&& Find(owner, alias.Name) is { } property)
+		{
+			current = Detail([owner], alias.Name, property.Dependency, property.Clr);
+			if (current.IsCollection && AsList(Resolve(primary)) is { } items)
+			{
+				await _broker.SendToTools(new SelectedElementPropertyItemsResponseMessage
+				{
+					Property = current,
+					SelectedItems = [.. items.Cast<object?>().Select(i => i is DependencyObject item ? Describe(item) : $"{i}")],
+				});
+				return;
+			}
+		}
+
 		var targets = Targets(_selection).ToArray();
-		if (targets.Length == 0)
+		if (targets.Length == 0 && current is null)
 		{
 			return;
 		}
@@ -207,7 +300,8 @@ public sealed class DesignerHost
 		await _broker.SendToTools(new SelectedElementPropertiesResponseMessage
 		{
 			Resources = [.. targets.OfType<FrameworkElement>().SelectMany(e => Resources(e.Resources, true))],
-			GroupedProperties = Describe(targets),
+			CurrentProperty = current,
+			GroupedProperties = targets.Length == 0 ? null : Describe(targets),
 		});
 	}
 
@@ -218,38 +312,52 @@ public sealed class DesignerHost
 	private IReadOnlyCollection<PropertyDetailsGroup> Describe(DependencyObject[] targets)
 	{
 		var properties = new List<PropertyDetails>();
-		foreach (var (name, dp) in Properties(targets[0].GetType()))
+		foreach (var (name, dp, clr) in Properties(targets[0].GetType()))
 		{
-			if (targets.Any(t => Find(t, name) != dp) || ClrProperty(targets[0].GetType(), name) is not { } clrProperty)
+			if (targets.All(t => Find(t, name)?.Clr == clr))
 			{
-				continue;
+				properties.Add(Detail(targets, name, dp, clr));
 			}
-
-			var values = targets.Select(t => ToValue(clrProperty.PropertyType, t.GetValue(dp))).ToArray();
-			var markup = targets[0].ReadLocalValue(dp) == DependencyProperty.UnsetValue
-				? null
-				: _markup.GetValueOrDefault((targets[0], dp)) ?? values[0];
-			properties.Add(new PropertyDetails
-			{
-				Name = new(name),
-				Type = clrProperty.PropertyType,
-				MarkupValue = markup,
-				RuntimeValue = values[0],
-				IsSetInXaml = markup is not null,
-				IsReadOnly = clrProperty.SetMethod is not { IsPublic: true },
-				Flags = clrProperty.SetMethod is { IsPublic: true } ? PropertyDetailFlags.Editable : PropertyDetailFlags.None,
-				IsXProperty = name == "Name",
-				IsContent = targets[0].GetType().GetCustomAttribute<ContentPropertyAttribute>()?.Name == name,
-				IsComplexType = IsComplex(clrProperty.PropertyType),
-				MultipleSelection = targets.Length > 1,
-				MultipleDifferentValues = values.Distinct().Count() > 1,
-			});
 		}
 
 		return [.. properties
 			.GroupBy(p => p.Name.Name == "Name" ? string.Empty : Category(p))
 			.OrderBy(g => Array.IndexOf(CategoryOrder, g.Key))
 			.Select(g => new PropertyDetailsGroup(g.Key, [.. g.OrderBy(p => p.Name.Name)]))];
+	}
+
+	private ExtendedPropertyDetails Detail(DependencyObject[] targets, string name, DependencyProperty? dp, PropertyInfo clr)
+	{
+		var isDefinitions = clr.PropertyType == typeof(RowDefinitionCollection) || clr.PropertyType == typeof(ColumnDefinitionCollection);
+		var isCollection = dp is null && !isDefinitions;
+		var values = targets.Select(t => ToValue(clr.PropertyType, clr.GetValue(t))).ToArray();
+		var markup = dp is null
+			? (AsList(clr.GetValue(targets[0])) is { Count: > 0 } ? values[0] : null)
+			: targets[0].ReadLocalValue(dp) == DependencyProperty.UnsetValue
+				? null
+				: _markup.GetValueOrDefault((targets[0], dp)) ?? values[0];
+		var isContent = targets[0].GetType().GetCustomAttribute<ContentPropertyAttribute>()?.Name == name;
+		var editable = clr.SetMethod is { IsPublic: true } || dp is null;
+		return new ExtendedPropertyDetails
+		{
+			Name = new(name),
+			Type = clr.PropertyType,
+			MarkupValue = markup,
+			RuntimeValue = values[0],
+			IsSetInXaml = markup is not null,
+			IsReadOnly = !editable,
+			Flags = editable ? PropertyDetailFlags.Editable : PropertyDetailFlags.None,
+			IsXProperty = name == "Name",
+			IsContent = isContent,
+			IsComplexType = IsComplex(clr.PropertyType) || isCollection,
+			MultipleSelection = targets.Length > 1,
+			MultipleDifferentValues = values.Distinct().Count() > 1,
+			IsCollection = isCollection,
+			IsEditableCollection = isCollection,
+			AcceptableTypes = isCollection ? AcceptableTypes(ItemType(clr.PropertyType)!)
+				: IsComplex(clr.PropertyType) || isContent ? AcceptableTypes(clr.PropertyType)
+				: null,
+		};
 	}
 
 	private static readonly string[] CategoryOrder = [string.Empty, "Common", "Layout", "Appearance", "Text", "Other"];
@@ -266,6 +374,79 @@ public sealed class DesignerHost
 	private static bool IsComplex(Type type)
 		=> type == typeof(object) || typeof(UIElement).IsAssignableFrom(type);
 
+	private static readonly Dictionary<Type, IReadOnlyList<TypeOnlyPropertyValue>> _acceptableTypes = new();
+
+	/// <summary>
+	/// The framework's creatable types whose objects can be set to a property of that type (an object
+	/// property takes elements).
+	/// </summary>
+	private static IReadOnlyList<TypeOnlyPropertyValue> AcceptableTypes(Type type)
+	{
+		type = type == typeof(object) ? typeof(UIElement) : type;
+		if (!_acceptableTypes.TryGetValue(type, out var types))
+		{
+			_acceptableTypes[type] = types = [.. typeof(UIElement).Assembly.GetExportedTypes()
+				.Where(t => type.IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t.Namespace?.StartsWith("Microsoft.UI.Xaml", StringComparison.Ordinal) == true && t.GetConstructor(Type.EmptyTypes) is not null)
+				.OrderBy(t => t.Name)
+				.Select(TypeOnlyPropertyValue.Create)];
+		}
+		return types;
+	}
+
+	/// <summary>
+	/// A collection as a list: the framework's collections are lists of their item type only.
+	/// </summary>
+	private static IList? AsList(object? collection)
+		=> collection as IList
+			?? (collection is not null && ItemType(collection.GetType()) is { } itemType
+				? (IList)Activator.CreateInstance(typeof(Collection<>).MakeGenericType(itemType), collection)!
+				: null);
+
+	private static Type? ItemType(Type collectionType)
+		=> collectionType.GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))?.GetGenericArguments()[0];
+
+	/// <summary>
+	/// The grid's own type for a row or column definition (the tool's library, loaded beside the host).
+	/// </summary>
+	private static Type? GridDefinitionType => AppDomain.CurrentDomain.GetAssemblies()
+		.Select(a => a.GetType("Uno.UI.HotDesign.PropertyGrid.Model.GridDefinition")).FirstOrDefault(t => t is not null);
+
+	private static string Text(GridLength length) => length.GridUnitType switch
+	{
+		GridUnitType.Auto => "Auto",
+		GridUnitType.Star => length.Value == 1 ? "*" : $"{length.Value}*",
+		_ => $"{length.Value}",
+	};
+
+	private static string DefinitionLength(object definition) => definition is RowDefinition ? "Height" : "Width";
+
+	private static object ToGridDefinition(object definition)
+	{
+		var length = (GridLength)definition.GetType().GetProperty(DefinitionLength(definition))!.GetValue(definition)!;
+		var min = (double)definition.GetType().GetProperty("Min" + DefinitionLength(definition))!.GetValue(definition)!;
+		var max = (double)definition.GetType().GetProperty("Max" + DefinitionLength(definition))!.GetValue(definition)!;
+		return Activator.CreateInstance(GridDefinitionType!, length.Value, length.GridUnitType, min == 0 ? null : min, double.IsPositiveInfinity(max) ? null : max)!;
+	}
+
+	private static Array ToGridDefinitions(Type definitionType, IList definitions)
+	{
+		var array = Array.CreateInstance(definitionType, definitions.Count);
+		for (var i = 0; i < definitions.Count; i++)
+		{
+			array.SetValue(ToGridDefinition(definitions[i]!), i);
+		}
+		return array;
+	}
+
+	private static object ToDefinition(object definitions, object gridDefinition)
+	{
+		object? Read(string name) => gridDefinition.GetType().GetProperty(name)!.GetValue(gridDefinition)!;
+		var length = new GridLength((double)Read("MeasureValue")!, (GridUnitType)Read("GridUnitType")!);
+		return definitions is RowDefinitionCollection
+			? new RowDefinition { Height = length, MinHeight = (double?)Read("Min") ?? 0, MaxHeight = (double?)Read("Max") ?? double.PositiveInfinity }
+			: new ColumnDefinition { Width = length, MinWidth = (double?)Read("Min") ?? 0, MaxWidth = (double?)Read("Max") ?? double.PositiveInfinity };
+	}
+
 	/// <summary>
 	/// A value as the tools read it: the property's own type for values, the object's type for objects,
 	/// and text for fonts.
@@ -274,6 +455,8 @@ public sealed class DesignerHost
 	{
 		null => NullPropertyValue.Instance,
 		FontFamily font => new SinglePropertyValue<string>(font.Source),
+		RowDefinitionCollection or ColumnDefinitionCollection when GridDefinitionType is { } definitionType
+			=> new SinglePropertyValue(definitionType.MakeArrayType(), ToGridDefinitions(definitionType, AsList(value)!)).AsTyped(),
 		_ when propertyType.IsValueType => new SinglePropertyValue(Nullable.GetUnderlyingType(propertyType) ?? propertyType, value).AsTyped(),
 		_ => new SinglePropertyValue(value.GetType(), value).AsTyped(),
 	};
@@ -330,7 +513,7 @@ public sealed class DesignerHost
 		{
 			current = step switch
 			{
-				{ Index: { } index } => current is IList list && index < list.Count ? list[index] : null,
+				{ Index: { } index } => AsList(current) is { } list && index < list.Count ? list[index] : null,
 				{ Alias: { } alias } => current is null ? null : ClrProperty(current.GetType(), alias.Name)?.GetValue(current),
 				_ => current,
 			};
@@ -344,19 +527,95 @@ public sealed class DesignerHost
 	private static string Describe(DependencyObject target)
 		=> target is FrameworkElement { Name: { Length: > 0 } name } ? $"{target.GetType().Name}#{name}" : target.GetType().Name;
 
-	private static DependencyProperty? Find(DependencyObject target, string name)
-		=> Properties(target.GetType()).FirstOrDefault(p => p.Name == name).Property;
+	private static (string Name, DependencyProperty? Dependency, PropertyInfo Clr)? Find(DependencyObject target, string name)
+		=> Properties(target.GetType()).Where(p => p.Name == name).Cast<(string, DependencyProperty?, PropertyInfo)?>().FirstOrDefault();
 
 	/// <summary>
 	/// The dependency properties of the type and its bases that have a property of the same name
-	/// (attached ones have none).
+	/// (attached ones have none), then the collections it holds in read-only properties (children,
+	/// items, row and column definitions).
 	/// </summary>
-	private static IEnumerable<(string Name, DependencyProperty Property)> Properties(Type type)
+	private static IEnumerable<(string Name, DependencyProperty? Dependency, PropertyInfo Clr)> Properties(Type type)
 		=> type.GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy)
 			.Where(p => p.PropertyType == typeof(DependencyProperty) && p.Name.EndsWith("Property", StringComparison.Ordinal))
-			.Select(p => (Name: p.Name[..^"Property".Length], Property: (DependencyProperty)p.GetValue(null)!))
-			.Where(p => ClrProperty(type, p.Name) is not null)
+			.Select(p => (Name: p.Name[..^"Property".Length], Dependency: (DependencyProperty?)p.GetValue(null), Clr: ClrProperty(type, p.Name[..^"Property".Length])!))
+			.Where(p => p.Clr is not null)
+			.Concat(type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+				.Where(p => p.SetMethod is not { IsPublic: true } && p.GetIndexParameters().Length == 0 && ItemType(p.PropertyType) is not null && p.DeclaringType!.Namespace?.StartsWith("Microsoft.UI.Xaml", StringComparison.Ordinal) == true)
+				.Select(p => (p.Name, Dependency: (DependencyProperty?)null, Clr: p)))
 			.DistinctBy(p => p.Name);
+
+	/// <summary>
+	/// The object that holds a property: the selected object, or its parent when the selection's last
+	/// step is that property.
+	/// </summary>
+	private DependencyObject? Owner(ElementIdentifierWithPath id, PropertyName property)
+		=> (id.Path is [.., { Alias.Name: var alias }] && alias == property.Name ? Resolve((id - 1)!) : Resolve(id)) as DependencyObject;
+
+	/// <summary>
+	/// A selected item of a collection is marked as an object that can be edited.
+	/// </summary>
+	private ElementIdentifierWithPath Identified(ElementIdentifierWithPath id)
+		=> id.IsTargetingCollectionItem && Resolve(id) is DependencyObject item ? id with { SelectionIdentifier = new(item.GetType().Name, true) } : id;
+
+	/// <summary>
+	/// The templates the toolbox offers: the keyed styles of the loaded document and of the app, each
+	/// for its target type.
+	/// </summary>
+	private IReadOnlyList<ToolboxItem> Templates()
+		=> [.. DocumentElements(_surface).Select(e => e.Resources).Append(Application.Current.Resources)
+			.SelectMany(d => Resources(d, false))
+			.Where(r => r.TargetType is not null)
+			.Select(r => new ToolboxItem(r.Key, r.TargetType!, true))
+			.DistinctBy(t => t.DisplayName)];
+
+	/// <summary>
+	/// What a binding of that kind on the element reads: the named element, the ancestor of the type,
+	/// the items control's data context, the document root for x:Bind, else the data context.
+	/// </summary>
+	private object? BindingSource(FrameworkElement element, NestedPropertiesRequestMessage request) => request.BindingType switch
+	{
+		"None" => null,
+		"x:Bind" => _surface,
+		_ when !string.IsNullOrEmpty(request.ElementName) => Descendants(_surface).OfType<FrameworkElement>().FirstOrDefault(e => e.Name == request.ElementName),
+		"AncestorBinding" => Ancestors(element).FirstOrDefault(a => a.GetType().AssemblyQualifiedName == request.AncestorType?.ValueTypeString),
+		"ItemsControlBinding" => Ancestors(element).OfType<ItemsControl>().FirstOrDefault()?.DataContext,
+		_ => element.DataContext,
+	};
+
+	/// <summary>
+	/// The public properties of the source, with those along the path opened one level further.
+	/// </summary>
+	private static IReadOnlyList<PropertyDataHierarchy> Hierarchy(object? source, string[] path)
+		=> source is null ? [] : [.. source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+			.Where(p => p.GetIndexParameters().Length == 0)
+			.DistinctBy(p => p.Name)
+			.OrderBy(p => p.Name)
+			.Select(p =>
+			{
+				var value = path is [var first, ..] && first == p.Name ? Read(p, source) : null;
+				return new PropertyDataHierarchy
+				{
+					Name = p.Name,
+					DisplayName = p.Name,
+					Type = p.PropertyType,
+					Value = $"{value}",
+					IsReadonly = p.SetMethod is not { IsPublic: true },
+					Children = value is null ? [] : Hierarchy(value, path[1..]),
+				};
+			})];
+
+	private static object? Read(PropertyInfo property, object source)
+	{
+		try
+		{
+			return property.GetValue(source);
+		}
+		catch (TargetInvocationException)
+		{
+			return null;
+		}
+	}
 
 	/// <summary>
 	/// The most derived public instance property of that name (a type may hide a base's).
