@@ -117,6 +117,7 @@ internal sealed partial class CornerRadiusEditorViewModel : PropertyGridCellView
 					// Any count other than one or four leaves the corners and the guard flag as
 					// they are, and nothing is sent.
 					default:
+						_isSettingTextValue = false;
 						return;
 				}
 
