@@ -53,6 +53,10 @@ public static class ElementIdentifierExtensions
 
 	private static string TypeName(ElementIdentifierWithAssignedName element)
 	{
+		if (element.Id.SelectionIdentifier is { } selected)
+		{
+			return selected.ElementTypeName;
+		}
 		var fullName = element.Id.Id.ElementTypeFullyQualifiedName.Split(',')[0];
 		return fullName[(fullName.LastIndexOf('.') + 1)..];
 	}
