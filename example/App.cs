@@ -87,11 +87,20 @@ public class App : Application
 			}
 		}), handledEventsToo: true);
 
+		// The loaded file is the open story; Escape closes it.
+		root.KeyDown += async (_, e) =>
+		{
+			if (e.Key == VirtualKey.Escape)
+			{
+				await host.CloseStory();
+			}
+		};
 		_window = new Window
 		{
 			Title = Path.GetFileName(_path),
 			Content = root,
 		};
 		_window.Activate();
+		_ = host.OpenStory(_path);
 	}
 }

@@ -59,6 +59,24 @@ public sealed class DesignerHost
 	}
 
 	/// <summary>
+	/// Opens the loaded file as the story being edited: its name, its root's type and the key of its
+	/// root's style.
+	/// </summary>
+	public async Task OpenStory(string file)
+	{
+		var styleKey = DocumentElements(_surface).Select(e => e.Resources).Append(Application.Current.Resources)
+			.SelectMany(d => Resources(d, false)).FirstOrDefault(r => _surface.Style is { } style && r.InstanceRef == style)?.Key;
+		_log.WriteLine($"open story {Path.GetFileName(file)}");
+		await _broker.SendToTools(new OpenStoryMessage(new StoriesItem(Path.GetFileNameWithoutExtension(file), _surface.GetType().FullName!, false, styleKey ?? string.Empty)));
+	}
+
+	public async Task CloseStory()
+	{
+		_log.WriteLine("close story");
+		await _broker.SendToTools(new CloseStoryMessage());
+	}
+
+	/// <summary>
 	/// The element of the loaded document that an input event hit: the source itself or its nearest
 	/// ancestor that the file declares (not a part of a control's template).
 	/// </summary>
