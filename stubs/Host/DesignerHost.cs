@@ -354,6 +354,11 @@ public sealed class DesignerHost
 			: targets[0].ReadLocalValue(dp) == DependencyProperty.UnsetValue
 				? null
 				: _markup.GetValueOrDefault((targets[0], dp)) ?? values[0];
+		if (markup is SinglePropertyValue && clr.GetValue(targets[0]) is UIElement element)
+		{
+			// An element set to a property is written as an object of its type.
+			markup = TypeOnlyPropertyValue.Create(element.GetType());
+		}
 		var isContent = targets[0].GetType().GetCustomAttribute<ContentPropertyAttribute>()?.Name == name;
 		var editable = clr.SetMethod is { IsPublic: true } || dp is null;
 		return new ExtendedPropertyDetails
