@@ -87,14 +87,14 @@ public class App : Application
 			}
 		}), handledEventsToo: true);
 
-		// The loaded file is the open story; Escape closes it.
-		root.KeyDown += async (_, e) =>
+		// The loaded file is the open story; Escape closes it while the keyboard focus is in the window.
+		root.AddHandler(UIElement.KeyDownEvent, new KeyEventHandler(async (_, e) =>
 		{
 			if (e.Key == VirtualKey.Escape)
 			{
 				await host.CloseStory();
 			}
-		};
+		}), handledEventsToo: true);
 		_window = new Window
 		{
 			Title = Path.GetFileName(_path),
