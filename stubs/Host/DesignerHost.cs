@@ -204,7 +204,13 @@ public sealed class DesignerHost
 				var source = Targets(nested.Elements).OfType<FrameworkElement>().Select(e => BindingSource(e, nested)).FirstOrDefault();
 				await _broker.SendToTools(new NestedPropertiesResponseMessage
 				{
-					PropertyDataHierarchy = Hierarchy(source, nested.Path.Split('.', StringSplitOptions.RemoveEmptyEntries)),
+					PropertyDataHierarchy = source is null ? [] : [new PropertyDataHierarchy
+					{
+						Name = string.Empty,
+						DisplayName = source.GetType().Name,
+						Type = source.GetType(),
+						Children = Hierarchy(source, nested.Path.Split('.', StringSplitOptions.RemoveEmptyEntries)),
+					}],
 					MissingDatatype = nested.BindingType == "x:Bind",
 				});
 				break;
@@ -317,7 +323,7 @@ public sealed class DesignerHost
 
 		await _broker.SendToTools(new SelectedElementPropertiesResponseMessage
 		{
-			Resources = [.. targets.OfType<FrameworkElement>().SelectMany(e => Resources(e.Resources, true))],
+			Resources = [.. targets.OfType<FrameworkElement>().SelectMany(e => Ancestors(e).Prepend(e)).Distinct().SelectMany(e => Resources(e.Resources, true))],
 			CurrentProperty = current,
 			GroupedProperties = targets.Length == 0 ? null : Describe(targets),
 		});
@@ -375,6 +381,7 @@ public sealed class DesignerHost
 			IsComplexType = IsComplex(clr.PropertyType) || isCollection,
 			MultipleSelection = targets.Length > 1,
 			MultipleDifferentValues = values.Distinct().Count() > 1,
+			IsResponsiveExtensionsSupported = editable && !isCollection && IsResponsiveExtensionsSupported,
 			IsCollection = isCollection,
 			IsEditableCollection = isCollection,
 			AcceptableTypes = isCollection ? AcceptableTypes(ItemType(clr.PropertyType)!)
@@ -496,8 +503,14 @@ public sealed class DesignerHost
 			Assets = files,
 			Fonts = [.. files.Where(f => Path.GetExtension(f) is ".ttf" or ".otf" or ".woff" or ".woff2").Select(f => new FontFamilyDisplay(f, Path.GetFileNameWithoutExtension(f)))],
 			Resources = [.. Resources(Application.Current.Resources, false)],
+			IsResponsiveExtensionsSupported = IsResponsiveExtensionsSupported,
 		};
 	}
+
+	/// <summary>
+	/// Values per breakpoint are written with the toolkit's responsive markup extension, when the app has it.
+	/// </summary>
+	private static bool IsResponsiveExtensionsSupported => Type.GetType("Uno.Toolkit.UI.ResponsiveExtension, Uno.Toolkit.WinUI") is not null;
 
 	private static IEnumerable<ResourceDetails> Resources(ResourceDictionary dictionary, bool isTransient)
 		=> dictionary.MergedDictionaries.SelectMany(d => Resources(d, isTransient))
