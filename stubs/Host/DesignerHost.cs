@@ -215,7 +215,9 @@ public sealed class DesignerHost
 				});
 				break;
 			case AppDataRequestMessage:
+				// The tool merges the element's resources into the app's on the next properties.
 				await _broker.SendToTools(AppData());
+				await SendProperties();
 				break;
 			case ElementNamesRequestMessage:
 				await _broker.SendToTools(new ElementNamesResponseMessage { ElementNames = [.. Descendants(_surface).OfType<FrameworkElement>().Select(e => e.Name).Where(n => !string.IsNullOrEmpty(n)).Distinct()] });
