@@ -215,9 +215,9 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		private static T LookupResource<T>(string key)
 		{
-			// Throws KeyNotFoundException if the key is absent from the application resources, and
-			// InvalidCastException if the stored value is not a T; there is no fallback value.
-			return (T)Application.Current.Resources[key];
+			// Resolved as the XAML generator resolves a StaticResource: the application's and the
+			// registered dictionaries (the client's theme); there is no fallback value.
+			return (T)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(key, typeof(T), context: GlobalStaticResources.__ParseContext_);
 		}
 	}
 }
