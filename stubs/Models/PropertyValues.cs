@@ -3,6 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Media;
 
 namespace Uno.UI.HotDesign.Models;
 
@@ -34,7 +36,13 @@ public record SinglePropertyValue(Type ValueType, object? UntypedValue) : Proper
 	public SinglePropertyValue AsTyped()
 		=> (SinglePropertyValue)Activator.CreateInstance(typeof(SinglePropertyValue<>).MakeGenericType(ValueType), UntypedValue)!;
 
-	public override string ToXamlValue() => Convert.ToString(UntypedValue, CultureInfo.InvariantCulture) ?? string.Empty;
+	public override string ToXamlValue() => UntypedValue switch
+	{
+		SolidColorBrush brush => brush.Color.ToString(),
+		Thickness t => FormattableString.Invariant($"{t.Left},{t.Top},{t.Right},{t.Bottom}"),
+		CornerRadius c => FormattableString.Invariant($"{c.TopLeft},{c.TopRight},{c.BottomRight},{c.BottomLeft}"),
+		_ => Convert.ToString(UntypedValue, CultureInfo.InvariantCulture) ?? string.Empty,
+	};
 }
 
 public sealed record SinglePropertyValue<T> : SinglePropertyValue
