@@ -40,9 +40,7 @@ public class PropertyGridJobTests
 		await h.ShowProperties(Group("Layout", [Property<double>("Width"), Property<double>("MinWidth"), Property<double>("Height")]));
 
 		h.Grid.SelectionPropertiesViewModel.PropertySearchViewModel.Query = "wid";
-		await Eventually(() => h.Rows.Count == 3);
-
-		Assert.Equal(["Layout", "MinWidth", "Width"], h.Rows.Select(Name));
+		await Eventually(() => h.Rows.Select(Name).SequenceEqual(["Layout", "MinWidth", "Width"]));
 		var minWidth = h.Cell<PropertyGridCellViewModel>("MinWidth");
 		Assert.Equal(("Min ", "Wid", "th"), (minWidth.PropertyDisplayNamePrefix, minWidth.PropertyDisplayNameMatch, minWidth.PropertyDisplayNameSuffix));
 
