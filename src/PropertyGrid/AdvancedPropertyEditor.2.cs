@@ -143,11 +143,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 											Margin = new global::Microsoft.UI.Xaml.Thickness(0, -4)
 										}.AdvancedPropertyEditor_dc584dd5cf4bc34c109627da0d758c73_XamlApply((global::Microsoft.UI.Xaml.Controls.PathIcon __p1) =>
 										{
-											__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.PathIcon.DataProperty, new global::Microsoft.UI.Xaml.Data.Binding()
-											{
-												Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay,
-												Path = new global::Microsoft.UI.Xaml.PropertyPath("RevertAdvancedVectorIcon"),
-											});
+											InitializeResetIcon(__p1);
 											__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 											{
 												Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay,
