@@ -62,13 +62,16 @@ public class AdvancedEditorTests
 	}
 
 	[Fact]
-	public async Task Reset_clears_the_property()
+	public async Task Reset_clears_the_property_and_the_open_dialog_shows_the_fresh_value()
 	{
 		using var h = await Grid(Property<double>("FontSize", new ResourcePropertyValue("BigSize")));
+		var flyout = Open(h, "FontSize");
 
-		await Open(h, "FontSize").ResetCommand.ExecuteAsync(null);
+		await flyout.ResetCommand.ExecuteAsync(null);
 
 		Assert.Equal("FontSize", (await h.Next<ClearPropertyRequestMessage>()).Property.Name);
+		await h.ShowProperties(Group("Appearance", [Property<double>("FontSize", runtime: 14d)]));
+		Assert.Null(flyout.AdvancedPropertyEditorViewModel.EditorViewModel.GetProperty().MarkupValue);
 	}
 
 	[Fact]

@@ -215,6 +215,12 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				var newNodes = await SelectionPropertiesViewModel.BuildPropertyNodes(sepm.GroupedProperties, this, Updater, _appResourceProvider);
 
 				await IdentityPropertiesViewModel.SetIdentityItems(newNodes);
+
+				// The rows are rebuilt, so the open dialog takes its property's fresh details here.
+				if (ActiveFlyoutViewModel is { } flyout && sepm.GroupedProperties.SelectMany(g => g.Properties).FirstOrDefault(p => p.Name == flyout.Context.Property.Name) is { } property)
+				{
+					flyout.UpdateProperty(property);
+				}
 			}
 			RefreshNothingSelected();
 
