@@ -64,8 +64,7 @@ public sealed class DesignerHost
 	/// </summary>
 	public async Task OpenStory(string file)
 	{
-		var styleKey = DocumentElements(_surface).Select(e => e.Resources).Append(Application.Current.Resources)
-			.SelectMany(d => Resources(d, false)).FirstOrDefault(r => _surface.Style is { } style && r.InstanceRef == style)?.Key;
+		var styleKey = DocumentAndAppResources().FirstOrDefault(r => _surface.Style is { } style && r.InstanceRef == style)?.Key;
 		_log.WriteLine($"open story {Path.GetFileName(file)}");
 		await _broker.SendToTools(new OpenStoryMessage(new StoriesItem(Path.GetFileNameWithoutExtension(file), _surface.GetType().FullName!, false, styleKey ?? string.Empty)));
 	}
@@ -356,13 +355,14 @@ public sealed class DesignerHost
 	{
 		var isDefinitions = clr.PropertyType == typeof(RowDefinitionCollection) || clr.PropertyType == typeof(ColumnDefinitionCollection);
 		var isCollection = dp is null && !isDefinitions;
+		var value = clr.GetValue(targets[0]);
 		var values = targets.Select(t => ToValue(clr.PropertyType, clr.GetValue(t))).ToArray();
 		var markup = dp is null
-			? (AsList(clr.GetValue(targets[0])) is { Count: > 0 } ? values[0] : null)
+			? (AsList(value) is { Count: > 0 } ? values[0] : null)
 			: targets[0].ReadLocalValue(dp) == DependencyProperty.UnsetValue
 				? null
 				: _markup.GetValueOrDefault((targets[0], dp)) ?? values[0];
-		if (markup is SinglePropertyValue && clr.GetValue(targets[0]) is UIElement element)
+		if (markup is SinglePropertyValue && value is UIElement element)
 		{
 			// An element set to a property is written as an object of its type.
 			markup = TypeOnlyPropertyValue.Create(element.GetType());
@@ -440,7 +440,7 @@ public sealed class DesignerHost
 	/// <summary>
 	/// The grid's own type for a row or column definition (the tool's library, loaded beside the host).
 	/// </summary>
-	private static Type? GridDefinitionType => AppDomain.CurrentDomain.GetAssemblies()
+	private static Type? GridDefinitionType => field ??= AppDomain.CurrentDomain.GetAssemblies()
 		.Select(a => a.GetType("Uno.UI.HotDesign.PropertyGrid.Model.GridDefinition")).FirstOrDefault(t => t is not null);
 
 	private static string Text(GridLength length) => length.GridUnitType switch
@@ -512,7 +512,10 @@ public sealed class DesignerHost
 	/// <summary>
 	/// Values per breakpoint are written with the toolkit's responsive markup extension, when the app has it.
 	/// </summary>
-	private static bool IsResponsiveExtensionsSupported => Type.GetType("Uno.Toolkit.UI.ResponsiveExtension, Uno.Toolkit.WinUI") is not null;
+	private static readonly bool IsResponsiveExtensionsSupported = Type.GetType("Uno.Toolkit.UI.ResponsiveExtension, Uno.Toolkit.WinUI") is not null;
+
+	private IEnumerable<ResourceDetails> DocumentAndAppResources()
+		=> DocumentElements(_surface).Select(e => e.Resources).Append(Application.Current.Resources).SelectMany(d => Resources(d, false));
 
 	private static IEnumerable<ResourceDetails> Resources(ResourceDictionary dictionary, bool isTransient)
 		=> dictionary.MergedDictionaries.SelectMany(d => Resources(d, isTransient))
@@ -601,8 +604,7 @@ public sealed class DesignerHost
 	/// for its target type.
 	/// </summary>
 	private IReadOnlyList<ToolboxItem> Templates()
-		=> [.. DocumentElements(_surface).Select(e => e.Resources).Append(Application.Current.Resources)
-			.SelectMany(d => Resources(d, false))
+		=> [.. DocumentAndAppResources()
 			.Where(r => r.TargetType is not null)
 			.Select(r => new ToolboxItem(r.Key, r.TargetType!, true))
 			.DistinctBy(t => t.DisplayName)];
