@@ -234,7 +234,7 @@ internal sealed class PropertyEditionContext
 	public PropertyDetails Property { get; }
 
 	public IPropertyUpdater PropertyUpdater { get; internal set; }
-	public IAppResourceProvider AppResourceProvider { get; }
+	public IAppResourceProvider AppResourceProvider { get; internal set; }
 
 	public bool IsExternal { get; }
 

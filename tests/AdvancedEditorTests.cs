@@ -1,3 +1,4 @@
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Messages;
@@ -72,6 +73,19 @@ public class AdvancedEditorTests
 		Assert.Equal("FontSize", (await h.Next<ClearPropertyRequestMessage>()).Property.Name);
 		await h.ShowProperties(Group("Appearance", [Property<double>("FontSize", runtime: 14d)]));
 		Assert.Null(flyout.AdvancedPropertyEditorViewModel.EditorViewModel.GetProperty().MarkupValue);
+	}
+
+	[Fact]
+	public async Task Dialog_opened_after_an_inline_edit_shows_the_new_value()
+	{
+		using var h = await Grid(Property<Thickness>("Margin", new SinglePropertyValue<Thickness>(new(10, 9, 10, 9))));
+		h.Cell<ThicknessEditorViewModel>("Margin").TextValue = "6,9";
+		await h.Next<ChangePropertyValueRequestMessage>();
+
+		await h.ShowProperties(Group("Appearance", [Property<Thickness>("Margin", new SinglePropertyValue<Thickness>(new(6, 9, 6, 9)))]));
+
+		var editor = (ThicknessEditorViewModel)Open(h, "Margin").AdvancedPropertyEditorViewModel.EditorViewModel;
+		Assert.Equal(new Thickness(6, 9, 6, 9), editor.ThicknessValue);
 	}
 
 	[Fact]

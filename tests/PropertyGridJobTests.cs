@@ -102,6 +102,25 @@ public class PropertyGridJobTests
 	}
 
 	[Fact]
+	public async Task A_fresh_answer_keeps_the_rows_and_the_text_being_typed()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1));
+		await h.ShowProperties(Group("Appearance", [Property<double>("Opacity", runtime: 1.0), Property<string>("Tag")]));
+		var row = h.Rows.OfType<PropertyGridNodeProperty>().First();
+		var opacity = h.Cell<NumberEditorViewModel<double>>("Opacity");
+		opacity.EditorGotFocusCommand.Execute(null);
+		opacity.TextValue = "0.";
+
+		await h.ShowProperties(Group("Appearance", [Property<double>("Opacity", new SinglePropertyValue<double>(0)), Property<string>("Tag")]));
+
+		Assert.Same(row, h.Rows.OfType<PropertyGridNodeProperty>().First());
+		Assert.Same(opacity, h.Cell<NumberEditorViewModel<double>>("Opacity"));
+		Assert.Equal("0.", opacity.TextValue);
+		Assert.True(opacity.PropertyIsSetInXaml);
+	}
+
+	[Fact]
 	public async Task Breadcrumb_navigates_up_to_the_element()
 	{
 		using var h = new GridHarness();

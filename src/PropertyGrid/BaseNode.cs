@@ -11,12 +11,43 @@ namespace Uno.UI.HotDesign.PropertyGrid;
 /// changes is whether they show (search, filter tab, collapsed category).
 /// </summary>
 [Bindable]
-internal abstract partial class BaseNode(IReadOnlyList<BaseNode> children) : ObservableObject, IShadowListItem
+internal abstract partial class BaseNode : ObservableObject, IShadowListItem
 {
 	private bool _isVisible = true;
 	private bool _isCollapsed;
+	private BaseNode? _parent;
 
-	public IReadOnlyList<BaseNode> Children { get; } = children;
+	protected BaseNode(IReadOnlyList<BaseNode> children)
+	{
+		Children = children;
+		foreach (var child in children)
+		{
+			child._parent = this;
+		}
+	}
+
+	public IReadOnlyList<BaseNode> Children { get; }
+
+	/// <summary>
+	/// What the node stands for: its property's view model, or its category's name.
+	/// </summary>
+	protected abstract object Key { get; }
+
+	private BaseNode Root => _parent?.Root ?? this;
+
+	/// <summary>
+	/// The keys of the node and of the rows under it, depth first.
+	/// </summary>
+	private IEnumerable<object> Shape() => Children.SelectMany(c => c.Shape()).Prepend(Key);
+
+	/// <summary>
+	/// Nodes are the same row when they stand for the same thing in a category of the same rows,
+	/// so that a fresh answer keeps the rows of the properties still shown, and their editors.
+	/// </summary>
+	public override bool Equals(object? obj)
+		=> obj is BaseNode other && other.GetType() == GetType() && Key.Equals(other.Key) && Root.Shape().SequenceEqual(other.Root.Shape());
+
+	public override int GetHashCode() => Key.GetHashCode();
 
 	public event EventHandler? IsVisibleChanged;
 
@@ -60,6 +91,8 @@ internal sealed class PropertyGridNodeProperty(PropertyGridCellViewModel propert
 
 	public PropertyGridCellViewModel PropertyViewModel { get; } = propertyViewModel;
 
+	protected override object Key => PropertyViewModel;
+
 	/// <summary>
 	/// What the filter tab decides.
 	/// </summary>
@@ -90,6 +123,8 @@ internal sealed class PropertyGridNodeSubHeader(PropertyGridCellViewModel proper
 {
 	public PropertyGridCellViewModel PropertyViewModel { get; } = propertyViewModel;
 
+	protected override object Key => PropertyViewModel;
+
 	internal override bool IsShown => Children.Any(c => c.IsShown);
 
 	internal void UpdateSearchTerm(string query, bool isParentMatch)
@@ -114,6 +149,8 @@ internal sealed partial class PropertyGridNodeCategory : BaseNode
 	}
 
 	public string DisplayCategory { get; }
+
+	protected override object Key => DisplayCategory;
 
 	[ObservableProperty]
 	private bool _isExpanded = true;

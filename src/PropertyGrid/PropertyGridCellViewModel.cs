@@ -466,7 +466,11 @@ internal partial class PropertyGridCellViewModel : ObservableObject
 		return false;
 	}
 
-	public IAppResourceProvider AppResourceProvider => _context.AppResourceProvider;
+	public IAppResourceProvider AppResourceProvider
+	{
+		get => _context.AppResourceProvider;
+		internal set => _context.AppResourceProvider = value;
+	}
 
 	public IPropertyUpdater PropertyUpdater => _context.PropertyUpdater;
 

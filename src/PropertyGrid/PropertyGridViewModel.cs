@@ -24,6 +24,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		private readonly SelectionBreadcrumbViewModel _selectionBreadcrumbViewModel;
 		private AppResourceProvider _appResourceProvider;
 		private int _lastMessageHash = int.MinValue;
+		private readonly Dictionary<PropertyName, PropertyGridCellViewModel> _propertyViewModels = new();
 
 		[ObservableProperty, NotifyPropertyChangedFor(nameof(ElementNotSelected), nameof(IsEditingCollection), nameof(IsEditingSingleProperty), nameof(IsEditingElement))]
 		private bool _elementSelected;
@@ -215,12 +216,6 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				var newNodes = await SelectionPropertiesViewModel.BuildPropertyNodes(sepm.GroupedProperties, this, Updater, _appResourceProvider);
 
 				await IdentityPropertiesViewModel.SetIdentityItems(newNodes);
-
-				// The rows are rebuilt, so the open dialog takes its property's fresh details here.
-				if (ActiveFlyoutViewModel is { } flyout && sepm.GroupedProperties.SelectMany(g => g.Properties).FirstOrDefault(p => p.Name == flyout.Context.Property.Name) is { } property)
-				{
-					flyout.UpdateProperty(property);
-				}
 			}
 			RefreshNothingSelected();
 
@@ -387,7 +382,16 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		public PropertyGridCellViewModel CreatePropertyViewModel(PropertyDetails property, IPropertyUpdater updater, IAppResourceProvider appResourceProvider)
 		{
-			return property.CreatePropertyViewModel(updater, appResourceProvider, IsExternal);
+			var viewModel = property.CreatePropertyViewModel(updater, appResourceProvider, IsExternal);
+			// A property still shown keeps its view model, and so its row, which takes the fresh
+			// details (an editor with the focus keeps what is being typed).
+			if (_propertyViewModels.TryGetValue(property.Name, out var current) && current.GetType() == viewModel.GetType() && current.GetProperty().Type == property.Type)
+			{
+				current.AppResourceProvider = appResourceProvider;
+				current.UpdateProperty(property);
+				return current;
+			}
+			return _propertyViewModels[property.Name] = viewModel;
 		}
 
 		public SelectionBreadcrumbViewModel SelectionBreadcrumbViewModel => _selectionBreadcrumbViewModel;

@@ -36,6 +36,12 @@ public record SinglePropertyValue(Type ValueType, object? UntypedValue) : Proper
 	public SinglePropertyValue AsTyped()
 		=> (SinglePropertyValue)Activator.CreateInstance(typeof(SinglePropertyValue<>).MakeGenericType(ValueType), UntypedValue)!;
 
+	/// <summary>
+	/// Hashed by its XAML text: framework structs such as Thickness hash their sides so that symmetric
+	/// values collide, and the grid drops a message that hashes as the one before it.
+	/// </summary>
+	public override int GetHashCode() => HashCode.Combine(ValueType, ToXamlValue());
+
 	public override string ToXamlValue() => UntypedValue switch
 	{
 		SolidColorBrush brush => brush.Color.ToString(),
