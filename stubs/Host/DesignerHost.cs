@@ -368,6 +368,7 @@ public sealed class DesignerHost
 			markup = TypeOnlyPropertyValue.Create(element.GetType());
 		}
 		var isContent = targets[0].GetType().GetCustomAttribute<ContentPropertyAttribute>()?.Name == name;
+		var isTemplate = typeof(DataTemplate).IsAssignableFrom(clr.PropertyType);
 		var editable = clr.SetMethod is { IsPublic: true } || dp is null;
 		return new ExtendedPropertyDetails
 		{
@@ -380,6 +381,8 @@ public sealed class DesignerHost
 			Flags = editable ? PropertyDetailFlags.Editable : PropertyDetailFlags.None,
 			IsXProperty = name == "Name",
 			IsContent = isContent,
+			IsDataTemplate = isTemplate,
+			IsDataTemplateOrSelector = isTemplate || typeof(DataTemplateSelector).IsAssignableFrom(clr.PropertyType),
 			IsComplexType = IsComplex(clr.PropertyType) || isCollection,
 			MultipleSelection = targets.Length > 1,
 			MultipleDifferentValues = values.Distinct().Count() > 1,
