@@ -380,7 +380,7 @@ public sealed class DesignerHost
 			IsReadOnly = !editable,
 			Flags = editable ? PropertyDetailFlags.Editable : PropertyDetailFlags.None,
 			IsXProperty = name == "Name",
-			IsContent = isContent,
+			IsContent = isContent && !isCollection,
 			IsDataTemplate = isTemplate,
 			IsDataTemplateOrSelector = isTemplate || typeof(DataTemplateSelector).IsAssignableFrom(clr.PropertyType),
 			IsComplexType = IsComplex(clr.PropertyType) || isCollection,
