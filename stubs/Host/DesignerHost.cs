@@ -29,6 +29,7 @@ public sealed class DesignerHost
 	private readonly string _folder;
 	private readonly Dictionary<int, DependencyObject> _elements = new();
 	private readonly Dictionary<(DependencyObject, DependencyProperty), PropertyValueBase> _markup = new();
+	private readonly HashSet<(DependencyObject, DependencyProperty)> _set = new();
 	private IReadOnlyList<ElementIdentifierWithPath> _selection = [];
 
 	/// <param name="folder">The folder of the loaded file; its image and font files are the app's assets.</param>
@@ -38,6 +39,10 @@ public sealed class DesignerHost
 		_broker = broker;
 		_folder = folder;
 		_log = log;
+		foreach (var element in DocumentElements(surface))
+		{
+			RecordSet(element);
+		}
 		broker.MessageFromTool += message => surface.DispatcherQueue.TryEnqueue(async () => await Handle(message));
 	}
 
@@ -125,6 +130,7 @@ public sealed class DesignerHost
 						if (property.Dependency is { } dp)
 						{
 							_markup.Remove((target, dp));
+							_set.Remove((target, dp));
 							target.ClearValue(dp);
 						}
 						else
@@ -142,6 +148,7 @@ public sealed class DesignerHost
 					if (Owner(id, changeType.Property) is { } target && Find(target, changeType.Property.Name) is { Clr.SetMethod.IsPublic: true } property && Type.GetType(changeType.Type.ValueTypeString) is { } type)
 					{
 						property.Clr.SetValue(target, Activator.CreateInstance(type));
+						_set.Add((target, property.Dependency!));
 						_log.WriteLine($"change type {Describe(target)}.{changeType.Property.Name} = {type.Name}");
 					}
 				}
@@ -188,6 +195,7 @@ public sealed class DesignerHost
 					if (FindResource(target, apply.Template.DisplayName) is Style style)
 					{
 						target.Style = style;
+						_set.Add((target, FrameworkElement.StyleProperty));
 						_log.WriteLine($"apply template {apply.Template.DisplayName} to {Describe(target)}");
 					}
 				}
@@ -294,6 +302,21 @@ public sealed class DesignerHost
 	}
 
 	/// <summary>
+	/// Notes the properties the loaded file sets on the object, and on the objects it sets them to,
+	/// so that values the framework sets later (pressed, focus) don't count as set in the file.
+	/// </summary>
+	private void RecordSet(DependencyObject target)
+	{
+		foreach (var (_, dp, _) in Properties(target.GetType()))
+		{
+			if (dp is not null && target.ReadLocalValue(dp) is var value && value != DependencyProperty.UnsetValue && _set.Add((target, dp)) && value is DependencyObject child)
+			{
+				RecordSet(child);
+			}
+		}
+	}
+
+	/// <summary>
 	/// Describes the selection: the items of a selected collection, or the selected objects' properties
 	/// (with the property that holds them when a path selects an object held by a property).
 	/// </summary>
@@ -359,7 +382,7 @@ public sealed class DesignerHost
 		var values = targets.Select(t => ToValue(clr.PropertyType, clr.GetValue(t))).ToArray();
 		var markup = dp is null
 			? (AsList(value) is { Count: > 0 } ? values[0] : null)
-			: targets[0].ReadLocalValue(dp) == DependencyProperty.UnsetValue
+			: !_set.Contains((targets[0], dp)) && !_markup.ContainsKey((targets[0], dp)) || targets[0].ReadLocalValue(dp) == DependencyProperty.UnsetValue
 				? null
 				: _markup.GetValueOrDefault((targets[0], dp)) ?? values[0];
 		if (markup is SinglePropertyValue && value is UIElement element)
