@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Uno.UI.HotDesign.Models;
 
 namespace Uno.UI.HotDesign.PropertyGrid;
@@ -9,5 +10,5 @@ namespace Uno.UI.HotDesign.PropertyGrid;
 /// </summary>
 internal sealed record BreadcrumbNode(IReadOnlyList<ElementIdentifierWithAssignedName>? Elements, ElementSelectionPath? Path)
 {
-	public override string ToString() => Path?.ToString() ?? Elements?.GetSummary() ?? string.Empty;
+	public override string ToString() => Path?.ToString() ?? Elements?.Select(e => e with { Id = (e.Id - e.Id.Path.Count)! }).ToArray().GetSummary() ?? string.Empty;
 }

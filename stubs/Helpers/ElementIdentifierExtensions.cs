@@ -36,7 +36,7 @@ public static class ElementIdentifierExtensions
 		=> elements switch
 		{
 			[] => string.Empty,
-			[var e] => e.AssignedName is { Length: > 0 } name ? $"{TypeName(e)} ({name})" : TypeName(e),
+			[var e] => Name(e) is { Length: > 0 } name ? $"{TypeName(e)} ({name})" : TypeName(e),
 			_ => $"{elements.Count} elements",
 		};
 
@@ -47,9 +47,15 @@ public static class ElementIdentifierExtensions
 		=> elements switch
 		{
 			[] => string.Empty,
-			[var e] => e.AssignedName is { Length: > 0 } name ? $"{name} ({TypeName(e)})" : TypeName(e),
+			[var e] => Name(e) is { Length: > 0 } name ? $"{name} ({TypeName(e)})" : TypeName(e),
 			_ => $"{elements.Count} elements",
 		};
+
+	/// <summary>
+	/// The assigned name is the element's: an item the path ends at goes by its type alone.
+	/// </summary>
+	private static string? Name(ElementIdentifierWithAssignedName element)
+		=> element.Id.SelectionIdentifier is null ? element.AssignedName : null;
 
 	private static string TypeName(ElementIdentifierWithAssignedName element)
 	{

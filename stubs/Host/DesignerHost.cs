@@ -120,6 +120,10 @@ public sealed class DesignerHost
 				{
 					Apply(target, change.Property.Name, change.Value);
 				}
+				if (change.Property.Name == "Name")
+				{
+					await SendSelection();
+				}
 				await SendProperties();
 				break;
 			case ClearPropertyRequestMessage clear:
@@ -204,7 +208,7 @@ public sealed class DesignerHost
 			case SelectElementsMessage select:
 				_selection = select.Elements;
 				_log.WriteLine($"select {string.Join(", ", _selection.Select(Describe))}");
-				await _broker.SendToTools(new SelectedElementsResponseMessage { Elements = [.. _selection.Select(s => new ElementIdentifierWithAssignedName(Identified(s), (Resolve(s) as FrameworkElement)?.Name))] });
+				await SendSelection();
 				await SendProperties();
 				break;
 			case NestedPropertiesRequestMessage nested:
@@ -300,6 +304,12 @@ public sealed class DesignerHost
 			_log.WriteLine($"refused {Describe(target)}.{property} = {value.ToXamlValue()}: {e.Message}");
 		}
 	}
+
+	/// <summary>
+	/// Sends the selection, each with the name of the element it starts at.
+	/// </summary>
+	private async Task SendSelection()
+		=> await _broker.SendToTools(new SelectedElementsResponseMessage { Elements = [.. _selection.Select(s => new ElementIdentifierWithAssignedName(Identified(s), (_elements.GetValueOrDefault(s.Id.HashCode) as FrameworkElement)?.Name))] });
 
 	/// <summary>
 	/// Notes the properties the loaded file sets on the object, and on the objects it sets them to,
