@@ -2,6 +2,7 @@
 // its markup and runtime values, and the resources, fonts and value sources that come with them.
 using System;
 using System.Collections.Generic;
+using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Models;
 using Uno.UI.RemoteControl.Messages;
 
@@ -79,7 +80,13 @@ public sealed record PropertyDetailsGroup(string Category, IReadOnlyList<Propert
 /// <param name="IsTransient">Defined by the selected element rather than by the app.</param>
 /// <param name="TargetType">The target type of a style, otherwise null.</param>
 /// <param name="InstanceRef">The resource itself.</param>
-public sealed record ResourceDetails(string Key, Type Type, bool IsTransient, Type? TargetType, object InstanceRef);
+public sealed record ResourceDetails(string Key, Type Type, bool IsTransient, Type? TargetType, object InstanceRef)
+{
+	/// <summary>
+	/// The brush a brush or colour resource paints with (its swatch), otherwise null.
+	/// </summary>
+	public Brush? ResourceValue => InstanceRef is Windows.UI.Color color ? new SolidColorBrush(color) : InstanceRef as Brush;
+}
 
 public sealed record FontFamilyDisplay(string FontSource, string FontDisplayName);
 
