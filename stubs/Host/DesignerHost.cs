@@ -281,7 +281,13 @@ public sealed class DesignerHost
 					});
 					break;
 				case ResourcePropertyValue resource:
-					target.SetValue(dp, FindResource(target, resource.ResourceName) ?? throw new InvalidOperationException($"no resource {resource.ResourceName}"));
+					// As in XAML, a colour resource set to a brush property paints with a brush of that colour.
+					target.SetValue(dp, FindResource(target, resource.ResourceName) switch
+					{
+						Windows.UI.Color color when type.IsAssignableFrom(typeof(SolidColorBrush)) => new SolidColorBrush(color),
+						{ } resourceValue => resourceValue,
+						null => throw new InvalidOperationException($"no resource {resource.ResourceName}"),
+					});
 					break;
 				case ResponsivePropertyValues responsive:
 					Apply(target, property, responsive.NormalValueOrAny ?? NullPropertyValue.Instance);
