@@ -15,6 +15,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Markup;
 using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Media.Imaging;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Messaging;
 using Uno.UI.HotDesign.Models;
@@ -296,7 +297,9 @@ public sealed class DesignerHost
 					target.SetValue(dp, null);
 					break;
 				case SinglePropertyValue { UntypedValue: string text } when type != typeof(string) && type != typeof(object):
-					target.SetValue(dp, XamlBindingHelper.ConvertValue(type, text));
+					// An image file of the assets is found in the loaded file's folder.
+					var asset = Path.Combine(_folder, text);
+					target.SetValue(dp, XamlBindingHelper.ConvertValue(type, typeof(ImageSource).IsAssignableFrom(type) && File.Exists(asset) ? new Uri(asset).AbsoluteUri : text));
 					break;
 				case SinglePropertyValue single:
 					target.SetValue(dp, single.UntypedValue);
@@ -523,12 +526,13 @@ public sealed class DesignerHost
 
 	/// <summary>
 	/// A value as the tools read it: the property's own type for values, the object's type for objects,
-	/// and text for fonts.
+	/// and text for fonts and images (their address).
 	/// </summary>
 	private static PropertyValueBase ToValue(Type propertyType, object? value) => value switch
 	{
 		null => NullPropertyValue.Instance,
 		FontFamily font => new SinglePropertyValue<string>(font.Source),
+		BitmapImage { UriSource: { } uri } => new SinglePropertyValue<string>(uri.OriginalString),
 		RowDefinitionCollection or ColumnDefinitionCollection when GridDefinitionType is { } definitionType
 			=> new SinglePropertyValue(definitionType.MakeArrayType(), ToGridDefinitions(definitionType, AsList(value)!)).AsTyped(),
 		_ when propertyType.IsValueType => new SinglePropertyValue(Nullable.GetUnderlyingType(propertyType) ?? propertyType, value).AsTyped(),
