@@ -549,7 +549,8 @@ public sealed class DesignerHost
 		return new AppDataResponseMessage
 		{
 			Assets = files,
-			Fonts = [.. files.Where(f => Path.GetExtension(f) is ".ttf" or ".otf" or ".woff" or ".woff2").Select(f => new FontFamilyDisplay(f, Path.GetFileNameWithoutExtension(f)))],
+			// A font is listed by the address of its file, which the surface loads.
+			Fonts = [.. files.Where(f => Path.GetExtension(f) is ".ttf" or ".otf" or ".woff" or ".woff2").Select(f => new FontFamilyDisplay(new Uri(Path.Combine(_folder, f)).AbsoluteUri, Path.GetFileNameWithoutExtension(f)))],
 			Resources = [.. Resources(Application.Current.Resources, false)],
 			IsResponsiveExtensionsSupported = IsResponsiveExtensionsSupported,
 		};
