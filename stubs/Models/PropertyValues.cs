@@ -3,8 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using Microsoft.UI.Text;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Media;
+using Windows.UI.Text;
 
 namespace Uno.UI.HotDesign.Models;
 
@@ -47,6 +49,7 @@ public record SinglePropertyValue(Type ValueType, object? UntypedValue) : Proper
 		SolidColorBrush brush => brush.Color.ToString(),
 		Thickness t => FormattableString.Invariant($"{t.Left},{t.Top},{t.Right},{t.Bottom}"),
 		CornerRadius c => FormattableString.Invariant($"{c.TopLeft},{c.TopRight},{c.BottomRight},{c.BottomLeft}"),
+		FontWeight w => typeof(FontWeights).GetProperties().FirstOrDefault(p => p.GetValue(null) is FontWeight named && named.Weight == w.Weight)?.Name ?? $"{w.Weight}",
 		_ => Convert.ToString(UntypedValue, CultureInfo.InvariantCulture) ?? string.Empty,
 	};
 }
