@@ -564,9 +564,18 @@ public sealed class DesignerHost
 	private IEnumerable<ResourceDetails> DocumentAndAppResources()
 		=> DocumentElements(_surface).Select(e => e.Resources).Append(Application.Current.Resources).SelectMany(d => Resources(d, false));
 
+	/// <summary>
+	/// The resources of a dictionary, its merged ones and those of its theme dictionary in effect.
+	/// </summary>
 	private static IEnumerable<ResourceDetails> Resources(ResourceDictionary dictionary, bool isTransient)
-		=> dictionary.MergedDictionaries.SelectMany(d => Resources(d, isTransient))
+		=> dictionary.MergedDictionaries.Concat(ThemeDictionary(dictionary)).SelectMany(d => Resources(d, isTransient))
 			.Concat(dictionary.Where(r => r.Key is string && r.Value is not null).Select(r => new ResourceDetails((string)r.Key, r.Value!.GetType(), isTransient, (r.Value as Style)?.TargetType, r.Value)));
+
+	/// <summary>
+	/// The theme dictionary of the app's theme, else the default one.
+	/// </summary>
+	private static IEnumerable<ResourceDictionary> ThemeDictionary(ResourceDictionary dictionary)
+		=> new[] { Application.Current.RequestedTheme.ToString(), "Default" }.Select(k => dictionary.ThemeDictionaries.TryGetValue(k, out var theme) ? theme : null).OfType<ResourceDictionary>().Take(1);
 
 	private object? FindResource(DependencyObject target, string key)
 	{
