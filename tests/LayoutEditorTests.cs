@@ -75,6 +75,44 @@ public class LayoutEditorTests
 	}
 
 	[Fact]
+	public async Task A_text_that_turns_invalid_drops_the_change_of_its_valid_start()
+	{
+		using var h = new GridHarness();
+		var editor = await Show<ThicknessEditorViewModel>(h, Margin(new Thickness(1)));
+
+		editor.TextValue = "20,30";
+		editor.TextValue = "20,30,4";
+
+		Assert.False(await h.Sends<ChangePropertyValueRequestMessage>());
+	}
+
+	[Fact]
+	public async Task A_letter_in_a_side_of_full_symmetry_falls_back_to_zero_on_every_side()
+	{
+		using var h = new GridHarness();
+		var editor = await Show<ThicknessEditorViewModel>(h, Margin(new Thickness(5)));
+		editor.IsAdvancedEditor = true;
+
+		editor.LeftValue = "x";
+
+		await Eventually(() => new[] { editor.LeftValue, editor.TopValue, editor.RightValue, editor.BottomValue }.All(side => side == "0"));
+		Assert.Equal(new Thickness(0), await Sent<Thickness>(h));
+	}
+
+	[Fact]
+	public async Task A_whole_value_typed_after_a_reverted_corner_is_sent()
+	{
+		using var h = new GridHarness();
+		var editor = await Show<CornerRadiusEditorViewModel>(h, Property("CornerRadius", new SinglePropertyValue<CornerRadius>(new CornerRadius(6)), new CornerRadius(6)));
+
+		editor.TopLeftValue = "x";
+		await Eventually(() => editor.TopLeftValue == "6");
+		editor.TextValue = "10";
+
+		Assert.Equal(new CornerRadius(10), await Sent<CornerRadius>(h));
+	}
+
+	[Fact]
 	public async Task A_corner_typed_after_a_refused_text_is_sent()
 	{
 		using var h = new GridHarness();

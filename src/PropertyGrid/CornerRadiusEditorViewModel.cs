@@ -226,6 +226,10 @@ internal sealed partial class CornerRadiusEditorViewModel : PropertyGridCellView
 				}
 			}
 		}
+
+		// A corner edit that leaves the text as it is (a reverted entry) has nothing for
+		// UpdateIndividualValues to send, so the corner edit's flag ends here.
+		_isSettingAdvancedValue = false;
 	}
 
 	public async Task ResetCornerRadius(Action revertToPrevValue)

@@ -18,6 +18,11 @@ internal interface IPropertyUpdater
 
 	Task ChangePropertyValue(PropertyDetails property, PropertyValueBase value);
 
+	/// <summary>
+	/// Drops the change or clear of the property that is still waiting to be sent.
+	/// </summary>
+	void DropPendingChange(PropertyDetails property);
+
 	Task ClearProperty(PropertyDetails property);
 
 	/// <summary>
@@ -64,6 +69,8 @@ internal class ProxyPropertyUpdater(IPropertyUpdater proxiedUpdater) : IProperty
 	public virtual IReadOnlyList<string> NamedElements => proxiedUpdater.NamedElements;
 
 	public virtual Task ChangePropertyValue(PropertyDetails property, PropertyValueBase value) => proxiedUpdater.ChangePropertyValue(property, value);
+
+	public virtual void DropPendingChange(PropertyDetails property) => proxiedUpdater.DropPendingChange(property);
 
 	public virtual Task ClearProperty(PropertyDetails property) => proxiedUpdater.ClearProperty(property);
 

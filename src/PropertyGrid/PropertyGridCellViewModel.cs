@@ -331,6 +331,18 @@ internal partial class PropertyGridCellViewModel : ObservableObject
 	partial void OnIsEnabledChanged(bool value) => OnIsEnabledChanged();
 
 	/// <summary>
+	/// A text that turns invalid drops the change still pending from its last valid start, so an
+	/// invalid text sends nothing.
+	/// </summary>
+	partial void OnIsValidChanged(bool value)
+	{
+		if (!value)
+		{
+			PropertyUpdater.DropPendingChange(Property);
+		}
+	}
+
+	/// <summary>
 	/// Edits made while IsInitializing is set (Initialize assigning CurrentMarkupValue from the
 	/// property) are ignored here, so loading a value never writes it back to the document.
 	/// </summary>

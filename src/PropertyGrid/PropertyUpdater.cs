@@ -29,6 +29,8 @@ internal sealed class PropertyUpdater(PropertyGridViewModel grid, DebounceServic
 		});
 	}
 
+	public void DropPendingChange(PropertyDetails property) => debounceService.Cancel(property.Name);
+
 	public Task ClearProperty(PropertyDetails property) => ClearProperty(property, [.. Elements]);
 
 	public Task ClearProperty(PropertyDetails property, ElementIdentifierWithPath[] elements)

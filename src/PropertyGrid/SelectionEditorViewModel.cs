@@ -19,6 +19,7 @@ namespace Uno.UI.HotDesign.PropertyGrid;
 internal abstract partial class SelectionEditorViewModel<T> : PropertyGridCellViewModel
 {
 	private readonly bool _supportTextValue;
+	private string _textOnFocus = string.Empty;
 
 	[ObservableProperty]
 	private string _textValue = string.Empty;
@@ -86,7 +87,11 @@ internal abstract partial class SelectionEditorViewModel<T> : PropertyGridCellVi
 		}
 	}
 
-	protected override void InternalEditorGotFocus() => ItemsSource = GetAll();
+	protected override void InternalEditorGotFocus()
+	{
+		_textOnFocus = TextValue;
+		ItemsSource = GetAll();
+	}
 
 	[RelayCommand]
 	private void GotFocus() => EditorGotFocusCommand.Execute(null);
@@ -95,7 +100,13 @@ internal abstract partial class SelectionEditorViewModel<T> : PropertyGridCellVi
 	private async Task LostFocus()
 	{
 		EditorLostFocusCommand.Execute(null);
-		await Commit();
+
+		// A box left as it was found writes nothing: its text may stand for a value the markup
+		// holds in another form (a brush as its colour's name).
+		if (TextValue != _textOnFocus)
+		{
+			await Commit();
+		}
 	}
 
 	[RelayCommand]
@@ -116,7 +127,10 @@ internal abstract partial class SelectionEditorViewModel<T> : PropertyGridCellVi
 	{
 		if (args.Key == VirtualKey.Escape)
 		{
+			// Initialize leaves the text alone while the editor has the focus, as it has here.
+			EditorHasFocus = false;
 			Initialize();
+			EditorHasFocus = true;
 		}
 	}
 

@@ -298,13 +298,14 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				{
 					await ResetThickness(_updateLeftValueToDefault);
 				}
+				return;
 			}
 			else
 			{
 				UpdateThickness();
 			}
-			// Mirroring runs whether or not the value parsed. In Two mode the opposite side copies
-			// this one; in One mode all the others do. Four mode copies nothing.
+			// Only a value that parses is mirrored. In Two mode the opposite side copies this one;
+			// in One mode all the others do. Four mode copies nothing.
 			switch (this.ThicknessInsertMode)
 			{
 				case ThicknessInsertMode.Two:
@@ -340,6 +341,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				{
 					await ResetThickness(_updateTopValueToDefault);
 				}
+				return;
 			}
 			else
 			{
@@ -380,6 +382,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				{
 					await ResetThickness(_updateRightValueToDefault);
 				}
+				return;
 			}
 			else
 			{
@@ -420,6 +423,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 				{
 					await ResetThickness(_updateBottomValueToDefault);
 				}
+				return;
 			}
 			else
 			{

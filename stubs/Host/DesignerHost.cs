@@ -263,7 +263,8 @@ public sealed class DesignerHost
 		var type = clr.PropertyType;
 		try
 		{
-			switch (value)
+			// Values per breakpoint are applied by their first one; one line tells of the whole.
+			switch (value is ResponsivePropertyValues responsive ? responsive.NormalValueOrAny ?? NullPropertyValue.Instance : value)
 			{
 				case SinglePropertyValue { UntypedValue: Array definitions } when AsList(clr.GetValue(target)) is { } list && GridDefinitionType is { } definitionType && definitions.GetType().GetElementType() == definitionType:
 					list.Clear();
@@ -289,9 +290,6 @@ public sealed class DesignerHost
 						{ } resourceValue => resourceValue,
 						null => throw new InvalidOperationException($"no resource {resource.ResourceName}"),
 					});
-					break;
-				case ResponsivePropertyValues responsive:
-					Apply(target, property, responsive.NormalValueOrAny ?? NullPropertyValue.Instance);
 					break;
 				case NullPropertyValue:
 					target.SetValue(dp, null);

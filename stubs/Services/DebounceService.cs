@@ -47,4 +47,18 @@ public sealed class DebounceService(TimeSpan delay)
 		}
 		await action();
 	}
+
+	/// <summary>
+	/// Drops the pending call with that key, if any.
+	/// </summary>
+	public void Cancel(object key)
+	{
+		lock (_pending)
+		{
+			if (_pending.Remove(key, out var pending))
+			{
+				pending.Cancel();
+			}
+		}
+	}
 }
