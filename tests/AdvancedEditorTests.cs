@@ -3,6 +3,7 @@ using Microsoft.UI.Xaml.Data;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.HotDesign.Messages;
 using Uno.UI.HotDesign.Models;
+using Uno.UI.HotDesign.PropertyGrid.Model;
 using static Uno.UI.HotDesign.PropertyGrid.Tests.GridHarness;
 
 namespace Uno.UI.HotDesign.PropertyGrid.Tests;
@@ -46,6 +47,27 @@ public class AdvancedEditorTests
 		var sent = await Last<BindingExpressionValue>(h, b => b.Path is not null);
 		Assert.Equal("Title", sent.Path);
 		Assert.Equal(BindingMode.OneWay, Enum.TryParse<BindingMode>(sent.Mode, out var mode) ? mode : BindingHelper.GetDefaultBindingMode(sent.BindingType));
+	}
+
+	[Fact]
+	public async Task Reopening_the_path_picker_keeps_the_picked_path()
+	{
+		using var h = await Grid(Property<string>("Text"));
+		var editor = Open(h, "Text").AdvancedPropertyEditorViewModel;
+		var binding = editor.BindingViewModel;
+		editor.SelectedValueSourceIndex = 3;
+		binding.SelectedBindingType = BindingTypeItem.Binding;
+		await binding.BindingTypeValueChangedCommand.ExecuteAsync(null);
+		IReadOnlyList<PropertyDataHierarchy> text = [new() { Name = "", DisplayName = "String", Type = typeof(string), Children = [new() { Name = "Length", DisplayName = "Length", Type = typeof(int) }] }];
+		binding.UpdateBindingPathItems(text, false);
+
+		binding.SelectedBindingPath = binding.BindingPathItems[0].Children[0];
+		await Last<BindingExpressionValue>(h, b => b.Path == "Length");
+		binding.UpdateBindingPathItems(text, false);
+		// Opening the picker again, the tree selects the node it marks as selected.
+		binding.SelectedBindingPath = Nodes(binding.BindingPathItems).Single(n => n.IsSelected);
+
+		Assert.Equal("Length", binding.SelectedPath);
 	}
 
 	[Fact]
@@ -160,6 +182,8 @@ public class AdvancedEditorTests
 		var context = new PropertyEditionContext(cell.GetProperty(), h.Grid.Updater, h.Grid.AppResourceProvider, h.Grid.IsExternal);
 		return cell.FlyoutViewModel = h.Grid.ActiveFlyoutViewModel = new PropertyFlyoutViewModel(h.Grid.Analytics, h.Grid.SelectedElements, context);
 	}
+
+	private static IEnumerable<TreeItem> Nodes(IEnumerable<TreeItem> items) => items.SelectMany(i => Nodes(i.Children).Prepend(i));
 
 	private static async Task<T> Last<T>(GridHarness h, Func<T, bool>? fits = null) where T : PropertyValueBase
 	{

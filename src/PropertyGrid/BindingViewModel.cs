@@ -724,6 +724,8 @@ internal sealed partial class BindingViewModel : ObservableObject
         if (BindingPathItems.Count > 0)
         {
             SyncTreeViewItemsSource(newBindingSource);
+            // The kept nodes are marked anew, so the tree selects the current path when it opens.
+            UpdateIsTreeViewItemsSourceSelected(BindingPathItems);
             ExpandedTreeItem = null;
         }
         else
@@ -848,7 +850,7 @@ internal sealed partial class BindingViewModel : ObservableObject
         return treeElements;
     }
 
-    private void UpdateIsTreeViewItemsSourceSelected(ObservableCollection<TreeItem> elements)
+    private void UpdateIsTreeViewItemsSourceSelected(IReadOnlyList<TreeItem> elements)
     {
         foreach (var element in elements)
         {
