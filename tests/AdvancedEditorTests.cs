@@ -71,6 +71,27 @@ public class AdvancedEditorTests
 	}
 
 	[Fact]
+	public async Task Element_name_lists_the_named_element_properties()
+	{
+		using var h = await Grid(Property<string>("Text"));
+		var flyout = Open(h, "Text");
+		flyout.SelectionElementNames = ["OkButton"];
+		var binding = flyout.AdvancedPropertyEditorViewModel.BindingViewModel;
+		flyout.AdvancedPropertyEditorViewModel.SelectedValueSourceIndex = 3;
+		binding.SelectedBindingType = BindingTypeItem.Binding;
+		await binding.BindingTypeValueChangedCommand.ExecuteAsync(null);
+		binding.UpdateBindingPathItems([new() { Name = "", DisplayName = "String", Type = typeof(string) }], false);
+
+		binding.SelectedElementName = "OkButton";
+		await Eventually(() => h.Sent.OfType<NestedPropertiesRequestMessage>().Any(r => r.ElementName == "OkButton"));
+		// The host applies the binding and sends fresh properties, then answers for the named element.
+		await h.ShowProperties(Group("Appearance", [Property<string>("Text", new BindingExpressionValue { BindingType = "Binding", ElementName = "OkButton" })]));
+		await h.Grid.ProcessMessage(new NestedPropertiesResponseMessage { PropertyDataHierarchy = [new() { Name = "", DisplayName = "Button", Type = typeof(Microsoft.UI.Xaml.Controls.Button) }] });
+
+		Assert.Equal("Button", binding.BindingPathItems.Single().DisplayName);
+	}
+
+	[Fact]
 	public async Task Breakpoint_value_is_sent_as_responsive_values()
 	{
 		using var h = await Grid(Property<double>("FontSize") with { IsResponsiveExtensionsSupported = true }, responsive: true);

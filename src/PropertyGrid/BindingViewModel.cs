@@ -619,6 +619,7 @@ internal sealed partial class BindingViewModel : ObservableObject
         {
             // This will clear the datacontext view avoiding weird behaviors
             // when datacontext for Element and Element based on Current were updated.
+            ElementsDataContext = [];
             BindingPathItems = [];
 
             await SaveBinding();
@@ -660,6 +661,7 @@ internal sealed partial class BindingViewModel : ObservableObject
         {
             // This will clear the datacontext view avoiding weird behaviors
             // when datacontext for Element and Element based on Current were updated.
+            ElementsDataContext = [];
             BindingPathItems = [];
             await SaveBinding();
             RetrieveNestedProperties();
