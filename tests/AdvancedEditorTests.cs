@@ -92,6 +92,17 @@ public class AdvancedEditorTests
 	}
 
 	[Fact]
+	public async Task Dialog_on_an_existing_binding_asks_for_its_source_properties()
+	{
+		using var h = await Grid(Property<string>("Text", new BindingExpressionValue { BindingType = "Binding", Path = "Length" }));
+
+		Open(h, "Text");
+
+		var request = await h.Next<NestedPropertiesRequestMessage>();
+		Assert.Equal(("Binding", "Length"), (request.BindingType, request.Path));
+	}
+
+	[Fact]
 	public async Task Breakpoint_value_is_sent_as_responsive_values()
 	{
 		using var h = await Grid(Property<double>("FontSize") with { IsResponsiveExtensionsSupported = true }, responsive: true);

@@ -263,6 +263,11 @@ internal sealed partial class BindingViewModel : ObservableObject
 
         LoadBindingFromPropertyValue();
         UpdateBindingPathItems();
+        // A binding loaded with no data context yet asks for its source's properties.
+        if (property.MarkupValue is BindingExpressionValue && ElementsDataContext.Count == 0)
+        {
+            RetrieveNestedProperties();
+        }
 
         IsPathInvalid = false;
 
