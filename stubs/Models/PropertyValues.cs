@@ -73,6 +73,11 @@ public sealed record TypeOnlyPropertyValue(string DisplayName, string? DisplayVa
 	public static TypeOnlyPropertyValue Create(Type type) => new(type.GetDisplayName(), type.Name, type.AssemblyQualifiedName ?? type.FullName ?? type.Name);
 
 	public override string ToXamlValue() => DisplayValue ?? DisplayName;
+
+	/// <summary>
+	/// The type's name, as a list of types shows it and a suggestion inserts it.
+	/// </summary>
+	public override string ToString() => ToXamlValue();
 }
 
 public sealed record NullPropertyValue : PropertyValueBase
