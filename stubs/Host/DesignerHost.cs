@@ -213,7 +213,8 @@ public sealed class DesignerHost
 				await SendProperties();
 				break;
 			case NestedPropertiesRequestMessage nested:
-				var source = Targets(nested.Elements).OfType<FrameworkElement>().Select(e => BindingSource(e, nested)).FirstOrDefault();
+				var bound = Targets(nested.Elements).OfType<FrameworkElement>().FirstOrDefault();
+				var source = bound is null ? null : BindingSource(bound, nested.BindingType, nested.ElementName, nested.AncestorType);
 				await _broker.SendToTools(new NestedPropertiesResponseMessage
 				{
 					PropertyDataHierarchy = source is null ? [] : [new PropertyDataHierarchy
@@ -275,12 +276,18 @@ public sealed class DesignerHost
 					_log.WriteLine($"change {Describe(target)}.{property} = {string.Join(",", list.Cast<object>().Select(d => Text((GridLength)d.GetType().GetProperty(DefinitionLength(d))!.GetValue(d)!)))}");
 					return;
 				case BindingExpressionValue binding:
-					BindingOperations.SetBinding(target, dp, new Binding
+					var applied = new Binding
 					{
 						Path = new PropertyPath(binding.Path ?? string.Empty),
 						Mode = Enum.TryParse<BindingMode>(binding.Mode, out var mode) ? mode : BindingMode.OneWay,
 						ElementName = binding.ElementName,
-					});
+					};
+					if (binding.BindingType != "Binding" && target is FrameworkElement element)
+					{
+						// The other kinds read the source their nested properties describe.
+						applied.Source = BindingSource(element, binding.BindingType, binding.ElementName, binding.AncestorType);
+					}
+					BindingOperations.SetBinding(target, dp, applied);
 					break;
 				case ResourcePropertyValue resource:
 					// As in XAML, a colour resource set to a brush property paints with a brush of that colour.
@@ -667,12 +674,12 @@ public sealed class DesignerHost
 	/// What a binding of that kind on the element reads: the named element, the ancestor of the type,
 	/// the items control's data context, the document root for x:Bind, else the data context.
 	/// </summary>
-	private object? BindingSource(FrameworkElement element, NestedPropertiesRequestMessage request) => request.BindingType switch
+	private object? BindingSource(FrameworkElement element, string? bindingType, string? elementName, TypeOnlyPropertyValue? ancestorType) => bindingType switch
 	{
 		"None" => null,
 		"x:Bind" => _surface,
-		_ when !string.IsNullOrEmpty(request.ElementName) => Descendants(_surface).OfType<FrameworkElement>().FirstOrDefault(e => e.Name == request.ElementName),
-		"AncestorBinding" => Ancestors(element).FirstOrDefault(a => a.GetType().AssemblyQualifiedName == request.AncestorType?.ValueTypeString),
+		_ when !string.IsNullOrEmpty(elementName) => Descendants(_surface).OfType<FrameworkElement>().FirstOrDefault(e => e.Name == elementName),
+		"AncestorBinding" => Ancestors(element).FirstOrDefault(a => a.GetType().AssemblyQualifiedName == ancestorType?.ValueTypeString),
 		"ItemsControlBinding" => Ancestors(element).OfType<ItemsControl>().FirstOrDefault()?.DataContext,
 		_ => element.DataContext,
 	};
