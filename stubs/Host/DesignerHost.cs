@@ -224,7 +224,8 @@ public sealed class DesignerHost
 						Type = source.GetType(),
 						Children = Hierarchy(source, nested.Path.Split('.', StringSplitOptions.RemoveEmptyEntries)),
 					}],
-					MissingDatatype = nested.BindingType == "x:Bind",
+					// x:Bind needs a data type only inside a data template; an element the file declares outside one binds to the root.
+					MissingDatatype = nested.BindingType == "x:Bind" && !DocumentElements(_surface).Contains(bound),
 				});
 				break;
 			case AppDataRequestMessage:
