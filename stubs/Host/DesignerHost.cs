@@ -281,11 +281,10 @@ public sealed class DesignerHost
 					{
 						Path = new PropertyPath(binding.Path ?? string.Empty),
 						Mode = Enum.TryParse<BindingMode>(binding.Mode, out var mode) ? mode : BindingMode.OneWay,
-						ElementName = binding.ElementName,
 					};
-					if (binding.BindingType != "Binding" && target is FrameworkElement element)
+					if ((binding.BindingType != "Binding" || !string.IsNullOrEmpty(binding.ElementName)) && target is FrameworkElement element)
 					{
-						// The other kinds read the source their nested properties describe.
+						// All but a binding to the data context read the source their nested properties describe.
 						applied.Source = BindingSource(element, binding.BindingType, binding.ElementName, binding.AncestorType);
 					}
 					BindingOperations.SetBinding(target, dp, applied);
