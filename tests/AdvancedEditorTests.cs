@@ -32,25 +32,7 @@ public class AdvancedEditorTests
 	}
 
 	[Fact]
-	public async Task Binding_tab_sends_the_picked_path_one_way()
-	{
-		using var h = await Grid(Property<string>("Text"));
-		var editor = Open(h, "Text").AdvancedPropertyEditorViewModel;
-		var binding = editor.BindingViewModel;
-
-		editor.SelectedValueSourceIndex = 3;
-		binding.SelectedBindingType = BindingTypeItem.Binding;
-		await binding.BindingTypeValueChangedCommand.ExecuteAsync(null);
-		binding.UpdateBindingPathItems([new() { Name = "Title", DisplayName = "Title", Type = typeof(string) }], false);
-		binding.SelectedBindingPath = binding.BindingPathItems[0];
-
-		var sent = await Last<BindingExpressionValue>(h, b => b.Path is not null);
-		Assert.Equal("Title", sent.Path);
-		Assert.Equal(BindingMode.OneWay, Enum.TryParse<BindingMode>(sent.Mode, out var mode) ? mode : BindingHelper.GetDefaultBindingMode(sent.BindingType));
-	}
-
-	[Fact]
-	public async Task Reopening_the_path_picker_keeps_the_picked_path()
+	public async Task Binding_tab_sends_the_picked_path_one_way_and_reopening_the_picker_keeps_it()
 	{
 		using var h = await Grid(Property<string>("Text"));
 		var editor = Open(h, "Text").AdvancedPropertyEditorViewModel;
@@ -62,7 +44,8 @@ public class AdvancedEditorTests
 		binding.UpdateBindingPathItems(text, false);
 
 		binding.SelectedBindingPath = binding.BindingPathItems[0].Children[0];
-		await Last<BindingExpressionValue>(h, b => b.Path == "Length");
+		var sent = await Last<BindingExpressionValue>(h, b => b.Path == "Length");
+		Assert.Equal(BindingMode.OneWay, Enum.TryParse<BindingMode>(sent.Mode, out var mode) ? mode : BindingHelper.GetDefaultBindingMode(sent.BindingType));
 		binding.UpdateBindingPathItems(text, false);
 		// Opening the picker again, the tree selects the node it marks as selected.
 		binding.SelectedBindingPath = Nodes(binding.BindingPathItems).Single(n => n.IsSelected);
