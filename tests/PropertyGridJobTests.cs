@@ -25,10 +25,10 @@ public class PropertyGridJobTests
 
 		await h.ShowProperties(
 			Group("Layout", [Property<double>("Width", runtime: 100), Property<double>("Height", runtime: 30)]),
-			Group("Common", [Property<string>("Tag")]));
+			Group("Common", [Property<string>("Tag"), Property<string>("Text") with { IsSubHeader = true }, Property<string>("Header"), Property<string>("Name")]));
 
-		// A category lists its properties last to first (SelectionPropertiesViewModel builds them walking backwards).
-		Assert.Equal(["Layout", "Height", "Width", "Common", "Tag"], h.Rows.Select(Name));
+		// Rows keep the host's order, a sub header followed by its own rows.
+		Assert.Equal(["Layout", "Width", "Height", "Common", "Tag", "Text", "Header", "Name"], h.Rows.Select(Name));
 		Assert.IsType<NumberEditorViewModel<double>>(h.Cell<PropertyGridCellViewModel>("Width"));
 	}
 
@@ -40,7 +40,7 @@ public class PropertyGridJobTests
 		await h.ShowProperties(Group("Layout", [Property<double>("Width"), Property<double>("MinWidth"), Property<double>("Height")]));
 
 		h.Grid.SelectionPropertiesViewModel.PropertySearchViewModel.Query = "wid";
-		await Eventually(() => h.Rows.Select(Name).SequenceEqual(["Layout", "MinWidth", "Width"]));
+		await Eventually(() => h.Rows.Select(Name).SequenceEqual(["Layout", "Width", "MinWidth"]));
 		var minWidth = h.Cell<PropertyGridCellViewModel>("MinWidth");
 		Assert.Equal(("Min ", "Wid", "th"), (minWidth.PropertyDisplayNamePrefix, minWidth.PropertyDisplayNameMatch, minWidth.PropertyDisplayNameSuffix));
 
@@ -181,6 +181,7 @@ public class PropertyGridJobTests
 	{
 		PropertyGridNodeCategory category => category.DisplayCategory,
 		PropertyGridNodeProperty property => property.PropertyViewModel.RawPropertyName,
+		PropertyGridNodeSubHeader subHeader => subHeader.PropertyViewModel.RawPropertyName,
 		_ => "?",
 	};
 }

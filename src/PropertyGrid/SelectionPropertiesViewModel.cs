@@ -67,7 +67,7 @@ internal sealed partial class SelectionPropertiesViewModel : ObservableObject
 
 		var categoryItems = BuildCategoryNodes(groups, propertyGridViewModel, propertyUpdater, appResourceProvider, identityItems);
 
-		// (1) Update the read only _propertyData to the new categoryItems (and sort them)
+		// (1) Update the read only _propertyData to the new categoryItems
 		//     This needs to happen one time in a reliable way (cannot do it conditionally)
 		//     because the foreground thread (e.g. the one that will act on that collection)
 		//     uses it in-place.
@@ -146,7 +146,7 @@ internal sealed partial class SelectionPropertiesViewModel : ObservableObject
 						// ToArray snapshots the pending children, so the Clear below does not
 						// empty this sub header's list.
 						var subHeaderNode = new PropertyGridNodeSubHeader(propertyViewModel, subHeaderNodes.ToArray());
-						categoryNodes.Add(subHeaderNode);
+						categoryNodes.Insert(0, subHeaderNode);
 
 						// Reset the sub header node list so that other potential subheaders are correctly generated
 						// and not refer the this viewmodel/items list directly.
@@ -155,13 +155,13 @@ internal sealed partial class SelectionPropertiesViewModel : ObservableObject
 					else
 					{
 						var propertyNode = new PropertyGridNodeProperty(propertyViewModel);
-						subHeaderNodes.Add(propertyNode);
+						subHeaderNodes.Insert(0, propertyNode);
 					}
 				}
 
 				// Leftover subHeaderNodes are the properties that come before the first sub
-				// header. Both lists were built in reverse, so the final child order is reversed
-				// too, e.g. [A, H2{D}, H1{B, C}].
+				// header. Both lists are filled from the front, so the children keep the host's
+				// order, e.g. [A, H1{B, C}, H2{D}].
 				var categoryNode = new PropertyGridNodeCategory(group.Category, subHeaderNodes.Concat(categoryNodes).ToArray());
 				categoryItems.Add(categoryNode);
 			}
