@@ -62,11 +62,11 @@ public static class CollectionExtensions
 
 	/// <summary>
 	/// Makes the collection hold the shadow list's visible items in order, moving, inserting and removing
-	/// only what differs.
+	/// only what differs. Items are told apart by instance: an item equal to a shown one replaces it.
 	/// </summary>
 	public static void SynchronizeFromShadowList<T>(this ObservableCollection<T> target, IReadOnlyList<T> shadow)
 	{
-		var comparer = EqualityComparer<T>.Default;
+		var comparer = ReferenceEqualityComparer.Instance;
 		var visible = shadow.Where(item => item is not IShadowListItem { IsVisible: false }).ToArray();
 		for (var i = 0; i < visible.Length; i++)
 		{
