@@ -21,10 +21,7 @@ public sealed class DebounceService(TimeSpan delay)
 		var cancellation = new CancellationTokenSource();
 		lock (_pending)
 		{
-			if (_pending.Remove(key, out var previous))
-			{
-				previous.Cancel();
-			}
+			Cancel(key);
 			_pending[key] = cancellation;
 		}
 
