@@ -29,7 +29,7 @@ public static class Program
 		{
 			host = UnoPlatformHostBuilder.Create()
 				.App(() => new App(path, xaml))
-				.UseX11(x => x.DisableRenderingBackends(X11RenderingBackend.WebGpu))
+				.UseX11(x => x.ForceRenderingBackend(X11RenderingBackend.Software))
 				.Build();
 		}
 		catch (InvalidOperationException e)
