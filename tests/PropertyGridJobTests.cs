@@ -118,6 +118,14 @@ public class PropertyGridJobTests
 		Assert.Same(opacity, h.Cell<NumberEditorViewModel<double>>("Opacity"));
 		Assert.Equal("0.", opacity.TextValue);
 		Assert.True(opacity.PropertyIsSetInXaml);
+		opacity.EditorLostFocusCommand.Execute(null);
+		Assert.Equal("0", opacity.TextValue);
+
+		// Another element's rows show its own values, even while the box still has the focus.
+		opacity.EditorGotFocusCommand.Execute(null);
+		await h.Select(Element(2));
+		await h.ShowProperties(Group("Appearance", [Property<double>("Opacity", runtime: 0.5), Property<string>("Tag")]));
+		Assert.Equal("0.5", h.Cell<NumberEditorViewModel<double>>("Opacity").TextValue);
 	}
 
 	[Fact]

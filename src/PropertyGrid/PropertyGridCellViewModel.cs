@@ -18,6 +18,7 @@ internal partial class PropertyGridCellViewModel : ObservableObject
 	private readonly PropertyEditionContext _context;
 
 	private PropertyDetails _property;
+	private bool _hasDetailsFromFocus;
 
 	[ObservableProperty]
 	private bool _isAdvancedEditor;
@@ -172,8 +173,11 @@ internal partial class PropertyGridCellViewModel : ObservableObject
 			// skipped on this path.
 			if (EditorHasFocus)
 			{
+				_hasDetailsFromFocus = true;
 				return;
 			}
+
+			_hasDetailsFromFocus = false;
 
 			PlaceholderValue = string.Empty;
 
@@ -316,6 +320,12 @@ internal partial class PropertyGridCellViewModel : ObservableObject
 		EditorHasFocus = false;
 
 		InternalEditorLostFocus();
+
+		// Details that came while the editor had the focus are shown once it leaves.
+		if (_hasDetailsFromFocus)
+		{
+			Initialize();
+		}
 	}
 
 	protected virtual void InternalEditorLostFocus()

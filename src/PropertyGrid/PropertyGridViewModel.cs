@@ -296,6 +296,8 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			{
 				//Close flyout anytime the selection changes
 				ActiveFlyoutViewModel?.CloseFlyoutCommand.Execute(null);
+				// Kept view models belong to the previous selection.
+				_propertyViewModels.Clear();
 			}
 
 			// App data is fetched lazily on the first selection, and again on any later selection
