@@ -1,6 +1,7 @@
 // Stand-in for the designer client's type helpers: display names, enum items, base type chains and value
 // conversion checks.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
@@ -31,13 +32,16 @@ public static class TypeExtensions
 	public static bool IsFlagsEnum(this Type type) => type.IsEnum && type.IsDefined(typeof(FlagsAttribute), false);
 
 	/// <summary>
-	/// The enum's items in value order.
+	/// The enum's items in value order, one list per type, so a row that takes fresh details keeps
+	/// the list its drop-down shows (a replaced list left the drop-down deaf to the arrow keys).
 	/// </summary>
 	public static IReadOnlyList<EnumInformation> GetEnumInformation(this Type type)
-		=> Enum.GetValues(type)
+		=> _enumInformation.GetOrAdd(type, static type => Enum.GetValues(type)
 			.Cast<Enum>()
 			.Select(value => new EnumInformation(value.ToString(), Convert.ToInt64(value, CultureInfo.InvariantCulture), value))
-			.ToArray();
+			.ToArray());
+
+	private static readonly ConcurrentDictionary<Type, IReadOnlyList<EnumInformation>> _enumInformation = new();
 
 	/// <summary>
 	/// The type, then its base types up to object.
