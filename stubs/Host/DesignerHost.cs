@@ -342,10 +342,12 @@ public sealed class DesignerHost
 
 	/// <summary>
 	/// Describes the selection: the items of a selected collection, or the selected objects' properties
-	/// (with the property that holds them when a path selects an object held by a property).
+	/// (with the property that holds them when a path selects an object held by a property), as laid out
+	/// after the change, so the actual sizes are those of now.
 	/// </summary>
 	private async Task SendProperties()
 	{
+		_surface.UpdateLayout();
 		ExtendedPropertyDetails? current = null;
 		if (_selection is [{ Path: [.., { Alias: { } alias }] } primary, ..]
 			&& Resolve((primary - 1)!) is DependencyObject owner
