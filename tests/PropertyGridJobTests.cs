@@ -129,6 +129,22 @@ public class PropertyGridJobTests
 	}
 
 	[Fact]
+	public async Task A_typed_name_is_written_when_the_focus_leaves_after_a_fresh_answer()
+	{
+		using var h = new GridHarness();
+		await h.Select(Element(1));
+		await h.ShowProperties(Group("Text", [Property<FontWeight>("FontWeight"), Property<double>("FontSize")]));
+		var weight = h.Cell<FontWeightEditorViewModel>("FontWeight");
+		weight.GotFocusCommand.Execute(null);
+		weight.TextValue = "Bold";
+
+		await h.ShowProperties(Group("Text", [Property<FontWeight>("FontWeight"), Property<double>("FontSize", new SinglePropertyValue<double>(20))]));
+		await weight.LostFocusCommand.ExecuteAsync(null);
+
+		await Eventually(() => h.Sent.OfType<ChangePropertyValueRequestMessage>().Any(c => c.Value is SinglePropertyValue<FontWeight> { Value.Weight: 700 }));
+	}
+
+	[Fact]
 	public async Task Breadcrumb_navigates_up_to_the_element()
 	{
 		using var h = new GridHarness();

@@ -321,8 +321,9 @@ internal partial class PropertyGridCellViewModel : ObservableObject
 
 		InternalEditorLostFocus();
 
-		// Details that came while the editor had the focus are shown once it leaves.
-		if (_hasDetailsFromFocus)
+		// Details that came while the editor had the focus are shown once it leaves, unless an
+		// edit of its own is still on its way.
+		if (_hasDetailsFromFocus && !MarkupHasChanged)
 		{
 			Initialize();
 		}

@@ -99,14 +99,15 @@ internal abstract partial class SelectionEditorViewModel<T> : PropertyGridCellVi
 	[RelayCommand]
 	private async Task LostFocus()
 	{
-		EditorLostFocusCommand.Execute(null);
-
 		// A box left as it was found writes nothing: its text may stand for a value the markup
-		// holds in another form (a brush as its colour's name).
+		// holds in another form (a brush as its colour's name). The typed text is written before
+		// the focus is reported gone, which shows the details that came in the meantime.
 		if (TextValue != _textOnFocus)
 		{
 			await Commit();
 		}
+
+		EditorLostFocusCommand.Execute(null);
 	}
 
 	[RelayCommand]
