@@ -1,6 +1,8 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
+using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
+using Uno.UI.HotDesign.Messaging;
 using Uno.UI.HotDesign.Models;
 using Windows.UI.Text;
 using static Uno.UI.HotDesign.PropertyGrid.Tests.GridHarness;
@@ -145,6 +147,24 @@ public class PropertyGridJobTests
 	}
 
 	[Fact]
+	public async Task Answers_sent_without_waiting_reach_the_rows_in_turn()
+	{
+		var slowTool = new SlowTool();
+		using var h = new GridHarness();
+		await h.Select(Element(1, "Narrow"));
+
+		// The element's answer, then at once another selection and its answer.
+		await Task.WhenAll(
+			Broker.Default.SendToTools(new SelectedElementPropertiesResponseMessage { GroupedProperties = [Group("Layout", [Property<double>("Width", runtime: 170)])] }),
+			Broker.Default.SendToTools(new SelectedElementsResponseMessage { Elements = [Element(2, "Wide")] }),
+			Broker.Default.SendToTools(new SelectedElementPropertiesResponseMessage { GroupedProperties = [Group("Layout", [Property<double>("Width", runtime: 260)])] }));
+		slowTool.BrokerRegistration.Dispose();
+
+		await Eventually(() => h.Rows.Count == 2);
+		Assert.Equal("260", h.Cell<NumberEditorViewModel<double>>("Width").TextValue);
+	}
+
+	[Fact]
 	public async Task Breadcrumb_navigates_up_to_the_element()
 	{
 		using var h = new GridHarness();
@@ -208,4 +228,18 @@ public class PropertyGridJobTests
 		PropertyGridNodeSubHeader subHeader => subHeader.PropertyViewModel.RawPropertyName,
 		_ => "?",
 	};
+
+	/// <summary>
+	/// A tool window, registered before the grid, that takes its time over the first answer it is handed.
+	/// </summary>
+	private sealed class SlowTool() : BaseToolWindowViewModel(Broker.Default)
+	{
+		private int _answers;
+
+		protected override Tools Tool => Tools.PropertyGrid;
+
+		public override string[] SupportedMessageNames => [nameof(SelectedElementPropertiesResponseMessage)];
+
+		public override Task ProcessMessage(IHotDesignMessage message) => _answers++ == 0 ? Task.Delay(300) : Task.CompletedTask;
+	}
 }

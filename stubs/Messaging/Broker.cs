@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Uno.UI.HotDesign.Logic.Abstractions;
 using Uno.UI.HotDesign.Messages;
@@ -12,6 +13,7 @@ namespace Uno.UI.HotDesign.Messaging;
 public sealed class Broker
 {
 	private readonly List<BaseToolWindowViewModel> _tools = new();
+	private readonly SemaphoreSlim _delivering = new(1, 1);
 
 	/// <summary>
 	/// The broker tool windows register with unless they are given another one.
@@ -34,20 +36,29 @@ public sealed class Broker
 
 	/// <summary>
 	/// Hands the message, in registration order, to each tool window whose SupportedMessageNames holds the
-	/// message's type name, and completes when they have all processed it.
+	/// message's type name, and completes when they have all processed it. Messages are handed on one at a
+	/// time, in the order sent: each waits until the one before it has been processed.
 	/// </summary>
 	public async Task SendToTools(IHotDesignMessage message)
 	{
-		BaseToolWindowViewModel[] tools;
-		lock (_tools)
+		await _delivering.WaitAsync();
+		try
 		{
-			tools = _tools.ToArray();
-		}
+			BaseToolWindowViewModel[] tools;
+			lock (_tools)
+			{
+				tools = _tools.ToArray();
+			}
 
-		var name = message.GetType().Name;
-		foreach (var tool in tools.Where(t => t.SupportedMessageNames.Contains(name)))
+			var name = message.GetType().Name;
+			foreach (var tool in tools.Where(t => t.SupportedMessageNames.Contains(name)))
+			{
+				await tool.ProcessMessage(message);
+			}
+		}
+		finally
 		{
-			await tool.ProcessMessage(message);
+			_delivering.Release();
 		}
 	}
 
