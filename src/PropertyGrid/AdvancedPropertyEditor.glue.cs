@@ -118,13 +118,14 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			// Visual states: the content of groups 11-16 (InitializeVisualStateGroups), then all groups with
 			// their triggers (ViewBuilder), which take the handlers of the au pieces and that content.
 			// (built on a scratch element, whose group list Uno 7 leaves fixed-size until one is set: ViewBuilder
-			// attaches the groups to the root)
+			// attaches the groups to the root; the subjects hold the scratch element's states only weakly, so its
+			// groups keep them until ViewBuilder has taken their setters)
 			var __scratch = new Grid();
 			global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__scratch, new global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.VisualStateGroup>());
 			InitializeVisualStateGroups(__scratch);
-			global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__scratch).Clear();
 			__root.IsParsing = true; // the inline tree completed the root already; ViewBuilder completes it again
 			new ViewBuilder { __that = this, __au = __AU }.ApplyRootGridVisualStates(__root);
+			global::Microsoft.UI.Xaml.VisualStateManager.GetVisualStateGroups(__scratch).Clear();
 			ApplyEditorName();
 			__DropStaleVisibilityBindings(__elements, __root);
 		}
