@@ -37,14 +37,15 @@ internal static class BrushValidator
 			return true;
 		}
 
-		if (!color.Contains('#', StringComparison.CurrentCultureIgnoreCase))
+		var trimmed = StringHelper.TrimWhitespace(color);
+		if (!trimmed.StartsWith('#'))
 		{
 			return false;
 		}
 
-		// Only letters and digits are kept, so "#FF0000" becomes "FF0000" (6 chars) and passes,
+		// The leading '#' is removed, so "#FF0000" becomes "FF0000" (6 chars) and passes,
 		// while "#GG0000" fails the hex check.
-		var trimChars = new string(StringHelper.TrimWhitespace(color).Where(char.IsLetterOrDigit).ToArray());
+		var trimChars = trimmed.Substring(1);
 
 		// Accepted lengths are 3, 4, 6 or 8 hex digits.
 		if (trimChars.Length is not (3 or 4 or 6 or 8))

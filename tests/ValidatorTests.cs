@@ -22,6 +22,7 @@ public class ValidatorTests
 	[InlineData("#FF000", false)]
 	[InlineData("#GG0000", false)]
 	[InlineData("FF0000", false)]
+	[InlineData("#FF-00-00", false)]
 	public void Brush_hex_needs_hash_and_3_4_6_or_8_digits(string text, bool valid)
 		=> Assert.Equal(valid, BrushValidator.IsValidSolidBrush(text));
 
