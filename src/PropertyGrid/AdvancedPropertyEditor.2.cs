@@ -343,7 +343,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 																	ConverterParameter = null,
 																	Path = new global::Microsoft.UI.Xaml.PropertyPath("ViewModel.HasWarningMessage"),
 																	Converter = new global::Uno.UI.Converters.BoolToNegativeVisibilityConverter(),
-																	ElementName = "BindingGrid"
+																	Source = __that
 																});
 															})
 														}
@@ -602,8 +602,8 @@ namespace Uno.UI.HotDesign.PropertyGrid
 																	__p1.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 																	{
 																		Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay,
-																		Path = new global::Microsoft.UI.Xaml.PropertyPath("!ViewModel.UseSelectedItemTextBox"),
-																		Converter = new global::Uno.UI.Converters.BoolToVisibilityConverter()
+																		Path = new global::Microsoft.UI.Xaml.PropertyPath("ViewModel.UseSelectedItemTextBox"),
+																		Converter = new global::Uno.UI.Converters.BoolToNegativeVisibilityConverter()
 																	});
 																}),
 																new global::Microsoft.UI.Xaml.Controls.TextBlock()
@@ -1003,7 +1003,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 							{
 								__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MaxHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 								{
-									Source = this.Bindings,
+									Source = __that,
 									Path = new global::Microsoft.UI.Xaml.PropertyPath("ViewModel.BindingFlyoutMaxHeight")
 								});
 							}),
