@@ -372,7 +372,7 @@ internal sealed partial class AdvancedPropertyEditor : global::Microsoft.UI.Xaml
 						{
 							_component_1 = __p1;
 							__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBlock.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "HintText" });
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "HD_HintTextTextBlockStyle", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.__ParseContext_);
 							// This foreground is a theme resource, unlike the styles, so it is
 							// marked as one and can follow theme changes.
