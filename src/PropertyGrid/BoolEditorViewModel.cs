@@ -55,9 +55,9 @@ internal sealed partial class BoolEditorViewModel : PropertyGridCellViewModel
 
 	partial void OnBoolValueChanged(bool? value)
 	{
-		// Null is written as an explicit null value only for three-state editors. Otherwise a null
+		// Null is written as an explicit null value only for three-state editors of nullable properties. Otherwise a null
 		// value clears the markup value to null instead.
-		if (IsThreeState && value == null)
+		if (IsThreeState && value == null && Nullable.GetUnderlyingType(Property.Type) != null)
 		{
 			CurrentMarkupValue = NullPropertyValue.Instance;
 		}
