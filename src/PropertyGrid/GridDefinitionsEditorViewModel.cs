@@ -66,10 +66,7 @@ internal partial class GridDefinitionsEditorViewModel : PropertyGridCellViewMode
 			ItemsSource[i].Index = i;
 		}
 
-		if (ItemsSource.Count <= 1)
-		{
-			IsLastItem = true;
-		}
+		IsLastItem = ItemsSource.Count <= 1;
 	}
 
 	protected override void InitializeMultipleDifferentValues()
