@@ -38,7 +38,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		private string? _selectedType;
 
 		[ObservableProperty]
-		[NotifyPropertyChangedFor(nameof(CurrentTypeTemplates))]
+		[NotifyPropertyChangedFor(nameof(CurrentTypeTemplates), nameof(IsCollectionItem), nameof(IsReadOnly), nameof(IsEnabled))]
 		private IReadOnlyList<ElementIdentifierWithAssignedName>? _propertyIdentifiers;
 
 		public bool HasNoTemplates => CurrentTypeTemplates.Count is 0;
