@@ -149,6 +149,7 @@ internal partial class PropertyGridCellViewModel : ObservableObject
 		_property = Property with { MarkupValue = property.MarkupValue, RuntimeValue = property.RuntimeValue };
 
 		Initialize();
+		OnPropertyChanged(nameof(HasNonNullMarkupExpression));
 	}
 
 	protected void Initialize()
