@@ -334,10 +334,10 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			_selectedElements.AddRange(esm.Elements.Where(e => !SelectedElements.Any(el => el.Id.Id.HashCode == e.Id.Id.HashCode)));
 			var typeName = esm.Elements.FirstOrDefault()?.Id.Id.ElementTypeFullyQualifiedName;
 
-			// Type.GetType returns null for a type it cannot resolve here. In that case only
-			// templates whose element type accepts null, as decided by IsAssignableFrom, are
-			// offered.
-			Type type = typeName is not null ? Type.GetType(typeName) : null;
+			// The type is looked up in the loaded assemblies and is null when it cannot be
+			// resolved. In that case only templates whose element type accepts null, as decided
+			// by IsAssignableFrom, are offered.
+			Type type = typeName is not null ? ResolveType(typeName) : null;
 			IdentityPropertiesViewModel.TemplatesEnabled = TemplatesEnabled;
 			IdentityPropertiesViewModel.CurrentTypeTemplates = _availableTemplates.Where((et) => et.ElementType.IsAssignableFrom(type)).ToList();
 
@@ -404,6 +404,14 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		private void RefreshNothingSelected()
 		{
 			ElementSelected = _selectedElements.Count > 0;
+		}
+
+		private static Type ResolveType(string typeName)
+		{
+			return Type.GetType(typeName)
+				?? AppDomain.CurrentDomain.GetAssemblies()
+					.Select(a => a.GetType(typeName))
+					.FirstOrDefault(t => t is not null);
 		}
 	}
 }
