@@ -6,8 +6,7 @@ namespace Uno.UI.HotDesign.Controls;
 public class SearchTextBox : TextBox
 {
 	/// <summary>
-	/// The search bar stretches the box over its first column, where the filter tab bar (120 wide, margin 8)
-	/// sits: the box starts after the tab bar, so the tabs take clicks.
+	/// The search bar's second column takes the box's own width, so the box has one, with the tab bar's margin.
 	/// </summary>
-	public SearchTextBox() => Margin = new(136, 8, 8, 8);
+	public SearchTextBox() => (Margin, Width) = (new(8), 240);
 }

@@ -147,9 +147,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 					FiltersTabBar.CreationComplete();
 				})
 				);
-				// Search container is added to the root grid's children after the tab bar; its
-				// column is not set here, so it sits in the grid's first column unless its style
-				// sets one.
+				// Search container is added to the root grid's children after the tab bar and is
+				// placed in the grid's second, auto-sized column.
 				var __collection_do = __element_e.Children;
 				var __element_dp = new Microsoft.UI.Xaml.Controls.Grid();
 				__element_dp.IsParsing = true;
@@ -177,6 +176,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 				__collection_do.Add((Microsoft.UI.Xaml.UIElement)Generic_369d5e4c5bcef47f567302f4e58d4013XamlApplyExtensions.Generic_369d5e4c5bcef47f567302f4e58d4013_XamlApply(__element_dp, (Microsoft.UI.Xaml.Controls.Grid __c) => {
 					__nameScope.RegisterName("SearchContainer", __c);
 					SearchContainer = __c;
+					Microsoft.UI.Xaml.Controls.Grid.SetColumn(SearchContainer, (global::System.Int32)(1));
 					Uno.UI.FrameworkElementHelper.SetBaseUri(SearchContainer, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
 					SearchContainer.CreationComplete();
 				})
