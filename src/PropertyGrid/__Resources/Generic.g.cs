@@ -93,6 +93,8 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 								__Border_00_rootInstance_00_rootInstance_04_Component_01_Apply_Generic_369d5e4c5bcef47f567302f4e58d4013.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBox.TextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "DisplayName" });
 								__Border_00_rootInstance_00_rootInstance_04_Component_01_Apply_Generic_369d5e4c5bcef47f567302f4e58d4013.SetBinding(global::Microsoft.UI.Xaml.Controls.TextBox.PlaceholderTextProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Placeholder" });
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__Border_00_rootInstance_00_rootInstance_04_Component_01_Apply_Generic_369d5e4c5bcef47f567302f4e58d4013, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "TextBoxStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__Generic_369d5e4c5bcef47f567302f4e58d4013.GetParseContext());
+								global::Uno.UI.FrameworkElementHelper.SetBaseUri(__Border_00_rootInstance_00_rootInstance_04_Component_01_Apply_Generic_369d5e4c5bcef47f567302f4e58d4013, __baseUri_Generic_369d5e4c5bcef47f567302f4e58d4013);
+								__Border_00_rootInstance_00_rootInstance_04_Component_01_Apply_Generic_369d5e4c5bcef47f567302f4e58d4013.CreationComplete();
 							}
 							)}}
 							, __Border_00_rootInstance_00_rootInstance_Builder_Generic_369d5e4c5bcef47f567302f4e58d4013 =>
