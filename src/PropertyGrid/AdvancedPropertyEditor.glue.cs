@@ -13,7 +13,7 @@
 // the x:Name subjects and properties, the component holders, the builder contexts of the nested handler classes
 // (`au`, `at`, `ViewBuilder`), the template factories, the XamlApply extension class, and OnInitializeCompleted,
 // which puts the handler rendering of the pieces (au.Apply*, Setup*, Initialize*, Configure*, ViewBuilder states)
-// on the tree that InitializeComponent (AdvancedPropertyEditor.2.cs) builds.
+// on the tree that InitializeComponent (AdvancedPropertyEditor.ContentTree.cs) builds.
 namespace Uno.UI.HotDesign.PropertyGrid
 {
 	using global::Microsoft.UI.Xaml;
@@ -77,7 +77,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		partial void OnInitializeCompleted();
 
 		/// <summary>
-		/// Runs at the end of InitializeComponent: the inline tree of AdvancedPropertyEditor.2.cs names its
+		/// Runs at the end of InitializeComponent: the inline tree of AdvancedPropertyEditor.ContentTree.cs names its
 		/// elements only, so the handlers of the other pieces (the fuller rendering) are put on them here,
 		/// then the names go into the name scope and their subjects, and the root grid gets its visual states.
 		/// </summary>
@@ -351,7 +351,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 
 		/// <summary>
 		/// The trigger paths ViewBuilder was written with, in order, and the view-model members they stand for
-		/// (VisualStateTriggerPaths, AdvancedPropertyEditor.4.xaml.cs, same order).
+		/// (VisualStateTriggerPaths, AdvancedPropertyEditor.TriggerPathsAndHelpers.xaml.cs, same order).
 		/// </summary>
 		private static readonly string[] __ViewBuilderTriggerPaths =
 		{
@@ -461,7 +461,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 			private global::Microsoft.UI.Xaml.VisualStateGroup ApplyMarkupExpressionStates(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { __that.MarkupExpressionStates = __p1; __that.__nameScope.RegisterName("MarkupExpressionStates", __p1); return __p1; }
 		}
 
-		#region Named elements (x:Name subjects; S…Z properties are in AdvancedPropertyEditor.3.xaml.cs)
+		#region Named elements (x:Name subjects; S…Z properties are in AdvancedPropertyEditor.ElementAccessors.xaml.cs)
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SourceTriggersTextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SourcesListViewSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
 		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TargetNullValueTextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject();
@@ -644,7 +644,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		private global::Microsoft.UI.Xaml.Controls.ComboBox SourceTriggersComboBox { get => _SourceTriggersComboBoxSubject.ElementInstance as global::Microsoft.UI.Xaml.Controls.ComboBox; set => _SourceTriggersComboBoxSubject.ElementInstance = value; }
 		#endregion
 
-		#region Component holders (the _component_N properties are in AdvancedPropertyEditor.3.xaml.cs)
+		#region Component holders (the _component_N properties are in AdvancedPropertyEditor.ElementAccessors.xaml.cs)
 		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
