@@ -302,7 +302,7 @@ namespace Uno.UI.HotDesign.PropertyGrid
 		}
 
 		/// <summary>
-		/// The setters of PropertyFlyout.8.xaml.cs name their targets with a string, which a Setter does not
+		/// The setters of PropertyFlyout.ResponsiveExtensionStates.xaml.cs name their targets with a string, which a Setter does not
 		/// resolve; the generator points them at the element subjects instead.
 		/// </summary>
 		private void __ResolveSetterTargets(VisualState state)
