@@ -37,7 +37,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			=> new __ThicknessEditor_2ea240f7c6125d7b419dc8fb79b39c10.__UseConΞ0_GriΞ0_StaPanΞ0_StaPanΞ0_StaPanΞ0_ComBox_IteTemΞ0_DatTem().Build(__owner, __settings);
 
 		/// <summary>
-		/// The root grid: its visual state groups as InitializeVisualStateGroups (ThicknessEditor.7.xaml.cs) makes
+		/// The root grid: its visual state groups as InitializeVisualStateGroups (ThicknessEditor.VisualStateGroups.xaml.cs) makes
 		/// them, each state and group then given its content by its builder in the other pieces; the x:Names of the
 		/// tree go into the name scope, and the elements the handlers leave parsing are completed (children first).
 		/// </summary>
@@ -273,7 +273,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 		private VisualState AxisSymmetryLeftFocusState { get => _AxisSymmetryLeftFocusStateSubject.ElementInstance as VisualState; set => _AxisSymmetryLeftFocusStateSubject.ElementInstance = value; }
 		private readonly ElementNameSubject _FullSymmetryLeftFocusStateSubject = new ElementNameSubject();
 		private VisualState FullSymmetryLeftFocusState { get => _FullSymmetryLeftFocusStateSubject.ElementInstance as VisualState; set => _FullSymmetryLeftFocusStateSubject.ElementInstance = value; }
-		// The elements ThicknessEditor.5.xaml.cs keeps in fields: their subjects, which the states target
+		// The elements ThicknessEditor.PillGrids.xaml.cs keeps in fields: their subjects, which the states target
 		private readonly ElementNameSubject _MarginFocusLeftBackgroundSubject = new ElementNameSubject();
 		private readonly ElementNameSubject _MarginFocusTopBackgroundSubject = new ElementNameSubject();
 		private readonly ElementNameSubject _MarginFocusRightBackgroundSubject = new ElementNameSubject();
@@ -379,7 +379,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.Editors
 			internal void bqc(Border __p1) => CompleteLeadingIcon(__p1);
 			internal void bqf(Border __p1) => CompleteLeadingIcon(__p1);
 			internal void bqk(Border __p1) => CompleteLeadingIcon(__p1);
-			// (ThicknessEditor.4.xaml.cs does not create the Bottom box's icon parsing: it is marked so first)
+			// (ThicknessEditor.BottomInputAndStyles.xaml.cs does not create the Bottom box's icon parsing: it is marked so first)
 			internal void bqp(Border __p1) { __p1.IsParsing = true; CompleteLeadingIcon(__p1); }
 
 			private static void CompleteLeadingIcon(Border __p1)
