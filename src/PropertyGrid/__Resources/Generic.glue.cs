@@ -47,7 +47,7 @@ namespace Uno.UI.HotDesign.PropertyGrid.__Resources
 			}
 		}
 
-		// SelectionPropertiesDefaultStyle template: Build (Generic.3.xaml.cs) hands its elements to TemplateBuilder.
+		// SelectionPropertiesDefaultStyle template: Build (Generic.SelectionPropertiesTemplates.xaml.cs) hands its elements to TemplateBuilder.
 		public partial class __ResDicΞ14_StyΞ4_Set_ValΞ0_ConTem
 		{
 			private TemplateBuilder __builderField;
