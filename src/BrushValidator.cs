@@ -15,13 +15,13 @@ internal static class BrushValidator
 		// Case-insensitive keys, and TryAdd keeps the first colour should two property names
 		// differ only in case.
 		var names = new Dictionary<string, Color>(StringComparer.OrdinalIgnoreCase);
-		var ms = typeof(Colors).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+		var properties = typeof(Colors).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
 
-		foreach (var m in ms)
+		foreach (var property in properties)
 		{
-			if (m.PropertyType == typeof(Color) && m.GetValue(null) is Color c)
+			if (property.PropertyType == typeof(Color) && property.GetValue(null) is Color c)
 			{
-				names.TryAdd(m.Name, c);
+				names.TryAdd(property.Name, c);
 			}
 		}
 
@@ -45,15 +45,15 @@ internal static class BrushValidator
 
 		// The leading '#' is removed, so "#FF0000" becomes "FF0000" (6 chars) and passes,
 		// while "#GG0000" fails the hex check.
-		var trimChars = trimmed.Substring(1);
+		var hexDigits = trimmed.Substring(1);
 
 		// Accepted lengths are 3, 4, 6 or 8 hex digits.
-		if (trimChars.Length is not (3 or 4 or 6 or 8))
+		if (hexDigits.Length is not (3 or 4 or 6 or 8))
 		{
 			return false;
 		}
 
-		foreach (var c in trimChars)
+		foreach (var c in hexDigits)
 		{
 			if (!IsHexDigit(c))
 			{
