@@ -30,14 +30,15 @@ internal static class BrushValidator
 
 	public static bool IsValidSolidBrush(string color)
 	{
+		var trimmed = StringHelper.TrimWhitespace(color);
+
 		// Named colours match with or without surrounding whitespace.
 		if (NamedColors.Any(e => e.Key.Equals(color, StringComparison.CurrentCultureIgnoreCase) ||
-				e.Key.Equals(StringHelper.TrimWhitespace(color), StringComparison.CurrentCultureIgnoreCase)))
+				e.Key.Equals(trimmed, StringComparison.CurrentCultureIgnoreCase)))
 		{
 			return true;
 		}
 
-		var trimmed = StringHelper.TrimWhitespace(color);
 		if (!trimmed.StartsWith('#'))
 		{
 			return false;
