@@ -86,6 +86,18 @@ public class AdvancedEditorTests
 	}
 
 	[Fact]
+	public async Task Binding_arriving_with_a_converter_that_is_no_resource_is_not_written_back()
+	{
+		using var h = await Grid(Property<string>("Text", new BindingExpressionValue { BindingType = "Binding", Path = "Length" }));
+		Open(h, "Text");
+
+		// The markup changes outside the dialog while it is open.
+		await h.ShowProperties(Group("Appearance", [Property<string>("Text", new BindingExpressionValue { BindingType = "Binding", Path = "Count", Converter = new ResourcePropertyValue("Missing") })]));
+
+		Assert.False(await h.Sends<ChangePropertyValueRequestMessage>());
+	}
+
+	[Fact]
 	public async Task Breakpoint_value_is_sent_as_responsive_values()
 	{
 		using var h = await Grid(Property<double>("FontSize") with { IsResponsiveExtensionsSupported = true }, responsive: true);

@@ -569,24 +569,25 @@ internal sealed partial class BindingViewModel : ObservableObject
         // so this branch returns without saving again.
         if (selectedConverter is not null && $"{selectedConverter.GetResourceXamlValue()}".Length > 0)
         {
-            SelectedConverter = selectedConverter;
             if (ResourceHelper.GetIValueConverterTypeName(AppResources, value + string.Empty) is { } converterName)
             {
                 _selectedIValueConverterTypeName = converterName;
             }
+            SelectedConverter = selectedConverter;
 
             return;
         }
 
         // The name no longer resolves, so converter-dependent values are cleared as one batch and
-        // saved once below.
+        // saved once below; a load that set the name keeps its own batch, so nothing is saved then.
+        var isUpdatingMultipleParameters = _isUpdatingMultipleParameters;
         _isUpdatingMultipleParameters = true;
 
         SelectedConverter = null;
         BindingConverterParameter = null;
         SelectedConverterLanguage = null;
         _selectedIValueConverterTypeName = null;
-        _isUpdatingMultipleParameters = false;
+        _isUpdatingMultipleParameters = isUpdatingMultipleParameters;
 
         UpdateMismatchType();
         await SaveBinding();
